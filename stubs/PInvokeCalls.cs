@@ -97,7 +97,12 @@ namespace UnityEngineProxy
                 if (at >= 0)
                 {
                     string key = entry.Substring(0, at) + "." + entry.Substring(at + Get.Length);
-                    return Properties.TryGetValue((args.Length > 0 ? args[0] : null, key), out object value) ? value : null;
+                    if (Properties.TryGetValue((args.Length > 0 ? args[0] : null, key), out object value))
+                    {
+                        return value;
+                    }
+                    // The app store's licence answers unpaid: a trial, unless a test stores otherwise.
+                    return key == "LicenseInformation.IsOnAppTrial" ? (object)true : null;
                 }
 
                 if (entry == "Object_CUSTOM_Destroy" || entry == "Object_CUSTOM_DestroyImmediate" || entry == "Object_CUSTOM_DestroyObject")
