@@ -22,7 +22,7 @@ namespace UnityEngineProxy
                     // The exception object is taken out of its handle before the finally block
                     // releases that handle. The handle is freed afterwards, but the exception
                     // still propagates.
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -46,7 +46,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.ScriptableRenderContext_CUSTOM_BeginRenderPassInternal(_self, w, h, samples, global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(colors), depth != null ? ((global::UnityEngine.Object)depth).m_CachedPtr : System.IntPtr.Zero, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -66,7 +66,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.ScriptableRenderContext_CUSTOM_BeginSubPassInternal(_self, global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(colors), global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(inputs), readOnlyDepth, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -90,7 +90,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.GUIDebugger_CUSTOM_LogLayoutGroupEntry_Injected(rect, delegate__, delegate__2, isVertical, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -117,7 +117,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.CullResults_CUSTOM_GetCullingParameters_Internal(camera != null ? ((global::UnityEngine.Object)camera).m_CachedPtr : System.IntPtr.Zero, stereoAware, cullingParameters, managedCullingParametersSize, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 // The result is returned from inside the try. The finally block still runs after
                 // the value is taken, so the error handle is released on the success path too.
@@ -141,7 +141,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.CullResults_CUSTOM_ComputeSpotShadowMatricesAndCullingPrimitives(cullResults, activeLightIndex, viewMatrix, projMatrix, shadowSplitData, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -162,7 +162,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.CullResults_CUSTOM_ComputePointShadowMatricesAndCullingPrimitives(cullResults, activeLightIndex, cubemapFace, fovBias, viewMatrix, projMatrix, shadowSplitData, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -183,7 +183,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.CullResults_CUSTOM_INTERNAL_CALL_ComputeDirectionalShadowMatricesAndCullingPrimitives(cullResults, activeLightIndex, splitIndex, splitCount, splitRatio, shadowResolution, shadowNearPlaneOffset, viewMatrix, projMatrix, shadowSplitData, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -204,7 +204,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.GraphicsFormatUtility_CUSTOM_GetGraphicsFormat_Native_TextureFormat(format, isSRGB, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -224,7 +224,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.GraphicsFormatUtility_CUSTOM_GetGraphicsFormat_Native_RenderTextureFormat(format, isSRGB, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -245,7 +245,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.GraphicsFormatUtility_CUSTOM_GetColorComponentCount(format, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -262,7 +262,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.GraphicsFormatUtility_CUSTOM_GetAlphaComponentCount(format, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -279,7 +279,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.GraphicsFormatUtility_CUSTOM_GetComponentCount(format, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -300,7 +300,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.GraphicsFormatUtility_CUSTOM_GetBlockSize(format, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -317,7 +317,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.GraphicsFormatUtility_CUSTOM_GetBlockWidth(format, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -334,7 +334,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.GraphicsFormatUtility_CUSTOM_GetBlockHeight(format, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -355,7 +355,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.GraphicsFormatUtility_CUSTOM_ComputeMipmapSize_Native_2D(width, height, format, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -375,7 +375,7 @@ namespace UnityEngineProxy
                 var __ret = PInvokeCalls.GraphicsFormatUtility_CUSTOM_ComputeMipmapSize_Native_3D(width, height, depth, format, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
                 return __ret;
             }
@@ -399,7 +399,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_WaitOnGPUFence_Internal(self__, fencePtr, stage, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -419,7 +419,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_SetShadowSamplingMode_Impl(self__, shadowmap, mode, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -441,7 +441,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_IssuePluginEventInternal(self__, callback, eventID, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -463,7 +463,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_SetComputeFloatParam(self__, computeShader != null ? ((global::UnityEngine.Object)computeShader).m_CachedPtr : System.IntPtr.Zero, nameID, val, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -481,7 +481,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_SetComputeIntParam(self__, computeShader != null ? ((global::UnityEngine.Object)computeShader).m_CachedPtr : System.IntPtr.Zero, nameID, val, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -503,7 +503,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetComputeVectorParam(self__, computeShader != null ? ((global::UnityEngine.Object)computeShader).m_CachedPtr : System.IntPtr.Zero, nameID, val, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -525,7 +525,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetComputeMatrixParam(self__, computeShader != null ? ((global::UnityEngine.Object)computeShader).m_CachedPtr : System.IntPtr.Zero, nameID, val, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -543,7 +543,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_IssuePluginEventAndDataInternal(self__, callback, eventID, data, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -565,7 +565,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_SetComputeVectorArrayParam(self__, computeShader != null ? ((global::UnityEngine.Object)computeShader).m_CachedPtr : System.IntPtr.Zero, nameID, global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(values), out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -583,7 +583,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_SetComputeMatrixArrayParam(self__, computeShader != null ? ((global::UnityEngine.Object)computeShader).m_CachedPtr : System.IntPtr.Zero, nameID, global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(values), out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -601,7 +601,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_Internal_SetComputeFloats(self__, computeShader != null ? ((global::UnityEngine.Object)computeShader).m_CachedPtr : System.IntPtr.Zero, nameID, global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(values), out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -619,7 +619,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_Internal_SetComputeInts(self__, computeShader != null ? ((global::UnityEngine.Object)computeShader).m_CachedPtr : System.IntPtr.Zero, nameID, global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(values), out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -642,7 +642,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_Internal_RequestAsyncReadback_4(self__, src != null ? ((global::UnityEngine.Object)src).m_CachedPtr : System.IntPtr.Zero, mipIndex, delegate__, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -674,7 +674,7 @@ namespace UnityEngineProxy
                     PInvokeCalls.PhotoCapture_CUSTOM_CapturePhotoToDisk_Internal(self__, (System.IntPtr)filename__native, fileOutputFormat, delegate__, out okay__);
                     if (okay__ != 0L)
                     {
-                        throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                        throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                     }
                 }
                 finally
@@ -699,7 +699,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.VideoCapture_CUSTOM_StartVideoMode_Internal_Injected(self__, cameraParameters, audioState, delegate__, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -718,7 +718,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_Internal_SetComputeTextureParam(self__, computeShader != null ? ((global::UnityEngine.Object)computeShader).m_CachedPtr : System.IntPtr.Zero, kernelIndex, nameID, rt, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -741,7 +741,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_SetComputeBufferParam(self__, computeShader != null ? ((global::UnityEngine.Object)computeShader).m_CachedPtr : System.IntPtr.Zero, kernelIndex, nameID, buffer__, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -765,7 +765,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_Internal_RequestAsyncReadback_5(self__, src != null ? ((global::UnityEngine.Object)src).m_CachedPtr : System.IntPtr.Zero, mipIndex, dstFormat, delegate__, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally
@@ -789,7 +789,7 @@ namespace UnityEngineProxy
                 PInvokeCalls.CommandBuffer_CUSTOM_Internal_DispatchComputeIndirect(self__, computeShader != null ? ((global::UnityEngine.Object)computeShader).m_CachedPtr : System.IntPtr.Zero, kernelIndex, indirectBuffer__, argsOffset, out okay__);
                 if (okay__ != 0L)
                 {
-                    throw (global::System.Exception)(object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
+                    throw (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(okay__);
                 }
             }
             finally

@@ -605,7 +605,7 @@ namespace UnityEngineProxy
         public static System.Boolean VideoClipPlayable_CUSTOM_InternalCreateVideoClipPlayable(System.IntPtr graph, object clip, System.Boolean looping, System.IntPtr handle)
         {
             long __exception_local = default;
-            var __result0 = PInvokeCalls.VideoClipPlayable_CUSTOM_InternalCreateVideoClipPlayable((System.IntPtr)(graph), clip != null ? ((UnityEngine.Object)clip).m_CachedPtr : System.IntPtr.Zero, looping, (System.IntPtr)(handle), out __exception_local);
+            var __result0 = PInvokeCalls.VideoClipPlayable_CUSTOM_InternalCreateVideoClipPlayable(graph, clip != null ? ((UnityEngine.Object)clip).m_CachedPtr : System.IntPtr.Zero, looping, handle, out __exception_local);
             if (__exception_local != default)
             {
                 var exceptionObj = (System.Exception) GCHandledObjects.GCHandleToObject(__exception_local);
@@ -680,7 +680,7 @@ namespace UnityEngineProxy
         {
             var __content_gchandle = GCHandledObjects.ObjectToGCHandleRetain(content);
             long __exception_local = default;
-            var __result0 = PInvokeCalls.GUI_CUSTOM_DoButton_Injected((System.IntPtr)(position), __content_gchandle, (System.IntPtr)(style), out __exception_local);
+            var __result0 = PInvokeCalls.GUI_CUSTOM_DoButton_Injected(position, __content_gchandle, style, out __exception_local);
             if (__exception_local != default)
             {
                 var exceptionObj = (System.Exception) GCHandledObjects.GCHandleToObject(__exception_local);
@@ -700,7 +700,7 @@ namespace UnityEngineProxy
         {
             var __collider_gchandle = GCHandledObjects.ObjectToGCHandleRetain(collider);
             long __exception_local = default;
-            var __result0 = PInvokeCalls.Rigidbody2D_CUSTOM_IsTouching_OtherColliderWithFilter_Internal_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, __collider_gchandle, (System.IntPtr)(contactFilter), out __exception_local);
+            var __result0 = PInvokeCalls.Rigidbody2D_CUSTOM_IsTouching_OtherColliderWithFilter_Internal_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, __collider_gchandle, contactFilter, out __exception_local);
             if (__exception_local != default)
             {
                 var exceptionObj = (System.Exception) GCHandledObjects.GCHandleToObject(__exception_local);
@@ -719,7 +719,7 @@ namespace UnityEngineProxy
         {
             var __collider_gchandle = GCHandledObjects.ObjectToGCHandleRetain(collider);
             long __exception_local = default;
-            var __result0 = PInvokeCalls.Collider2D_CUSTOM_IsTouching_OtherColliderWithFilter_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, __collider_gchandle, (System.IntPtr)(contactFilter), out __exception_local);
+            var __result0 = PInvokeCalls.Collider2D_CUSTOM_IsTouching_OtherColliderWithFilter_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, __collider_gchandle, contactFilter, out __exception_local);
             if (__exception_local != default)
             {
                 var exceptionObj = (System.Exception) GCHandledObjects.GCHandleToObject(__exception_local);
@@ -738,7 +738,7 @@ namespace UnityEngineProxy
         {
             var __content_gchandle = GCHandledObjects.ObjectToGCHandleRetain(content);
             long __exception_local = default;
-            var __result0 = PInvokeCalls.GUI_CUSTOM_DoToggle_Injected((System.IntPtr)(position), id, paramValue, __content_gchandle, (System.IntPtr)(style), out __exception_local);
+            var __result0 = PInvokeCalls.GUI_CUSTOM_DoToggle_Injected(position, id, paramValue, __content_gchandle, style, out __exception_local);
             if (__exception_local != default)
             {
                 var exceptionObj = (System.Exception) GCHandledObjects.GCHandleToObject(__exception_local);

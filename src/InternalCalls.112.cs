@@ -515,7 +515,7 @@ namespace UnityEngineProxy
                     // The result handle is turned into an object before the argument handles are
                     // released, so the returned playback exists before its callbacks' handles are
                     // freed. The result handle itself is not freed here.
-                    object __result = (object) GCHandledObjects.GCHandleToObject(__result_);
+                    object __result = GCHandledObjects.GCHandleToObject(__result_);
                     GCHandledObjects.FreeRetainedGCHandledObject(__self);
                     GCHandledObjects.FreeRetainedGCHandledObject(__errorCallback);
                     GCHandledObjects.FreeRetainedGCHandledObject(__readyCallback);

@@ -49,7 +49,7 @@ namespace UnityEngineProxy
             // The out handle must be checked before the result is trusted, as it is just below.
             Int32 ret = PInvokeCalls.Handheld_CUSTOM_GetActivityIndicatorStyle(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -64,7 +64,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.Random_Get_Custom_PropSeed(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -82,7 +82,7 @@ namespace UnityEngineProxy
             // Any failure here is raised before the minimum is returned, so a caller never gets a
             // partly valid range.
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -98,7 +98,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropMaxBakedCubemapResolution(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -113,7 +113,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetBatteryStatus(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -128,7 +128,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetOperatingSystemFamily(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -144,7 +144,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetProcessorFrequencyMHz(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -160,7 +160,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetProcessorCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -176,7 +176,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetPhysicalMemoryMB(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -191,7 +191,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetDeviceType(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -206,7 +206,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetGraphicsMemorySize(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -222,7 +222,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetGraphicsDeviceID(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -238,7 +238,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetGraphicsDeviceVendorID(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -256,7 +256,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetGraphicsDeviceType(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -271,7 +271,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetGraphicsShaderLevel(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -287,7 +287,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetCopyTextureSupport(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -302,7 +302,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_SupportedRenderTargetCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -318,7 +318,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_SupportedRandomWriteTargetCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -334,7 +334,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_SupportsMultisampledTextures(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -349,7 +349,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_SupportsTextureWrapMirrorOnce(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -364,7 +364,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetNPOTSupport(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -380,7 +380,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetMaxTextureSize(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -392,7 +392,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetMaxCubemapSize(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -404,7 +404,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SystemInfo_CUSTOM_GetMaxRenderTextureSize(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -420,7 +420,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.Texture_Get_Custom_PropMasterTextureLimit(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -435,7 +435,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.Texture_Get_Custom_PropAnisotropicFiltering(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -451,7 +451,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.Time_Get_Custom_PropFrameCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -467,7 +467,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.Time_Get_Custom_PropRenderedFrameCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -482,7 +482,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.Time_Get_Custom_PropCaptureFramerate(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -500,7 +500,7 @@ namespace UnityEngineProxy
             // cache it after an exception.
             Int32 ret = PInvokeCalls.Object_CUSTOM_GetOffsetOfInstanceIDInCPlusPlusObject(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -515,7 +515,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.PhraseRecognitionSystem_Get_Custom_PropStatus(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -531,7 +531,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SceneManager_Get_Custom_PropSceneCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -547,7 +547,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.SceneManager_Get_Custom_PropSceneCountInBuildSettings(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -562,7 +562,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.Profiler_Get_Custom_PropMaxNumberOfSamplesPerFrame(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -578,7 +578,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.Sampler_CUSTOM_GetSamplerNamesCountInternalWinRT(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -593,7 +593,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.GraphicsSettings_Get_Custom_PropTransparencySortMode(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -608,7 +608,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.Physics_Get_Custom_PropDefaultSolverIterations(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -623,7 +623,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.Physics_Get_Custom_PropDefaultSolverVelocityIterations(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -639,7 +639,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.HumanTrait_Get_Custom_PropMuscleCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -651,7 +651,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.HumanTrait_Get_Custom_PropBoneCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -667,7 +667,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.HumanTrait_Get_Custom_PropRequiredBoneCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -683,7 +683,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetNextSceneId(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -699,7 +699,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetCurrentIncomingMessageAmount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -713,7 +713,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetCurrentOutgoingMessageAmount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -730,7 +730,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetIncomingPacketDropCountForAllHosts(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -746,7 +746,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetIncomingPacketCountForAllHosts(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -761,7 +761,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -773,7 +773,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingMessageCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -789,7 +789,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingUserBytesCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -804,7 +804,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingSystemBytesCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -819,7 +819,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingFullBytesCount(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -835,7 +835,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetNetIOTimeuS(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -851,7 +851,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetNetworkTimestamp(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -866,7 +866,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.NetworkTransport_CUSTOM_GetMaxPacketSize(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -881,7 +881,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.TangoDevice_Get_Custom_PropBaseCoordinateFrame(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -897,7 +897,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.XRSettings_Get_Custom_PropEyeTextureWidth(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -912,7 +912,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.XRSettings_Get_Custom_PropEyeTextureHeight(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -927,7 +927,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.XRSettings_Get_Custom_PropGameViewRenderMode(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -942,7 +942,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.XRDevice_Get_Custom_PropUserPresence(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -957,7 +957,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.XRDevice_CUSTOM_GetTrackingSpaceType(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -972,7 +972,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.HolographicEmulationHelper_CUSTOM_GetEmulationMode(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -988,7 +988,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.PerceptionRemoting_CUSTOM_CheckForDisconnect(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -1004,7 +1004,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.PerceptionRemoting_CUSTOM_GetConnectionState(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };
@@ -1020,7 +1020,7 @@ namespace UnityEngineProxy
             Int64 exceptionGCHandle = new Int64();
             Int32 ret = PInvokeCalls.HolographicSettings_Get_Custom_PropReprojectionMode(out exceptionGCHandle);
             if (exceptionGCHandle != 0) {
-                Exception ex = (System.Exception)(Object)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 throw ex;
             };

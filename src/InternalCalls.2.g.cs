@@ -86,7 +86,7 @@ namespace UnityEngineProxy
         public static void CustomRenderTexture_Set_Custom_PropCubemapFaceMask(System.Object self, uint paramValue)
         {
             long exception_gchandle = 0;
-            PInvokeCalls.CustomRenderTexture_Set_Custom_PropCubemapFaceMask((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), (uint)paramValue, out exception_gchandle);
+            PInvokeCalls.CustomRenderTexture_Set_Custom_PropCubemapFaceMask((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exception_gchandle);
             if (exception_gchandle != 0)
             {
                 var exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exception_gchandle));
@@ -98,7 +98,7 @@ namespace UnityEngineProxy
         public static void Renderer_Set_Custom_PropRenderingLayerMask(System.Object self, uint paramValue)
         {
             long exception_gchandle = 0;
-            PInvokeCalls.Renderer_Set_Custom_PropRenderingLayerMask((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), (uint)paramValue, out exception_gchandle);
+            PInvokeCalls.Renderer_Set_Custom_PropRenderingLayerMask((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exception_gchandle);
             if (exception_gchandle != 0)
             {
                 var exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exception_gchandle));
@@ -110,7 +110,7 @@ namespace UnityEngineProxy
         public static void RenderPassAttachment_Set_Custom_PropClearStencil(System.Object self, uint paramValue)
         {
             long exception_gchandle = 0;
-            PInvokeCalls.RenderPassAttachment_Set_Custom_PropClearStencil((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), (uint)paramValue, out exception_gchandle);
+            PInvokeCalls.RenderPassAttachment_Set_Custom_PropClearStencil((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exception_gchandle);
             if (exception_gchandle != 0)
             {
                 var exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exception_gchandle));
@@ -122,7 +122,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_Set_Custom_PropRandomSeed(System.Object self, uint paramValue)
         {
             long exception_gchandle = 0;
-            PInvokeCalls.ParticleSystem_Set_Custom_PropRandomSeed((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), (uint)paramValue, out exception_gchandle);
+            PInvokeCalls.ParticleSystem_Set_Custom_PropRandomSeed((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exception_gchandle);
             if (exception_gchandle != 0)
             {
                 var exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exception_gchandle));
@@ -146,7 +146,7 @@ namespace UnityEngineProxy
 
         public static IntPtr CullingGroup_CUSTOM_Init(System.Object scripting)
         {
-            var arg_scripting_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(scripting);
+            var arg_scripting_gchandle = GCHandledObjects.ObjectToGCHandleRetain(scripting);
             long exception_gchandle = 0;
             IntPtr __retval = (IntPtr)PInvokeCalls.CullingGroup_CUSTOM_Init(arg_scripting_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -162,7 +162,7 @@ namespace UnityEngineProxy
 
         public static IntPtr SurfaceObserver_CUSTOM_Internal_Create(System.Object surfaceObserver)
         {
-            var arg_surfaceObserver_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(surfaceObserver);
+            var arg_surfaceObserver_gchandle = GCHandledObjects.ObjectToGCHandleRetain(surfaceObserver);
             long exception_gchandle = 0;
             IntPtr __retval = (IntPtr)PInvokeCalls.SurfaceObserver_CUSTOM_Internal_Create(arg_surfaceObserver_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -178,7 +178,7 @@ namespace UnityEngineProxy
 
         public static IntPtr PhotoCapture_CUSTOM_GetUnsafePointerToVideoDeviceController(System.Object self)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
             IntPtr __retval = (IntPtr)PInvokeCalls.PhotoCapture_CUSTOM_GetUnsafePointerToVideoDeviceController(arg_self_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -194,7 +194,7 @@ namespace UnityEngineProxy
 
         public static IntPtr PhotoCaptureFrame_CUSTOM_GetUnsafePointerToBuffer(System.Object self)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
             IntPtr __retval = (IntPtr)PInvokeCalls.PhotoCaptureFrame_CUSTOM_GetUnsafePointerToBuffer(arg_self_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -210,7 +210,7 @@ namespace UnityEngineProxy
 
         public static IntPtr VideoCapture_CUSTOM_GetUnsafePointerToVideoDeviceController(System.Object self)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
             IntPtr __retval = (IntPtr)PInvokeCalls.VideoCapture_CUSTOM_GetUnsafePointerToVideoDeviceController(arg_self_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -226,7 +226,7 @@ namespace UnityEngineProxy
 
         public static IntPtr GestureRecognizer_CUSTOM_Internal_Create(System.Object gestureRecognizer)
         {
-            var arg_gestureRecognizer_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(gestureRecognizer);
+            var arg_gestureRecognizer_gchandle = GCHandledObjects.ObjectToGCHandleRetain(gestureRecognizer);
             long exception_gchandle = 0;
             IntPtr __retval = (IntPtr)PInvokeCalls.GestureRecognizer_CUSTOM_Internal_Create(arg_gestureRecognizer_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -242,7 +242,7 @@ namespace UnityEngineProxy
 
         public static IntPtr GUIStyle_CUSTOM_Internal_Create(System.Object self)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
             IntPtr __retval = (IntPtr)PInvokeCalls.GUIStyle_CUSTOM_Internal_Create(arg_self_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -258,7 +258,7 @@ namespace UnityEngineProxy
 
         public static IntPtr UnityAnalyticsHandler_CUSTOM_Internal_Create(System.Object u)
         {
-            var arg_u_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(u);
+            var arg_u_gchandle = GCHandledObjects.ObjectToGCHandleRetain(u);
             long exception_gchandle = 0;
             IntPtr __retval = (IntPtr)PInvokeCalls.UnityAnalyticsHandler_CUSTOM_Internal_Create(arg_u_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -274,7 +274,7 @@ namespace UnityEngineProxy
 
         public static IntPtr CertificateHandler_CUSTOM_Create(System.Object obj)
         {
-            var arg_obj_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(obj);
+            var arg_obj_gchandle = GCHandledObjects.ObjectToGCHandleRetain(obj);
             long exception_gchandle = 0;
             IntPtr __retval = (IntPtr)PInvokeCalls.CertificateHandler_CUSTOM_Create(arg_obj_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -290,7 +290,7 @@ namespace UnityEngineProxy
 
         public static IntPtr DownloadHandlerBuffer_CUSTOM_Create(System.Object obj)
         {
-            var arg_obj_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(obj);
+            var arg_obj_gchandle = GCHandledObjects.ObjectToGCHandleRetain(obj);
             long exception_gchandle = 0;
             IntPtr __retval = (IntPtr)PInvokeCalls.DownloadHandlerBuffer_CUSTOM_Create(arg_obj_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -306,7 +306,7 @@ namespace UnityEngineProxy
 
         public static IntPtr DownloadHandlerScript_CUSTOM_Create(System.Object obj)
         {
-            var arg_obj_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(obj);
+            var arg_obj_gchandle = GCHandledObjects.ObjectToGCHandleRetain(obj);
             long exception_gchandle = 0;
             IntPtr __retval = (IntPtr)PInvokeCalls.DownloadHandlerScript_CUSTOM_Create(arg_obj_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -322,7 +322,7 @@ namespace UnityEngineProxy
 
         public static IntPtr DownloadHandlerMovieTexture_CUSTOM_Create(System.Object obj)
         {
-            var arg_obj_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(obj);
+            var arg_obj_gchandle = GCHandledObjects.ObjectToGCHandleRetain(obj);
             long exception_gchandle = 0;
             IntPtr __retval = (IntPtr)PInvokeCalls.DownloadHandlerMovieTexture_CUSTOM_Create(arg_obj_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -338,9 +338,9 @@ namespace UnityEngineProxy
 
         public static float AnimationCurve_CUSTOM_Evaluate(System.Object self, float time)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
-            float __retval = (float)PInvokeCalls.AnimationCurve_CUSTOM_Evaluate(arg_self_gchandle, (float)time, out exception_gchandle);
+            float __retval = (float)PInvokeCalls.AnimationCurve_CUSTOM_Evaluate(arg_self_gchandle, time, out exception_gchandle);
             if (exception_gchandle != 0)
             {
                 var exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exception_gchandle));
@@ -354,9 +354,9 @@ namespace UnityEngineProxy
 
         public static int AnimationCurve_CUSTOM_AddKey(System.Object self, float time, float paramValue)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
-            int __retval = (int)PInvokeCalls.AnimationCurve_CUSTOM_AddKey(arg_self_gchandle, (float)time, (float)paramValue, out exception_gchandle);
+            int __retval = (int)PInvokeCalls.AnimationCurve_CUSTOM_AddKey(arg_self_gchandle, time, paramValue, out exception_gchandle);
             if (exception_gchandle != 0)
             {
                 var exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exception_gchandle));
@@ -370,7 +370,7 @@ namespace UnityEngineProxy
 
         public static void AnimationCurve_CUSTOM_SetKeys(System.Object self, System.Object keys)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
             PInvokeCalls.AnimationCurve_CUSTOM_SetKeys(arg_self_gchandle, GCHandledObjects.ArrayToGCHandle(keys), out exception_gchandle);
             if (exception_gchandle != 0)
@@ -385,7 +385,7 @@ namespace UnityEngineProxy
 
         public static void CullingGroup_CUSTOM_SetBoundingSpheres(System.Object self, System.Object array)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
             PInvokeCalls.CullingGroup_CUSTOM_SetBoundingSpheres(arg_self_gchandle, GCHandledObjects.ArrayToGCHandle(array), out exception_gchandle);
             if (exception_gchandle != 0)
@@ -400,7 +400,7 @@ namespace UnityEngineProxy
 
         public static void CullingGroup_CUSTOM_SetBoundingDistances(System.Object self, System.Object distances)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
             PInvokeCalls.CullingGroup_CUSTOM_SetBoundingDistances(arg_self_gchandle, GCHandledObjects.ArrayToGCHandle(distances), out exception_gchandle);
             if (exception_gchandle != 0)
@@ -415,7 +415,7 @@ namespace UnityEngineProxy
 
         public static void Gradient_Set_Custom_PropColorKeys(System.Object self, System.Object paramValue)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
             PInvokeCalls.Gradient_Set_Custom_PropColorKeys(arg_self_gchandle, GCHandledObjects.ArrayToGCHandle(paramValue), out exception_gchandle);
             if (exception_gchandle != 0)
@@ -430,7 +430,7 @@ namespace UnityEngineProxy
 
         public static void Gradient_Set_Custom_PropAlphaKeys(System.Object self, System.Object paramValue)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
             PInvokeCalls.Gradient_Set_Custom_PropAlphaKeys(arg_self_gchandle, GCHandledObjects.ArrayToGCHandle(paramValue), out exception_gchandle);
             if (exception_gchandle != 0)
@@ -445,7 +445,7 @@ namespace UnityEngineProxy
 
         public static void SurfaceObserver_CUSTOM_SetVolumeAsFrustum_Internal(System.Object self, System.Object planes)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
             PInvokeCalls.SurfaceObserver_CUSTOM_SetVolumeAsFrustum_Internal(arg_self_gchandle, GCHandledObjects.ArrayToGCHandle(planes), out exception_gchandle);
             if (exception_gchandle != 0)
@@ -460,8 +460,8 @@ namespace UnityEngineProxy
 
         public static void SurfaceObserver_CUSTOM_Update(System.Object self, System.Object onSurfaceChanged)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
-            var arg_onSurfaceChanged_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(onSurfaceChanged);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_onSurfaceChanged_gchandle = GCHandledObjects.ObjectToGCHandleRetain(onSurfaceChanged);
             long exception_gchandle = 0;
             PInvokeCalls.SurfaceObserver_CUSTOM_Update(arg_self_gchandle, arg_onSurfaceChanged_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -478,8 +478,8 @@ namespace UnityEngineProxy
 
         public static void PhotoCapture_CUSTOM_StopPhotoModeAsync(System.Object self, System.Object onPhotoModeStoppedCallback)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
-            var arg_onPhotoModeStoppedCallback_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(onPhotoModeStoppedCallback);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_onPhotoModeStoppedCallback_gchandle = GCHandledObjects.ObjectToGCHandleRetain(onPhotoModeStoppedCallback);
             long exception_gchandle = 0;
             PInvokeCalls.PhotoCapture_CUSTOM_StopPhotoModeAsync(arg_self_gchandle, arg_onPhotoModeStoppedCallback_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -496,8 +496,8 @@ namespace UnityEngineProxy
 
         public static void PhotoCapture_CUSTOM_CapturePhotoToMemory_Internal(System.Object self, System.Object onCapturedPhotoToMemoryCallback)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
-            var arg_onCapturedPhotoToMemoryCallback_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(onCapturedPhotoToMemoryCallback);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_onCapturedPhotoToMemoryCallback_gchandle = GCHandledObjects.ObjectToGCHandleRetain(onCapturedPhotoToMemoryCallback);
             long exception_gchandle = 0;
             PInvokeCalls.PhotoCapture_CUSTOM_CapturePhotoToMemory_Internal(arg_self_gchandle, arg_onCapturedPhotoToMemoryCallback_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -514,7 +514,7 @@ namespace UnityEngineProxy
 
         public static void PhotoCaptureFrame_CUSTOM_CopyRawImageDataIntoBuffer_Internal(System.Object self, System.Object byteArray)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception_gchandle = 0;
             PInvokeCalls.PhotoCaptureFrame_CUSTOM_CopyRawImageDataIntoBuffer_Internal(arg_self_gchandle, GCHandledObjects.ArrayToGCHandle(byteArray), out exception_gchandle);
             if (exception_gchandle != 0)
@@ -529,8 +529,8 @@ namespace UnityEngineProxy
 
         public static void VideoCapture_CUSTOM_StopVideoModeAsync(System.Object self, System.Object onVideoModeStoppedCallback)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
-            var arg_onVideoModeStoppedCallback_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(onVideoModeStoppedCallback);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_onVideoModeStoppedCallback_gchandle = GCHandledObjects.ObjectToGCHandleRetain(onVideoModeStoppedCallback);
             long exception_gchandle = 0;
             PInvokeCalls.VideoCapture_CUSTOM_StopVideoModeAsync(arg_self_gchandle, arg_onVideoModeStoppedCallback_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -547,8 +547,8 @@ namespace UnityEngineProxy
 
         public static void VideoCapture_CUSTOM_StopRecordingAsync(System.Object self, System.Object onStoppedRecordingVideoCallback)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
-            var arg_onStoppedRecordingVideoCallback_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(onStoppedRecordingVideoCallback);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_onStoppedRecordingVideoCallback_gchandle = GCHandledObjects.ObjectToGCHandleRetain(onStoppedRecordingVideoCallback);
             long exception_gchandle = 0;
             PInvokeCalls.VideoCapture_CUSTOM_StopRecordingAsync(arg_self_gchandle, arg_onStoppedRecordingVideoCallback_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -577,8 +577,8 @@ namespace UnityEngineProxy
 
         public static void VideoPlaybackMgr_CUSTOM_ReleaseVideoPlayback(System.Object self, System.Object playback)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
-            var arg_playback_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(playback);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_playback_gchandle = GCHandledObjects.ObjectToGCHandleRetain(playback);
             long exception_gchandle = 0;
             PInvokeCalls.VideoPlaybackMgr_CUSTOM_ReleaseVideoPlayback(arg_self_gchandle, arg_playback_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)
@@ -595,8 +595,8 @@ namespace UnityEngineProxy
 
         public static void Subsystem_CUSTOM_SetHandle(System.Object self, System.Object inst)
         {
-            var arg_self_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(self);
-            var arg_inst_gchandle = (long)GCHandledObjects.ObjectToGCHandleRetain(inst);
+            var arg_self_gchandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+            var arg_inst_gchandle = GCHandledObjects.ObjectToGCHandleRetain(inst);
             long exception_gchandle = 0;
             PInvokeCalls.Subsystem_CUSTOM_SetHandle(arg_self_gchandle, arg_inst_gchandle, out exception_gchandle);
             if (exception_gchandle != 0)

@@ -51,8 +51,7 @@ namespace UnityEngineProxy
         public static float WheelCollider_Get_Custom_PropForceAppPointDistance (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.WheelCollider_Get_Custom_PropForceAppPointDistance(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.WheelCollider_Get_Custom_PropForceAppPointDistance(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -65,8 +64,7 @@ namespace UnityEngineProxy
         public static float WheelCollider_Get_Custom_PropMass (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.WheelCollider_Get_Custom_PropMass(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.WheelCollider_Get_Custom_PropMass(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -79,8 +77,7 @@ namespace UnityEngineProxy
         public static float WheelCollider_Get_Custom_PropWheelDampingRate (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.WheelCollider_Get_Custom_PropWheelDampingRate(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.WheelCollider_Get_Custom_PropWheelDampingRate(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -93,8 +90,7 @@ namespace UnityEngineProxy
         public static float WheelCollider_Get_Custom_PropMotorTorque (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.WheelCollider_Get_Custom_PropMotorTorque(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.WheelCollider_Get_Custom_PropMotorTorque(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -107,8 +103,7 @@ namespace UnityEngineProxy
         public static float WheelCollider_Get_Custom_PropBrakeTorque (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.WheelCollider_Get_Custom_PropBrakeTorque(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.WheelCollider_Get_Custom_PropBrakeTorque(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -121,8 +116,7 @@ namespace UnityEngineProxy
         public static float WheelCollider_Get_Custom_PropSteerAngle (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.WheelCollider_Get_Custom_PropSteerAngle(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.WheelCollider_Get_Custom_PropSteerAngle(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -135,8 +129,7 @@ namespace UnityEngineProxy
         public static float WheelCollider_Get_Custom_PropRpm (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.WheelCollider_Get_Custom_PropRpm(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.WheelCollider_Get_Custom_PropRpm(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -149,8 +142,7 @@ namespace UnityEngineProxy
         public static float WheelCollider_Get_Custom_PropSprungMass (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.WheelCollider_Get_Custom_PropSprungMass(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.WheelCollider_Get_Custom_PropSprungMass(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -168,8 +160,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropUseContinuousCollision (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropUseContinuousCollision(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropUseContinuousCollision(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -182,8 +173,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropSleepThreshold (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropSleepThreshold(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropSleepThreshold(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -196,8 +186,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropBendingStiffness (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropBendingStiffness(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropBendingStiffness(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -210,8 +199,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropStretchingStiffness (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropStretchingStiffness(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropStretchingStiffness(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -224,8 +212,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropDamping (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropDamping(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropDamping(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -238,8 +225,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropFriction (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropFriction(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropFriction(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -252,8 +238,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropCollisionMassScale (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropCollisionMassScale(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropCollisionMassScale(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -270,8 +255,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropUseVirtualParticles (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropUseVirtualParticles(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropUseVirtualParticles(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -284,8 +268,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropWorldVelocityScale (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropWorldVelocityScale(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropWorldVelocityScale(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -298,8 +281,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropWorldAccelerationScale (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropWorldAccelerationScale(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropWorldAccelerationScale(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -312,8 +294,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropClothSolverFrequency (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropClothSolverFrequency(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropClothSolverFrequency(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -326,8 +307,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropStiffnessFrequency (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropStiffnessFrequency(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropStiffnessFrequency(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -340,8 +320,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropSelfCollisionDistance (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropSelfCollisionDistance(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropSelfCollisionDistance(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -354,8 +333,7 @@ namespace UnityEngineProxy
         public static float Cloth_Get_Custom_PropSelfCollisionStiffness (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Cloth_Get_Custom_PropSelfCollisionStiffness(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Cloth_Get_Custom_PropSelfCollisionStiffness(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -373,8 +351,7 @@ namespace UnityEngineProxy
         public static float AnimationClip_Get_Custom_PropLength (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.AnimationClip_Get_Custom_PropLength(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.AnimationClip_Get_Custom_PropLength(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -387,8 +364,7 @@ namespace UnityEngineProxy
         public static float AnimationClip_Get_Custom_PropStartTime (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.AnimationClip_Get_Custom_PropStartTime(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.AnimationClip_Get_Custom_PropStartTime(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -401,8 +377,7 @@ namespace UnityEngineProxy
         public static float AnimationClip_Get_Custom_PropStopTime (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.AnimationClip_Get_Custom_PropStopTime(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.AnimationClip_Get_Custom_PropStopTime(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -415,8 +390,7 @@ namespace UnityEngineProxy
         public static float AnimationClip_Get_Custom_PropFrameRate (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.AnimationClip_Get_Custom_PropFrameRate(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.AnimationClip_Get_Custom_PropFrameRate(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -429,8 +403,7 @@ namespace UnityEngineProxy
         public static float Animator_Get_Custom_PropHumanScale (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Animator_Get_Custom_PropHumanScale(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Animator_Get_Custom_PropHumanScale(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -443,8 +416,7 @@ namespace UnityEngineProxy
         public static float Animator_Get_Custom_PropGravityWeight (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Animator_Get_Custom_PropGravityWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Animator_Get_Custom_PropGravityWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -461,8 +433,7 @@ namespace UnityEngineProxy
         public static float Animator_Get_Custom_PropFeetPivotActive (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Animator_Get_Custom_PropFeetPivotActive(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Animator_Get_Custom_PropFeetPivotActive(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -475,8 +446,7 @@ namespace UnityEngineProxy
         public static float Animator_Get_Custom_PropPivotWeight (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Animator_Get_Custom_PropPivotWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Animator_Get_Custom_PropPivotWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -489,8 +459,7 @@ namespace UnityEngineProxy
         public static float Animator_Get_Custom_PropSpeed (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Animator_Get_Custom_PropSpeed(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Animator_Get_Custom_PropSpeed(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -503,8 +472,7 @@ namespace UnityEngineProxy
         public static float Animator_Get_Custom_PropPlaybackTime (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Animator_Get_Custom_PropPlaybackTime(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Animator_Get_Custom_PropPlaybackTime(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -521,8 +489,7 @@ namespace UnityEngineProxy
         public static float Animator_CUSTOM_GetRecorderStartTime (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Animator_CUSTOM_GetRecorderStartTime(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Animator_CUSTOM_GetRecorderStartTime(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -539,8 +506,7 @@ namespace UnityEngineProxy
         public static float Animator_CUSTOM_GetRecorderStopTime (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Animator_CUSTOM_GetRecorderStopTime(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Animator_CUSTOM_GetRecorderStopTime(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -553,8 +519,7 @@ namespace UnityEngineProxy
         public static float Animator_Get_Custom_PropLeftFeetBottomHeight (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Animator_Get_Custom_PropLeftFeetBottomHeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Animator_Get_Custom_PropLeftFeetBottomHeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -567,8 +532,7 @@ namespace UnityEngineProxy
         public static float Animator_Get_Custom_PropRightFeetBottomHeight (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Animator_Get_Custom_PropRightFeetBottomHeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Animator_Get_Custom_PropRightFeetBottomHeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -581,8 +545,7 @@ namespace UnityEngineProxy
         public static float Motion_Get_Custom_PropAverageDuration (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Motion_Get_Custom_PropAverageDuration(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Motion_Get_Custom_PropAverageDuration(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -595,8 +558,7 @@ namespace UnityEngineProxy
         public static float Motion_Get_Custom_PropAverageAngularSpeed (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Motion_Get_Custom_PropAverageAngularSpeed(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Motion_Get_Custom_PropAverageAngularSpeed(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -609,8 +571,7 @@ namespace UnityEngineProxy
         public static float Motion_Get_Custom_PropApparentSpeed (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Motion_Get_Custom_PropApparentSpeed(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Motion_Get_Custom_PropApparentSpeed(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -627,8 +588,7 @@ namespace UnityEngineProxy
         public static float AimConstraint_Get_Custom_PropWeight (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.AimConstraint_Get_Custom_PropWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.AimConstraint_Get_Custom_PropWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -641,8 +601,7 @@ namespace UnityEngineProxy
         public static float PositionConstraint_Get_Custom_PropWeight (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.PositionConstraint_Get_Custom_PropWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.PositionConstraint_Get_Custom_PropWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -655,8 +614,7 @@ namespace UnityEngineProxy
         public static float RotationConstraint_Get_Custom_PropWeight (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.RotationConstraint_Get_Custom_PropWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.RotationConstraint_Get_Custom_PropWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -669,8 +627,7 @@ namespace UnityEngineProxy
         public static float ScaleConstraint_Get_Custom_PropWeight (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.ScaleConstraint_Get_Custom_PropWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.ScaleConstraint_Get_Custom_PropWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -683,8 +640,7 @@ namespace UnityEngineProxy
         public static float LookAtConstraint_Get_Custom_PropWeight (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.LookAtConstraint_Get_Custom_PropWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.LookAtConstraint_Get_Custom_PropWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -701,8 +657,7 @@ namespace UnityEngineProxy
         public static float LookAtConstraint_Get_Custom_PropRoll (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.LookAtConstraint_Get_Custom_PropRoll(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.LookAtConstraint_Get_Custom_PropRoll(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -715,8 +670,7 @@ namespace UnityEngineProxy
         public static float ParentConstraint_Get_Custom_PropWeight (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.ParentConstraint_Get_Custom_PropWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.ParentConstraint_Get_Custom_PropWeight(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -729,8 +683,7 @@ namespace UnityEngineProxy
         public static float Canvas_Get_Custom_PropScaleFactor (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Canvas_Get_Custom_PropScaleFactor(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Canvas_Get_Custom_PropScaleFactor(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -743,8 +696,7 @@ namespace UnityEngineProxy
         public static float Canvas_Get_Custom_PropReferencePixelsPerUnit (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Canvas_Get_Custom_PropReferencePixelsPerUnit(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Canvas_Get_Custom_PropReferencePixelsPerUnit(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -757,8 +709,7 @@ namespace UnityEngineProxy
         public static float Canvas_Get_Custom_PropPlaneDistance (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Canvas_Get_Custom_PropPlaneDistance(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Canvas_Get_Custom_PropPlaneDistance(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -771,8 +722,7 @@ namespace UnityEngineProxy
         public static float Canvas_Get_Custom_PropNormalizedSortingGridSize (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.Canvas_Get_Custom_PropNormalizedSortingGridSize(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.Canvas_Get_Custom_PropNormalizedSortingGridSize(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -789,8 +739,7 @@ namespace UnityEngineProxy
         public static float CanvasGroup_Get_Custom_PropAlpha (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.CanvasGroup_Get_Custom_PropAlpha(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.CanvasGroup_Get_Custom_PropAlpha(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -803,8 +752,7 @@ namespace UnityEngineProxy
         public static float NavMeshAgent_Get_Custom_PropStoppingDistance (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.NavMeshAgent_Get_Custom_PropStoppingDistance(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.NavMeshAgent_Get_Custom_PropStoppingDistance(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -821,8 +769,7 @@ namespace UnityEngineProxy
         public static float NavMeshAgent_Get_Custom_PropRemainingDistance (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.NavMeshAgent_Get_Custom_PropRemainingDistance(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.NavMeshAgent_Get_Custom_PropRemainingDistance(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
@@ -835,8 +782,7 @@ namespace UnityEngineProxy
         public static float NavMeshAgent_Get_Custom_PropBaseOffset (object self)
         {
             long ex = 0;
-            var ret = default(float);
-            ret = PInvokeCalls.NavMeshAgent_Get_Custom_PropBaseOffset(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
+            float ret = PInvokeCalls.NavMeshAgent_Get_Custom_PropBaseOffset(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out ex);
             if (ex != 0)
             {
                 var exObj = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex);

@@ -25,7 +25,7 @@ namespace UnityEngineProxy
             // the native call instead of failing here. A non-null self that is not a
             // UnityEngine.Object fails the cast with InvalidCastException before anything crosses
             // to the native side, so no exception handle is produced in that case.
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropProjectionDistance((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropProjectionDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             // A nonzero value is a handle into WinRTBridge.GCHandledObjects for an exception the
             // native side reported. This method frees that handle before throwing, so callers
             // never see or free it.
@@ -47,7 +47,7 @@ namespace UnityEngineProxy
         public static void ConfigurableJoint_Set_Custom_PropProjectionAngle(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropProjectionAngle((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropProjectionAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -61,7 +61,7 @@ namespace UnityEngineProxy
         public static void WheelCollider_Set_Custom_PropRadius(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.WheelCollider_Set_Custom_PropRadius((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.WheelCollider_Set_Custom_PropRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -74,7 +74,7 @@ namespace UnityEngineProxy
         public static void WheelCollider_Set_Custom_PropSuspensionDistance(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.WheelCollider_Set_Custom_PropSuspensionDistance((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.WheelCollider_Set_Custom_PropSuspensionDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -88,7 +88,7 @@ namespace UnityEngineProxy
         public static void WheelCollider_Set_Custom_PropForceAppPointDistance(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.WheelCollider_Set_Custom_PropForceAppPointDistance((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.WheelCollider_Set_Custom_PropForceAppPointDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -101,7 +101,7 @@ namespace UnityEngineProxy
         public static void WheelCollider_Set_Custom_PropMass(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.WheelCollider_Set_Custom_PropMass((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.WheelCollider_Set_Custom_PropMass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -114,7 +114,7 @@ namespace UnityEngineProxy
         public static void WheelCollider_Set_Custom_PropWheelDampingRate(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.WheelCollider_Set_Custom_PropWheelDampingRate((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.WheelCollider_Set_Custom_PropWheelDampingRate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -127,7 +127,7 @@ namespace UnityEngineProxy
         public static void WheelCollider_Set_Custom_PropMotorTorque(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.WheelCollider_Set_Custom_PropMotorTorque((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.WheelCollider_Set_Custom_PropMotorTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -140,7 +140,7 @@ namespace UnityEngineProxy
         public static void WheelCollider_Set_Custom_PropBrakeTorque(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.WheelCollider_Set_Custom_PropBrakeTorque((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.WheelCollider_Set_Custom_PropBrakeTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -154,7 +154,7 @@ namespace UnityEngineProxy
         public static void WheelCollider_Set_Custom_PropSteerAngle(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.WheelCollider_Set_Custom_PropSteerAngle((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.WheelCollider_Set_Custom_PropSteerAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -168,7 +168,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropUseContinuousCollision(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropUseContinuousCollision((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropUseContinuousCollision(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -181,7 +181,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropSleepThreshold(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropSleepThreshold((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropSleepThreshold(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -194,7 +194,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropBendingStiffness(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropBendingStiffness((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropBendingStiffness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -207,7 +207,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropStretchingStiffness(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropStretchingStiffness((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropStretchingStiffness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -220,7 +220,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropDamping(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropDamping((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropDamping(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -233,7 +233,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropFriction(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropFriction((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropFriction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -246,7 +246,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropCollisionMassScale(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropCollisionMassScale((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropCollisionMassScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -259,7 +259,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropUseVirtualParticles(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropUseVirtualParticles((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropUseVirtualParticles(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -272,7 +272,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropWorldVelocityScale(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropWorldVelocityScale((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropWorldVelocityScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -285,7 +285,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropWorldAccelerationScale(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropWorldAccelerationScale((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropWorldAccelerationScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -298,7 +298,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropClothSolverFrequency(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropClothSolverFrequency((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropClothSolverFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -311,7 +311,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropStiffnessFrequency(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropStiffnessFrequency((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropStiffnessFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -324,7 +324,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropSelfCollisionDistance(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropSelfCollisionDistance((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropSelfCollisionDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -337,7 +337,7 @@ namespace UnityEngineProxy
         public static void Cloth_Set_Custom_PropSelfCollisionStiffness(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Cloth_Set_Custom_PropSelfCollisionStiffness((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Cloth_Set_Custom_PropSelfCollisionStiffness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -350,7 +350,7 @@ namespace UnityEngineProxy
         public static void AnimationClip_Set_Custom_PropFrameRate(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.AnimationClip_Set_Custom_PropFrameRate((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.AnimationClip_Set_Custom_PropFrameRate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -363,7 +363,7 @@ namespace UnityEngineProxy
         public static void Animator_Set_Custom_PropFeetPivotActive(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Animator_Set_Custom_PropFeetPivotActive((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Animator_Set_Custom_PropFeetPivotActive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -376,7 +376,7 @@ namespace UnityEngineProxy
         public static void Animator_Set_Custom_PropSpeed(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Animator_Set_Custom_PropSpeed((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Animator_Set_Custom_PropSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -389,7 +389,7 @@ namespace UnityEngineProxy
         public static void Animator_Set_Custom_PropPlaybackTime(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Animator_Set_Custom_PropPlaybackTime((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Animator_Set_Custom_PropPlaybackTime(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -404,7 +404,7 @@ namespace UnityEngineProxy
         public static void Animator_CUSTOM_Update(System.Object self, System.Single deltaTime)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Animator_CUSTOM_Update((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), deltaTime, out exception_gcHandle);
+            PInvokeCalls.Animator_CUSTOM_Update(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, deltaTime, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -418,7 +418,7 @@ namespace UnityEngineProxy
         public static void Animator_CUSTOM_EvaluateController(System.Object self, System.Single deltaTime)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Animator_CUSTOM_EvaluateController((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), deltaTime, out exception_gcHandle);
+            PInvokeCalls.Animator_CUSTOM_EvaluateController(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, deltaTime, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -433,7 +433,7 @@ namespace UnityEngineProxy
         public static void AimConstraint_Set_Custom_PropWeight(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.AimConstraint_Set_Custom_PropWeight((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.AimConstraint_Set_Custom_PropWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -446,7 +446,7 @@ namespace UnityEngineProxy
         public static void PositionConstraint_Set_Custom_PropWeight(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.PositionConstraint_Set_Custom_PropWeight((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.PositionConstraint_Set_Custom_PropWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -459,7 +459,7 @@ namespace UnityEngineProxy
         public static void RotationConstraint_Set_Custom_PropWeight(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.RotationConstraint_Set_Custom_PropWeight((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.RotationConstraint_Set_Custom_PropWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -472,7 +472,7 @@ namespace UnityEngineProxy
         public static void ScaleConstraint_Set_Custom_PropWeight(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.ScaleConstraint_Set_Custom_PropWeight((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.ScaleConstraint_Set_Custom_PropWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -485,7 +485,7 @@ namespace UnityEngineProxy
         public static void LookAtConstraint_Set_Custom_PropWeight(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.LookAtConstraint_Set_Custom_PropWeight((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.LookAtConstraint_Set_Custom_PropWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -498,7 +498,7 @@ namespace UnityEngineProxy
         public static void LookAtConstraint_Set_Custom_PropRoll(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.LookAtConstraint_Set_Custom_PropRoll((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.LookAtConstraint_Set_Custom_PropRoll(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -511,7 +511,7 @@ namespace UnityEngineProxy
         public static void ParentConstraint_Set_Custom_PropWeight(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.ParentConstraint_Set_Custom_PropWeight((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.ParentConstraint_Set_Custom_PropWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -524,7 +524,7 @@ namespace UnityEngineProxy
         public static void Canvas_Set_Custom_PropScaleFactor(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Canvas_Set_Custom_PropScaleFactor((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Canvas_Set_Custom_PropScaleFactor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -537,7 +537,7 @@ namespace UnityEngineProxy
         public static void Canvas_Set_Custom_PropReferencePixelsPerUnit(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Canvas_Set_Custom_PropReferencePixelsPerUnit((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Canvas_Set_Custom_PropReferencePixelsPerUnit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -550,7 +550,7 @@ namespace UnityEngineProxy
         public static void Canvas_Set_Custom_PropPlaneDistance(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Canvas_Set_Custom_PropPlaneDistance((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Canvas_Set_Custom_PropPlaneDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -563,7 +563,7 @@ namespace UnityEngineProxy
         public static void Canvas_Set_Custom_PropNormalizedSortingGridSize(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.Canvas_Set_Custom_PropNormalizedSortingGridSize((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.Canvas_Set_Custom_PropNormalizedSortingGridSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -576,7 +576,7 @@ namespace UnityEngineProxy
         public static void CanvasGroup_Set_Custom_PropAlpha(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.CanvasGroup_Set_Custom_PropAlpha((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.CanvasGroup_Set_Custom_PropAlpha(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -590,7 +590,7 @@ namespace UnityEngineProxy
         public static void NavMeshAgent_Set_Custom_PropStoppingDistance(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.NavMeshAgent_Set_Custom_PropStoppingDistance((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.NavMeshAgent_Set_Custom_PropStoppingDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -603,7 +603,7 @@ namespace UnityEngineProxy
         public static void NavMeshAgent_Set_Custom_PropBaseOffset(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.NavMeshAgent_Set_Custom_PropBaseOffset((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.NavMeshAgent_Set_Custom_PropBaseOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -616,7 +616,7 @@ namespace UnityEngineProxy
         public static void NavMeshAgent_Set_Custom_PropSpeed(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.NavMeshAgent_Set_Custom_PropSpeed((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.NavMeshAgent_Set_Custom_PropSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -629,7 +629,7 @@ namespace UnityEngineProxy
         public static void NavMeshAgent_Set_Custom_PropAngularSpeed(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.NavMeshAgent_Set_Custom_PropAngularSpeed((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.NavMeshAgent_Set_Custom_PropAngularSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -642,7 +642,7 @@ namespace UnityEngineProxy
         public static void NavMeshAgent_Set_Custom_PropAcceleration(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.NavMeshAgent_Set_Custom_PropAcceleration((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.NavMeshAgent_Set_Custom_PropAcceleration(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -655,7 +655,7 @@ namespace UnityEngineProxy
         public static void NavMeshAgent_Set_Custom_PropRadius(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.NavMeshAgent_Set_Custom_PropRadius((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.NavMeshAgent_Set_Custom_PropRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -668,7 +668,7 @@ namespace UnityEngineProxy
         public static void NavMeshAgent_Set_Custom_PropHeight(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.NavMeshAgent_Set_Custom_PropHeight((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.NavMeshAgent_Set_Custom_PropHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -681,7 +681,7 @@ namespace UnityEngineProxy
         public static void NavMeshObstacle_Set_Custom_PropHeight(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.NavMeshObstacle_Set_Custom_PropHeight((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.NavMeshObstacle_Set_Custom_PropHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -694,7 +694,7 @@ namespace UnityEngineProxy
         public static void NavMeshObstacle_Set_Custom_PropRadius(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.NavMeshObstacle_Set_Custom_PropRadius((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.NavMeshObstacle_Set_Custom_PropRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -707,7 +707,7 @@ namespace UnityEngineProxy
         public static void NavMeshObstacle_Set_Custom_PropCarvingMoveThreshold(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.NavMeshObstacle_Set_Custom_PropCarvingMoveThreshold((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.NavMeshObstacle_Set_Custom_PropCarvingMoveThreshold(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -721,7 +721,7 @@ namespace UnityEngineProxy
         public static void NavMeshObstacle_Set_Custom_PropCarvingTimeToStationary(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.NavMeshObstacle_Set_Custom_PropCarvingTimeToStationary((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.NavMeshObstacle_Set_Custom_PropCarvingTimeToStationary(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;
@@ -735,7 +735,7 @@ namespace UnityEngineProxy
         public static void OffMeshLink_Set_Custom_PropCostOverride(System.Object self, System.Single paramValue)
         {
             System.Int64 exception_gcHandle = 0;
-            PInvokeCalls.OffMeshLink_Set_Custom_PropCostOverride((System.IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception_gcHandle);
+            PInvokeCalls.OffMeshLink_Set_Custom_PropCostOverride(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exception_gcHandle);
             if (exception_gcHandle != 0)
             {
                 System.Exception __exception_cs_object = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gcHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gcHandle); throw __exception_cs_object;

@@ -24,7 +24,7 @@ namespace UnityEngineProxy
             // UnityEngine.Object fails the cast with InvalidCastException before any native call.
             // m_CachedPtr is passed as is, so an object whose native part is gone still reaches
             // the native call with its stored pointer.
-            var result = PInvokeCalls.Mesh_Get_Custom_PropVertexCount((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Mesh_Get_Custom_PropVertexCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 // A nonzero retValue is a GC handle to the exception raised on the native side,
@@ -45,7 +45,7 @@ namespace UnityEngineProxy
         public static int Mesh_Get_Custom_PropSubMeshCount( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Mesh_Get_Custom_PropSubMeshCount((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Mesh_Get_Custom_PropSubMeshCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -58,7 +58,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropType( object self)
         {
             long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropType((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -71,7 +71,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropResolution( object self)
         {
             long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropResolution((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -84,7 +84,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropCullingMask( object self)
         {
             long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropCullingMask((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropCullingMask(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -97,7 +97,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropClearFlags( object self)
         {
             long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropClearFlags((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropClearFlags(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -110,7 +110,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropMode( object self)
         {
             long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropMode((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -123,7 +123,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropImportance( object self)
         {
             long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropImportance((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropImportance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -136,7 +136,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropRefreshMode( object self)
         {
             long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropRefreshMode((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropRefreshMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -149,7 +149,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropTimeSlicingMode( object self)
         {
             long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropTimeSlicingMode((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropTimeSlicingMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -162,7 +162,7 @@ namespace UnityEngineProxy
         public static int ShaderVariantCollection_Get_Custom_PropShaderCount( object self)
         {
             long retValue;
-            var result = PInvokeCalls.ShaderVariantCollection_Get_Custom_PropShaderCount((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.ShaderVariantCollection_Get_Custom_PropShaderCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -175,7 +175,7 @@ namespace UnityEngineProxy
         public static int ShaderVariantCollection_Get_Custom_PropVariantCount( object self)
         {
             long retValue;
-            var result = PInvokeCalls.ShaderVariantCollection_Get_Custom_PropVariantCount((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.ShaderVariantCollection_Get_Custom_PropVariantCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -230,7 +230,7 @@ namespace UnityEngineProxy
         public static int Texture_CUSTOM_GetDataWidth( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Texture_CUSTOM_GetDataWidth((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Texture_CUSTOM_GetDataWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -243,7 +243,7 @@ namespace UnityEngineProxy
         public static int Texture_CUSTOM_GetDataHeight( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Texture_CUSTOM_GetDataHeight((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Texture_CUSTOM_GetDataHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -260,7 +260,7 @@ namespace UnityEngineProxy
         public static int Texture_CUSTOM_GetDimension( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Texture_CUSTOM_GetDimension((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Texture_CUSTOM_GetDimension(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -277,7 +277,7 @@ namespace UnityEngineProxy
         public static int Texture_Get_Custom_PropWrapMode( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Texture_Get_Custom_PropWrapMode((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Texture_Get_Custom_PropWrapMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -290,7 +290,7 @@ namespace UnityEngineProxy
         public static int Texture_Get_Custom_PropWrapModeU( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Texture_Get_Custom_PropWrapModeU((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Texture_Get_Custom_PropWrapModeU(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -303,7 +303,7 @@ namespace UnityEngineProxy
         public static int Texture_Get_Custom_PropWrapModeV( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Texture_Get_Custom_PropWrapModeV((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Texture_Get_Custom_PropWrapModeV(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -316,7 +316,7 @@ namespace UnityEngineProxy
         public static int Texture_Get_Custom_PropWrapModeW( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Texture_Get_Custom_PropWrapModeW((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Texture_Get_Custom_PropWrapModeW(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -329,7 +329,7 @@ namespace UnityEngineProxy
         public static int Texture_Get_Custom_PropFilterMode( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Texture_Get_Custom_PropFilterMode((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Texture_Get_Custom_PropFilterMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -342,7 +342,7 @@ namespace UnityEngineProxy
         public static int Texture_Get_Custom_PropAnisoLevel( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Texture_Get_Custom_PropAnisoLevel((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Texture_Get_Custom_PropAnisoLevel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -358,7 +358,7 @@ namespace UnityEngineProxy
         public static int Object_Get_Custom_PropHideFlags( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Object_Get_Custom_PropHideFlags((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Object_Get_Custom_PropHideFlags(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -371,7 +371,7 @@ namespace UnityEngineProxy
         public static int Transform_CUSTOM_GetRotationOrderInternal( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Transform_CUSTOM_GetRotationOrderInternal((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Transform_CUSTOM_GetRotationOrderInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -388,7 +388,7 @@ namespace UnityEngineProxy
         public static int Transform_Get_Custom_PropChildCount( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Transform_Get_Custom_PropChildCount((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Transform_Get_Custom_PropChildCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -401,7 +401,7 @@ namespace UnityEngineProxy
         public static int Transform_CUSTOM_GetSiblingIndex( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Transform_CUSTOM_GetSiblingIndex((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Transform_CUSTOM_GetSiblingIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -414,7 +414,7 @@ namespace UnityEngineProxy
         public static int Transform_CUSTOM_GetChildCount( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Transform_CUSTOM_GetChildCount((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Transform_CUSTOM_GetChildCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -431,7 +431,7 @@ namespace UnityEngineProxy
         public static int Transform_CUSTOM_internal_getHierarchyCapacity(object self)
         {
             long retValue;
-            var result = PInvokeCalls.Transform_CUSTOM_internal_getHierarchyCapacity((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Transform_CUSTOM_internal_getHierarchyCapacity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -444,7 +444,7 @@ namespace UnityEngineProxy
         public static int SpriteRenderer_Get_Custom_PropDrawMode( object self)
         {
             long retValue;
-            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropDrawMode((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropDrawMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -457,7 +457,7 @@ namespace UnityEngineProxy
         public static int SpriteRenderer_Get_Custom_PropTileMode( object self)
         {
             long retValue;
-            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropTileMode((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropTileMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -470,7 +470,7 @@ namespace UnityEngineProxy
         public static int SpriteRenderer_Get_Custom_PropMaskInteraction( object self)
         {
             long retValue;
-            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropMaskInteraction((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropMaskInteraction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -483,7 +483,7 @@ namespace UnityEngineProxy
         public static int SpriteRenderer_Get_Custom_PropSpriteSortPoint( object self)
         {
             long retValue;
-            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropSpriteSortPoint((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropSpriteSortPoint(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -500,7 +500,7 @@ namespace UnityEngineProxy
         public static int Sprite_CUSTOM_GetPackingMode( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Sprite_CUSTOM_GetPackingMode((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Sprite_CUSTOM_GetPackingMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -513,7 +513,7 @@ namespace UnityEngineProxy
         public static int Sprite_CUSTOM_GetPackingRotation( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Sprite_CUSTOM_GetPackingRotation((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Sprite_CUSTOM_GetPackingRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -526,7 +526,7 @@ namespace UnityEngineProxy
         public static int Sprite_CUSTOM_GetPacked( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Sprite_CUSTOM_GetPacked((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Sprite_CUSTOM_GetPacked(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -539,7 +539,7 @@ namespace UnityEngineProxy
         public static int Sprite_CUSTOM_GetPhysicsShapeCount( object self)
         {
             long retValue;
-            var result = PInvokeCalls.Sprite_CUSTOM_GetPhysicsShapeCount((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.Sprite_CUSTOM_GetPhysicsShapeCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -552,7 +552,7 @@ namespace UnityEngineProxy
         public static int SpriteAtlas_Get_Custom_PropSpriteCount( object self)
         {
             long retValue;
-            var result = PInvokeCalls.SpriteAtlas_Get_Custom_PropSpriteCount((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.SpriteAtlas_Get_Custom_PropSpriteCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -569,7 +569,7 @@ namespace UnityEngineProxy
         public static int DictationRecognizer_CUSTOM_GetStatus(System.IntPtr self)
         {
             long retValue;
-            var result = PInvokeCalls.DictationRecognizer_CUSTOM_GetStatus((IntPtr)(self), out retValue);
+            var result = PInvokeCalls.DictationRecognizer_CUSTOM_GetStatus(self, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -604,7 +604,7 @@ namespace UnityEngineProxy
         public static int PlayableGraph_CUSTOM_GetTimeUpdateMode_Injected( System.IntPtr _unity_self)
         {
             long retValue;
-            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetTimeUpdateMode_Injected((IntPtr)(_unity_self), out retValue);
+            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetTimeUpdateMode_Injected(_unity_self, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -617,7 +617,7 @@ namespace UnityEngineProxy
         public static int PlayableGraph_CUSTOM_GetPlayableCount_Injected( System.IntPtr _unity_self)
         {
             long retValue;
-            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetPlayableCount_Injected((IntPtr)(_unity_self), out retValue);
+            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetPlayableCount_Injected(_unity_self, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -634,7 +634,7 @@ namespace UnityEngineProxy
         public static int PlayableGraph_CUSTOM_GetRootPlayableCount_Injected(IntPtr _unity_self)
         {
             long retValue;
-            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetRootPlayableCount_Injected((IntPtr)(_unity_self), out retValue);
+            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetRootPlayableCount_Injected(_unity_self, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -647,7 +647,7 @@ namespace UnityEngineProxy
         public static int PlayableGraph_CUSTOM_GetOutputCount_Injected( System.IntPtr _unity_self)
         {
             long retValue;
-            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetOutputCount_Injected((IntPtr)(_unity_self), out retValue);
+            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetOutputCount_Injected(_unity_self, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -665,8 +665,6 @@ namespace UnityEngineProxy
         public static System.Type PlayableHandle_CUSTOM_GetPlayableType_Injected(System.IntPtr _unity_self)
         {
             long retValue;
-            // _unity_self is passed without the IntPtr cast the other wrappers use. It is already
-            // an IntPtr, so the call is the same.
             var result = PInvokeCalls.PlayableHandle_CUSTOM_GetPlayableType_Injected(_unity_self, out retValue);
             if (retValue != 0)
             {
@@ -677,7 +675,7 @@ namespace UnityEngineProxy
             // The id from the native side is mapped to a managed type through TypeInformation.
             // Whether an unknown id gives null or fails is up to GetTypeFromTypeId, not this
             // wrapper.
-            return (Type)TypeInformation.GetTypeFromTypeId(result);
+            return TypeInformation.GetTypeFromTypeId(result);
         }
 
         /// <summary>
@@ -687,7 +685,7 @@ namespace UnityEngineProxy
         public static int PlayableHandle_CUSTOM_GetPlayState_Injected( System.IntPtr _unity_self)
         {
             long retValue;
-            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetPlayState_Injected((IntPtr)(_unity_self), out retValue);
+            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetPlayState_Injected(_unity_self, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -700,7 +698,7 @@ namespace UnityEngineProxy
         public static int PlayableHandle_CUSTOM_GetInputCount_Injected( System.IntPtr _unity_self)
         {
             long retValue;
-            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetInputCount_Injected((IntPtr)(_unity_self), out retValue);
+            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetInputCount_Injected(_unity_self, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -713,7 +711,7 @@ namespace UnityEngineProxy
         public static int PlayableHandle_CUSTOM_GetOutputCount_Injected( System.IntPtr _unity_self)
         {
             long retValue;
-            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetOutputCount_Injected((IntPtr)(_unity_self), out retValue);
+            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetOutputCount_Injected(_unity_self, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -729,7 +727,7 @@ namespace UnityEngineProxy
         public static int PlayableHandle_CUSTOM_GetTraversalMode_Injected(IntPtr _unity_self)
         {
             long retValue;
-            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetTraversalMode_Injected((IntPtr)(_unity_self), out retValue);
+            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetTraversalMode_Injected(_unity_self, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -746,7 +744,7 @@ namespace UnityEngineProxy
         public static System.Type PlayableOutputHandle_CUSTOM_GetPlayableOutputType_Injected(IntPtr _unity_self)
         {
             long retValue;
-            var result = PInvokeCalls.PlayableOutputHandle_CUSTOM_GetPlayableOutputType_Injected((IntPtr)(_unity_self), out retValue);
+            var result = PInvokeCalls.PlayableOutputHandle_CUSTOM_GetPlayableOutputType_Injected(_unity_self, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -755,13 +753,13 @@ namespace UnityEngineProxy
             }
             // Reached only when retValue is zero, so the id is never resolved after a native
             // failure.
-            return (Type)TypeInformation.GetTypeFromTypeId(result);
+            return TypeInformation.GetTypeFromTypeId(result);
         }
 
         public static int PlayableOutputHandle_CUSTOM_GetSourceOutputPort_Injected( System.IntPtr _unity_self)
         {
             long retValue;
-            var result = PInvokeCalls.PlayableOutputHandle_CUSTOM_GetSourceOutputPort_Injected((IntPtr)(_unity_self), out retValue);
+            var result = PInvokeCalls.PlayableOutputHandle_CUSTOM_GetSourceOutputPort_Injected(_unity_self, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -796,7 +794,7 @@ namespace UnityEngineProxy
         public static int SpriteDataAccessExtensions_CUSTOM_GetVertexCount(object sprite)
         {
             long retValue;
-            var result = PInvokeCalls.SpriteDataAccessExtensions_CUSTOM_GetVertexCount((IntPtr)(sprite != null ? ((UnityEngine.Object)sprite).m_CachedPtr : (System.IntPtr)0), out retValue);
+            var result = PInvokeCalls.SpriteDataAccessExtensions_CUSTOM_GetVertexCount(sprite != null ? ((UnityEngine.Object)sprite).m_CachedPtr : (System.IntPtr)0, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -813,7 +811,7 @@ namespace UnityEngineProxy
         public static int MaterialEffectPlayable_CUSTOM_GetPassInternal(System.IntPtr hdl)
         {
             long retValue;
-            var result = PInvokeCalls.MaterialEffectPlayable_CUSTOM_GetPassInternal((IntPtr)(hdl), out retValue);
+            var result = PInvokeCalls.MaterialEffectPlayable_CUSTOM_GetPassInternal(hdl, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
@@ -848,7 +846,7 @@ namespace UnityEngineProxy
         public static int CullResults_CUSTOM_GetLightIndicesCount(IntPtr cullResults)
         {
             long retValue;
-            var result = PInvokeCalls.CullResults_CUSTOM_GetLightIndicesCount((IntPtr)(cullResults), out retValue);
+            var result = PInvokeCalls.CullResults_CUSTOM_GetLightIndicesCount(cullResults, out retValue);
             if (retValue != 0)
             {
                 var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);

@@ -30,7 +30,7 @@ namespace UnityEngineProxy
             // type, so an object of the wrong kind is not caught on this side. The cached pointer
             // is read when the call is made, so native code gets whatever the field holds at that
             // moment.
-            PInvokeCalls.Rigidbody_Set_Custom_PropSolverIterations((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.Rigidbody_Set_Custom_PropSolverIterations(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             // Zero means the native call finished without raising. Any nonzero value is a handle
             // to the captured exception, and in that case the method never returns normally.
             if (__exceptionInterceptionCookie != 0)
@@ -58,7 +58,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Rigidbody_Set_Custom_PropSolverVelocityIterations((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.Rigidbody_Set_Custom_PropSolverVelocityIterations(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -71,7 +71,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.MeshCollider_Set_Custom_PropCookingOptions((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.MeshCollider_Set_Custom_PropCookingOptions(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -84,7 +84,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.CapsuleCollider_Set_Custom_PropDirection((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.CapsuleCollider_Set_Custom_PropDirection(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -102,7 +102,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropXMotion((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropXMotion(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -115,7 +115,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropYMotion((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropYMotion(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -128,7 +128,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropZMotion((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropZMotion(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -145,7 +145,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropAngularXMotion((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropAngularXMotion(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -158,7 +158,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropAngularYMotion((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropAngularYMotion(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -171,7 +171,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropAngularZMotion((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropAngularZMotion(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -184,7 +184,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropRotationDriveMode((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropRotationDriveMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -197,7 +197,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropProjectionMode((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropProjectionMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -236,7 +236,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.AnimationClip_Set_Custom_PropWrapMode((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.AnimationClip_Set_Custom_PropWrapMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -249,7 +249,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Animation_Set_Custom_PropWrapMode((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.Animation_Set_Custom_PropWrapMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -266,7 +266,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Animation_CUSTOM_INTERNAL_CALL_SyncLayer((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), layer, out __exceptionInterceptionCookie);
+            PInvokeCalls.Animation_CUSTOM_INTERNAL_CALL_SyncLayer(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layer, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -279,7 +279,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Animation_Set_Custom_PropCullingType((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.Animation_Set_Custom_PropCullingType(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -292,7 +292,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Animator_Set_Custom_PropUpdateMode((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.Animator_Set_Custom_PropUpdateMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -305,7 +305,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Animator_Set_Custom_PropCullingMode((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.Animator_Set_Custom_PropCullingMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -322,7 +322,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Animator_CUSTOM_StartRecording((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), frameCount, out __exceptionInterceptionCookie);
+            PInvokeCalls.Animator_CUSTOM_StartRecording(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, frameCount, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -338,7 +338,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Animator_CUSTOM_SetTriggerID((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), id, out __exceptionInterceptionCookie);
+            PInvokeCalls.Animator_CUSTOM_SetTriggerID(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, id, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -355,7 +355,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Animator_CUSTOM_ResetTriggerID((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), id, out __exceptionInterceptionCookie);
+            PInvokeCalls.Animator_CUSTOM_ResetTriggerID(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, id, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -372,7 +372,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.AvatarMask_Set_Custom_PropTransformCount((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.AvatarMask_Set_Custom_PropTransformCount(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -389,7 +389,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.AimConstraint_Set_Custom_PropRotationAxis((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.AimConstraint_Set_Custom_PropRotationAxis(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -402,7 +402,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.AimConstraint_Set_Custom_PropWorldUpType((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.AimConstraint_Set_Custom_PropWorldUpType(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -419,7 +419,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.AimConstraint_CUSTOM_RemoveSourceInternal((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), index, out __exceptionInterceptionCookie);
+            PInvokeCalls.AimConstraint_CUSTOM_RemoveSourceInternal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -437,7 +437,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.AnimatorControllerPlayable_CUSTOM_SetTriggerID((IntPtr)handle, id, out __exceptionInterceptionCookie);
+            PInvokeCalls.AnimatorControllerPlayable_CUSTOM_SetTriggerID(handle, id, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -454,7 +454,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.AnimatorControllerPlayable_CUSTOM_ResetTriggerID((IntPtr)handle, id, out __exceptionInterceptionCookie);
+            PInvokeCalls.AnimatorControllerPlayable_CUSTOM_ResetTriggerID(handle, id, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -467,7 +467,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.PositionConstraint_Set_Custom_PropTranslationAxis((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.PositionConstraint_Set_Custom_PropTranslationAxis(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -484,7 +484,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.PositionConstraint_CUSTOM_RemoveSourceInternal((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), index, out __exceptionInterceptionCookie);
+            PInvokeCalls.PositionConstraint_CUSTOM_RemoveSourceInternal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -497,7 +497,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.RotationConstraint_Set_Custom_PropRotationAxis((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.RotationConstraint_Set_Custom_PropRotationAxis(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -514,7 +514,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.RotationConstraint_CUSTOM_RemoveSourceInternal((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), index, out __exceptionInterceptionCookie);
+            PInvokeCalls.RotationConstraint_CUSTOM_RemoveSourceInternal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -527,7 +527,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ScaleConstraint_Set_Custom_PropScalingAxis((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.ScaleConstraint_Set_Custom_PropScalingAxis(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -544,7 +544,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ScaleConstraint_CUSTOM_RemoveSourceInternal((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), index, out __exceptionInterceptionCookie);
+            PInvokeCalls.ScaleConstraint_CUSTOM_RemoveSourceInternal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -561,7 +561,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.LookAtConstraint_CUSTOM_RemoveSourceInternal((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), index, out __exceptionInterceptionCookie);
+            PInvokeCalls.LookAtConstraint_CUSTOM_RemoveSourceInternal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -578,7 +578,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ParentConstraint_Set_Custom_PropTranslationAxis((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.ParentConstraint_Set_Custom_PropTranslationAxis(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -591,7 +591,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ParentConstraint_Set_Custom_PropRotationAxis((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.ParentConstraint_Set_Custom_PropRotationAxis(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -608,7 +608,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.ParentConstraint_CUSTOM_RemoveSourceInternal((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), index, out __exceptionInterceptionCookie);
+            PInvokeCalls.ParentConstraint_CUSTOM_RemoveSourceInternal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -621,7 +621,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Canvas_Set_Custom_PropRenderMode((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.Canvas_Set_Custom_PropRenderMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -638,7 +638,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Canvas_Set_Custom_PropSortingOrder((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.Canvas_Set_Custom_PropSortingOrder(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -654,7 +654,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Canvas_Set_Custom_PropTargetDisplay((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.Canvas_Set_Custom_PropTargetDisplay(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -670,7 +670,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Canvas_Set_Custom_PropSortingLayerID((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.Canvas_Set_Custom_PropSortingLayerID(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -687,7 +687,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Canvas_Set_Custom_PropAdditionalShaderChannels((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.Canvas_Set_Custom_PropAdditionalShaderChannels(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -700,7 +700,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.Canvas_Set_Custom_PropSortingGridNormalizedSize((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.Canvas_Set_Custom_PropSortingGridNormalizedSize(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -717,7 +717,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.CanvasRenderer_Set_Custom_PropMaterialCount((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.CanvasRenderer_Set_Custom_PropMaterialCount(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -733,7 +733,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.CanvasRenderer_Set_Custom_PropPopMaterialCount((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.CanvasRenderer_Set_Custom_PropPopMaterialCount(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -749,7 +749,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.NavMeshAgent_Set_Custom_PropAgentTypeID((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.NavMeshAgent_Set_Custom_PropAgentTypeID(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -766,7 +766,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.NavMeshAgent_Set_Custom_PropWalkableMask((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.NavMeshAgent_Set_Custom_PropWalkableMask(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -783,7 +783,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.NavMeshAgent_Set_Custom_PropAreaMask((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.NavMeshAgent_Set_Custom_PropAreaMask(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -796,7 +796,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.NavMeshAgent_Set_Custom_PropObstacleAvoidanceType((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.NavMeshAgent_Set_Custom_PropObstacleAvoidanceType(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -813,7 +813,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.NavMeshAgent_Set_Custom_PropAvoidancePriority((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.NavMeshAgent_Set_Custom_PropAvoidancePriority(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -830,7 +830,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.NavMeshObstacle_Set_Custom_PropShape((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.NavMeshObstacle_Set_Custom_PropShape(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -846,7 +846,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.OffMeshLink_Set_Custom_PropNavMeshLayer((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.OffMeshLink_Set_Custom_PropNavMeshLayer(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);
@@ -863,7 +863,7 @@ namespace UnityEngineProxy
         {
             Exception __exception_local = null;
             long __exceptionInterceptionCookie = 0;
-            PInvokeCalls.OffMeshLink_Set_Custom_PropArea((IntPtr)(self == null ? IntPtr.Zero : (IntPtr)((UnityEngine.Object)self).m_CachedPtr), paramValue, out __exceptionInterceptionCookie);
+            PInvokeCalls.OffMeshLink_Set_Custom_PropArea(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out __exceptionInterceptionCookie);
             if (__exceptionInterceptionCookie != 0)
             {
                 __exception_local = (Exception)GCHandledObjects.GCHandleToObject(__exceptionInterceptionCookie);

@@ -23,7 +23,7 @@ namespace UnityEngineProxy
                 // decides what to do with a missing target. A self that is not a
                 // UnityEngine.Object fails this cast with InvalidCastException before native code
                 // is reached.
-                InternalCalls.PInvokeCalls.PositionConstraint_CUSTOM_set_translationOffset_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.PositionConstraint_CUSTOM_set_translationOffset_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 // Native code writes zero when the call succeeded. Any other value is a retained
                 // handle to a managed exception raised while the call was running.
                 if (exception != 0)
@@ -49,7 +49,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.RotationConstraint_CUSTOM_get_rotationAtRest_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, ret, out exception);
+                InternalCalls.PInvokeCalls.RotationConstraint_CUSTOM_get_rotationAtRest_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, ret, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -62,7 +62,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.RotationConstraint_CUSTOM_set_rotationAtRest_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.RotationConstraint_CUSTOM_set_rotationAtRest_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -75,7 +75,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.RotationConstraint_CUSTOM_get_rotationOffset_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, ret, out exception);
+                InternalCalls.PInvokeCalls.RotationConstraint_CUSTOM_get_rotationOffset_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, ret, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -88,7 +88,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.RotationConstraint_CUSTOM_set_rotationOffset_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.RotationConstraint_CUSTOM_set_rotationOffset_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -104,7 +104,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.ScaleConstraint_CUSTOM_get_scaleAtRest_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, ret, out exception);
+                InternalCalls.PInvokeCalls.ScaleConstraint_CUSTOM_get_scaleAtRest_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, ret, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -117,7 +117,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.ScaleConstraint_CUSTOM_set_scaleAtRest_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.ScaleConstraint_CUSTOM_set_scaleAtRest_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -130,7 +130,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.ScaleConstraint_CUSTOM_get_scaleOffset_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, ret, out exception);
+                InternalCalls.PInvokeCalls.ScaleConstraint_CUSTOM_get_scaleOffset_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, ret, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -143,7 +143,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.ScaleConstraint_CUSTOM_set_scaleOffset_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.ScaleConstraint_CUSTOM_set_scaleOffset_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -164,7 +164,7 @@ namespace UnityEngineProxy
 
                 // Both arguments go through the same null-to-zero mapping, so either one may be
                 // absent.
-                InternalCalls.PInvokeCalls.LookAtConstraint_Set_Custom_PropWorldUpObject((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, (object)paramValue == null ? IntPtr.Zero : (IntPtr)((Object)paramValue).m_CachedPtr, out exception);
+                InternalCalls.PInvokeCalls.LookAtConstraint_Set_Custom_PropWorldUpObject(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue == null ? IntPtr.Zero : ((Object)paramValue).m_CachedPtr, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -180,7 +180,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.LookAtConstraint_CUSTOM_get_rotationAtRest_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, ret, out exception);
+                InternalCalls.PInvokeCalls.LookAtConstraint_CUSTOM_get_rotationAtRest_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, ret, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -193,7 +193,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.LookAtConstraint_CUSTOM_set_rotationAtRest_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.LookAtConstraint_CUSTOM_set_rotationAtRest_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -206,7 +206,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.LookAtConstraint_CUSTOM_get_rotationOffset_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, ret, out exception);
+                InternalCalls.PInvokeCalls.LookAtConstraint_CUSTOM_get_rotationOffset_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, ret, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -219,7 +219,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.LookAtConstraint_CUSTOM_set_rotationOffset_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.LookAtConstraint_CUSTOM_set_rotationOffset_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -236,7 +236,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.ParentConstraint_CUSTOM_get_translationAtRest_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, ret, out exception);
+                InternalCalls.PInvokeCalls.ParentConstraint_CUSTOM_get_translationAtRest_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, ret, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -252,7 +252,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.ParentConstraint_CUSTOM_set_translationAtRest_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.ParentConstraint_CUSTOM_set_translationAtRest_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -265,7 +265,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.ParentConstraint_CUSTOM_get_rotationAtRest_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, ret, out exception);
+                InternalCalls.PInvokeCalls.ParentConstraint_CUSTOM_get_rotationAtRest_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, ret, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -278,7 +278,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.ParentConstraint_CUSTOM_set_rotationAtRest_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.ParentConstraint_CUSTOM_set_rotationAtRest_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -306,7 +306,7 @@ namespace UnityEngineProxy
                         // The call has to stay inside the fixed block. If it were moved outside,
                         // native code would read through a pointer to memory that is no longer
                         // pinned.
-                        InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropSortingLayerName((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, (IntPtr) ptrparamValue, out exception);
+                        InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropSortingLayerName(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, (IntPtr) ptrparamValue, out exception);
                         if (exception != 0)
                         {
                             // The throw happens inside the fixed block. Leaving the block through
@@ -326,7 +326,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropWorldCamera((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, (object)paramValue == null ? IntPtr.Zero : (IntPtr)((Object)paramValue).m_CachedPtr, out exception);
+                InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropWorldCamera(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue == null ? IntPtr.Zero : ((Object)paramValue).m_CachedPtr, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -342,7 +342,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.Canvas_CUSTOM_get_pixelRect_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, ret, out exception);
+                InternalCalls.PInvokeCalls.Canvas_CUSTOM_get_pixelRect_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, ret, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -367,7 +367,7 @@ namespace UnityEngineProxy
                     {
                         long exception;
 
-                        InternalCalls.PInvokeCalls.UISystemProfilerApi_CUSTOM_AddMarker((IntPtr) ptrname, (object)obj == null ? IntPtr.Zero : (IntPtr)((Object)obj).m_CachedPtr, out exception);
+                        InternalCalls.PInvokeCalls.UISystemProfilerApi_CUSTOM_AddMarker((IntPtr) ptrname, obj == null ? IntPtr.Zero : ((Object)obj).m_CachedPtr, out exception);
                         if (exception != 0)
                         {
                             var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -386,7 +386,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_SetTexture((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, (object)texture == null ? IntPtr.Zero : (IntPtr)((Object)texture).m_CachedPtr, out exception);
+                InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_SetTexture(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, texture == null ? IntPtr.Zero : ((Object)texture).m_CachedPtr, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -403,7 +403,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_SetAlphaTexture((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, (object)texture == null ? IntPtr.Zero : (IntPtr)((Object)texture).m_CachedPtr, out exception);
+                InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_SetAlphaTexture(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, texture == null ? IntPtr.Zero : ((Object)texture).m_CachedPtr, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -420,7 +420,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_SetMesh((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, (object)mesh == null ? IntPtr.Zero : (IntPtr)((Object)mesh).m_CachedPtr, out exception);
+                InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_SetMesh(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, mesh == null ? IntPtr.Zero : ((Object)mesh).m_CachedPtr, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -437,7 +437,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_SetColor_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, color, out exception);
+                InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_SetColor_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, color, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -453,7 +453,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_GetColor_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, ret, out exception);
+                InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_GetColor_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, ret, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -469,7 +469,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_EnableRectClipping_Injected((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, rect, out exception);
+                InternalCalls.PInvokeCalls.CanvasRenderer_CUSTOM_EnableRectClipping_Injected(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, rect, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -486,7 +486,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.TerrainCollider_Set_Custom_PropTerrainData((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, (object)paramValue == null ? IntPtr.Zero : (IntPtr)((Object)paramValue).m_CachedPtr, out exception);
+                InternalCalls.PInvokeCalls.TerrainCollider_Set_Custom_PropTerrainData(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue == null ? IntPtr.Zero : ((Object)paramValue).m_CachedPtr, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -621,7 +621,7 @@ namespace UnityEngineProxy
 
                 // Only self goes through the null-to-zero mapping. The anchor pointer is passed
                 // exactly as given, including IntPtr.Zero.
-                InternalCalls.PInvokeCalls.WorldAnchor_CUSTOM_SetNativeSpatialAnchorPtr((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, spatialAnchorPtr, out exception);
+                InternalCalls.PInvokeCalls.WorldAnchor_CUSTOM_SetNativeSpatialAnchorPtr(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, spatialAnchorPtr, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -638,7 +638,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_get_destination((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_get_destination(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -654,7 +654,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_set_destination((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_set_destination(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -670,7 +670,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_get_velocity((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_get_velocity(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -686,7 +686,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_set_velocity((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_set_velocity(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -702,7 +702,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_get_nextPosition((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_get_nextPosition(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -718,7 +718,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_set_nextPosition((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_set_nextPosition(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -734,7 +734,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_get_steeringTarget((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_get_steeringTarget(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -750,7 +750,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_get_desiredVelocity((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_get_desiredVelocity(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -766,7 +766,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_get_pathEndPosition((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_get_pathEndPosition(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -784,7 +784,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Move((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, offset, out exception);
+                InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Move(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, offset, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -800,7 +800,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshObstacle_CUSTOM_INTERNAL_get_velocity((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshObstacle_CUSTOM_INTERNAL_get_velocity(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -816,7 +816,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshObstacle_CUSTOM_INTERNAL_set_velocity((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshObstacle_CUSTOM_INTERNAL_set_velocity(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -832,7 +832,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshObstacle_CUSTOM_INTERNAL_get_center((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshObstacle_CUSTOM_INTERNAL_get_center(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -848,7 +848,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshObstacle_CUSTOM_INTERNAL_set_center((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshObstacle_CUSTOM_INTERNAL_set_center(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -864,7 +864,7 @@ namespace UnityEngineProxy
         {
                 long exception;
 
-                InternalCalls.PInvokeCalls.NavMeshObstacle_CUSTOM_INTERNAL_get_size((object)self == null ? IntPtr.Zero : (IntPtr)((Object)self).m_CachedPtr, paramValue, out exception);
+                InternalCalls.PInvokeCalls.NavMeshObstacle_CUSTOM_INTERNAL_get_size(self == null ? IntPtr.Zero : ((Object)self).m_CachedPtr, paramValue, out exception);
                 if (exception != 0)
                 {
                     var ex = (Exception)GCHandledObjects.GCHandleToObject(exception);

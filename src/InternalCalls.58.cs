@@ -25,7 +25,7 @@ namespace UnityEngineProxy
                 // yields. A non-null argument that is not a UnityEngine.Object makes the cast
                 // throw InvalidCastException before any native call is made.
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_MainModule_CUSTOM_GetStartRotation3D(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -59,7 +59,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_MainModule_CUSTOM_GetUseUnscaledTime(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -85,7 +85,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_MainModule_CUSTOM_GetPlayOnAwake(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -110,7 +110,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_MainModule_CUSTOM_GetUseRigidbodyForVelocity(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -135,7 +135,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -160,7 +160,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -185,7 +185,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_GetAlignToDirection(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -210,7 +210,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_GetUseMeshMaterialIndex(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -235,7 +235,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_GetUseMeshColors(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -260,7 +260,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_GetTextureColorAffectsParticles(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -285,7 +285,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_GetTextureAlphaAffectsParticles(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -310,7 +310,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_GetTextureBilinearFiltering(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -335,7 +335,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -360,7 +360,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetWorldSpace(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -385,7 +385,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -410,7 +410,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetSeparateAxes(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -435,7 +435,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetWorldSpace(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -460,7 +460,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetMultiplyDragByParticleSize(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -485,7 +485,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetMultiplyDragByParticleVelocity(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -510,7 +510,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_InheritVelocityModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -535,7 +535,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -560,7 +560,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetWorldSpace(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -585,7 +585,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetRandomized(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -610,7 +610,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ColorOverLifetimeModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -635,7 +635,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ColorBySpeedModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -660,7 +660,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -685,7 +685,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetSeparateAxes(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -710,7 +710,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -735,7 +735,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_GetSeparateAxes(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -760,7 +760,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -785,7 +785,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetSeparateAxes(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -810,7 +810,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -835,7 +835,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_GetSeparateAxes(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -860,7 +860,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_ExternalForcesModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -885,7 +885,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -910,7 +910,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_GetSeparateAxes(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -935,7 +935,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_GetDamping(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -960,7 +960,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_GetRemapEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -985,7 +985,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -1010,7 +1010,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_GetEnableDynamicColliders(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -1035,7 +1035,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_GetEnableInteriorCollisions(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -1060,7 +1060,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_GetUsesCollisionMessages(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -1085,7 +1085,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_GetMultiplyColliderForceByCollisionAngle(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -1110,7 +1110,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_GetMultiplyColliderForceByParticleSpeed(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -1135,7 +1135,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_GetMultiplyColliderForceByParticleSize(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -1160,7 +1160,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -1185,7 +1185,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -1210,7 +1210,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetEnabled(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 
@@ -1235,7 +1235,7 @@ namespace UnityEngineProxy
             global::System.Boolean __result;
             {
                 __result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetUseRandomRow(
-                    system != null ? (global::System.IntPtr)((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
+                    system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero,
                     out rethrowHandle_0);
             }
 

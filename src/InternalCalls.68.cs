@@ -18,7 +18,7 @@ namespace UnityEngineProxy
             // A null target becomes IntPtr.Zero, and the native side receives that zero handle. A
             // non-null argument that is not a UnityEngine.Object throws InvalidCastException here,
             // before any native call is made.
-            InternalCalls.PInvokeCalls.Object_CUSTOM_DontDestroyOnLoad((object)target == null ? System.IntPtr.Zero : ((UnityEngine.Object)target).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Object_CUSTOM_DontDestroyOnLoad(target == null ? System.IntPtr.Zero : ((UnityEngine.Object)target).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 // A nonzero value is a GC handle to a managed exception that the native side
@@ -41,7 +41,7 @@ namespace UnityEngineProxy
         public static unsafe void RectTransform_CUSTOM_ForceUpdateRectTransforms(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.RectTransform_CUSTOM_ForceUpdateRectTransforms((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.RectTransform_CUSTOM_ForceUpdateRectTransforms(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -57,7 +57,7 @@ namespace UnityEngineProxy
         public static unsafe void Transform_CUSTOM_DetachChildren(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Transform_CUSTOM_DetachChildren((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Transform_CUSTOM_DetachChildren(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -72,7 +72,7 @@ namespace UnityEngineProxy
         public static unsafe void Transform_CUSTOM_SetAsFirstSibling(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Transform_CUSTOM_SetAsFirstSibling((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Transform_CUSTOM_SetAsFirstSibling(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -87,7 +87,7 @@ namespace UnityEngineProxy
         public static unsafe void Transform_CUSTOM_SetAsLastSibling(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Transform_CUSTOM_SetAsLastSibling((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Transform_CUSTOM_SetAsLastSibling(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -102,7 +102,7 @@ namespace UnityEngineProxy
         public static unsafe void Transform_CUSTOM_SendTransformChangedScale(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Transform_CUSTOM_SendTransformChangedScale((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Transform_CUSTOM_SendTransformChangedScale(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -117,7 +117,7 @@ namespace UnityEngineProxy
         public static unsafe void SpriteAtlasManager_CUSTOM_Register(object spriteAtlas)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.SpriteAtlasManager_CUSTOM_Register((object)spriteAtlas == null ? System.IntPtr.Zero : ((UnityEngine.Object)spriteAtlas).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.SpriteAtlasManager_CUSTOM_Register(spriteAtlas == null ? System.IntPtr.Zero : ((UnityEngine.Object)spriteAtlas).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -570,7 +570,7 @@ namespace UnityEngineProxy
         public static unsafe void SpriteRendererDataAccessExtensions_CUSTOM_DeactivateDeformableBuffer(object renderer)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.SpriteRendererDataAccessExtensions_CUSTOM_DeactivateDeformableBuffer((object)renderer == null ? System.IntPtr.Zero : ((UnityEngine.Object)renderer).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.SpriteRendererDataAccessExtensions_CUSTOM_DeactivateDeformableBuffer(renderer == null ? System.IntPtr.Zero : ((UnityEngine.Object)renderer).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -649,7 +649,7 @@ namespace UnityEngineProxy
         public static unsafe void GraphicsSettings_Set_Custom_PropINTERNAL_renderPipelineAsset(object paramValue)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.GraphicsSettings_Set_Custom_PropINTERNAL_renderPipelineAsset((object)paramValue == null ? System.IntPtr.Zero : ((UnityEngine.Object)paramValue).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.GraphicsSettings_Set_Custom_PropINTERNAL_renderPipelineAsset(paramValue == null ? System.IntPtr.Zero : ((UnityEngine.Object)paramValue).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -711,7 +711,7 @@ namespace UnityEngineProxy
         public static unsafe void Rigidbody_CUSTOM_Sleep(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_Sleep((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_Sleep(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -726,7 +726,7 @@ namespace UnityEngineProxy
         public static unsafe void Rigidbody_CUSTOM_WakeUp(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_WakeUp((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_WakeUp(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -741,7 +741,7 @@ namespace UnityEngineProxy
         public static unsafe void Rigidbody_CUSTOM_ResetCenterOfMass(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_ResetCenterOfMass((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_ResetCenterOfMass(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -756,7 +756,7 @@ namespace UnityEngineProxy
         public static unsafe void Rigidbody_CUSTOM_ResetInertiaTensor(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_ResetInertiaTensor((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_ResetInertiaTensor(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -801,7 +801,7 @@ namespace UnityEngineProxy
         public static unsafe void Cloth_CUSTOM_INTERNAL_CALL_ClearTransformMotion(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Cloth_CUSTOM_INTERNAL_CALL_ClearTransformMotion((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Cloth_CUSTOM_INTERNAL_CALL_ClearTransformMotion(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -816,7 +816,7 @@ namespace UnityEngineProxy
         public static unsafe void AnimationClip_CUSTOM_EnsureQuaternionContinuity(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.AnimationClip_CUSTOM_EnsureQuaternionContinuity((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.AnimationClip_CUSTOM_EnsureQuaternionContinuity(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -831,7 +831,7 @@ namespace UnityEngineProxy
         public static unsafe void AnimationClip_CUSTOM_ClearCurves(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.AnimationClip_CUSTOM_ClearCurves((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.AnimationClip_CUSTOM_ClearCurves(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -846,7 +846,7 @@ namespace UnityEngineProxy
         public static unsafe void Animation_CUSTOM_INTERNAL_CALL_Stop(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Animation_CUSTOM_INTERNAL_CALL_Stop((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Animation_CUSTOM_INTERNAL_CALL_Stop(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -861,7 +861,7 @@ namespace UnityEngineProxy
         public static unsafe void Animation_CUSTOM_INTERNAL_CALL_Rewind(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Animation_CUSTOM_INTERNAL_CALL_Rewind((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Animation_CUSTOM_INTERNAL_CALL_Rewind(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -876,7 +876,7 @@ namespace UnityEngineProxy
         public static unsafe void Animation_CUSTOM_INTERNAL_CALL_Sample(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Animation_CUSTOM_INTERNAL_CALL_Sample((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Animation_CUSTOM_INTERNAL_CALL_Sample(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -891,7 +891,7 @@ namespace UnityEngineProxy
         public static unsafe void Animator_CUSTOM_StartPlayback(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Animator_CUSTOM_StartPlayback((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Animator_CUSTOM_StartPlayback(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -906,7 +906,7 @@ namespace UnityEngineProxy
         public static unsafe void Animator_CUSTOM_StopPlayback(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Animator_CUSTOM_StopPlayback((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Animator_CUSTOM_StopPlayback(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -921,7 +921,7 @@ namespace UnityEngineProxy
         public static unsafe void Animator_CUSTOM_StopRecording(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Animator_CUSTOM_StopRecording((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Animator_CUSTOM_StopRecording(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -936,7 +936,7 @@ namespace UnityEngineProxy
         public static unsafe void Animator_CUSTOM_ClearInternalControllerPlayable(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Animator_CUSTOM_ClearInternalControllerPlayable((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Animator_CUSTOM_ClearInternalControllerPlayable(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -951,7 +951,7 @@ namespace UnityEngineProxy
         public static unsafe void Animator_CUSTOM_OnUpdateModeChanged(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Animator_CUSTOM_OnUpdateModeChanged((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Animator_CUSTOM_OnUpdateModeChanged(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -966,7 +966,7 @@ namespace UnityEngineProxy
         public static unsafe void Animator_CUSTOM_OnCullingModeChanged(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Animator_CUSTOM_OnCullingModeChanged((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Animator_CUSTOM_OnCullingModeChanged(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);
@@ -981,7 +981,7 @@ namespace UnityEngineProxy
         public static unsafe void Animator_CUSTOM_WriteDefaultPose(object self)
         {
             long __exception_local = 0;
-            InternalCalls.PInvokeCalls.Animator_CUSTOM_WriteDefaultPose((object)self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
+            InternalCalls.PInvokeCalls.Animator_CUSTOM_WriteDefaultPose(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, out __exception_local);
             if (__exception_local != 0)
             {
                 System.Exception __exception_cs = (System.Exception)GCHandledObjects.GCHandleToObject(__exception_local);

@@ -608,7 +608,7 @@ namespace UnityEngineProxy
 			// pointer instead of this code throwing. The cast to UnityEngine.Object throws
 			// InvalidCastException when a non-null argument of another type is passed, and that
 			// happens before the native call.
-			var __result = PInvokeCalls.Camera_CUSTOM_RenderToCubemapImpl((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), (IntPtr)(tex != null ? ((UnityEngine.Object)tex).m_CachedPtr : IntPtr.Zero), faceMask, out exception_gchandle);
+			var __result = PInvokeCalls.Camera_CUSTOM_RenderToCubemapImpl(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, tex != null ? ((UnityEngine.Object)tex).m_CachedPtr : IntPtr.Zero, faceMask, out exception_gchandle);
 			if (exception_gchandle != 0)
 			{
 				var exception = (Exception)GCHandledObjects.GCHandleToObject(exception_gchandle);
@@ -625,7 +625,7 @@ namespace UnityEngineProxy
 		{
 			long exception_gchandle = 0;
 			// Only self goes through the cached pointer. The data pointer is forwarded as it is.
-			var __result = PInvokeCalls.Texture2D_CUSTOM_LoadRawTextureDataImpl((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), (nint)data, size, out exception_gchandle);
+			var __result = PInvokeCalls.Texture2D_CUSTOM_LoadRawTextureDataImpl(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, data, size, out exception_gchandle);
 			if (exception_gchandle != 0)
 			{
 				var exception = (Exception)GCHandledObjects.GCHandleToObject(exception_gchandle);
@@ -648,7 +648,7 @@ namespace UnityEngineProxy
 				long exception_gchandle = 0;
 				// The pointer addresses the string's UTF-16 characters in place. The native side
 				// receives them without any copy or encoding to another form.
-				var __result = PInvokeCalls.Animation_CUSTOM_Play((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), (IntPtr)(animation_), mode, out exception_gchandle);
+				var __result = PInvokeCalls.Animation_CUSTOM_Play(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, (IntPtr)(animation_), mode, out exception_gchandle);
 				if (exception_gchandle != 0)
 				{
 					var exception = (Exception)GCHandledObjects.GCHandleToObject(exception_gchandle);
@@ -665,7 +665,7 @@ namespace UnityEngineProxy
 		public static bool NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdge(nint sourcePosition, nint hit, int areaMask)
 		{
 			long exception_gchandle = 0;
-			var __result = PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdge((nint)sourcePosition, (nint)hit, areaMask, out exception_gchandle);
+			var __result = PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdge(sourcePosition, hit, areaMask, out exception_gchandle);
 			if (exception_gchandle != 0)
 			{
 				var exception = (Exception)GCHandledObjects.GCHandleToObject(exception_gchandle);
@@ -681,7 +681,7 @@ namespace UnityEngineProxy
 		public static bool Camera_CUSTOM_RenderToCubemapEyeImpl(object self, object cubemap, int faceMask, int stereoEye)
 		{
 			long exception_gchandle = 0;
-			var __result = PInvokeCalls.Camera_CUSTOM_RenderToCubemapEyeImpl((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), (IntPtr)(cubemap != null ? ((UnityEngine.Object)cubemap).m_CachedPtr : IntPtr.Zero), faceMask, stereoEye, out exception_gchandle);
+			var __result = PInvokeCalls.Camera_CUSTOM_RenderToCubemapEyeImpl(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, cubemap != null ? ((UnityEngine.Object)cubemap).m_CachedPtr : IntPtr.Zero, faceMask, stereoEye, out exception_gchandle);
 			if (exception_gchandle != 0)
 			{
 				var exception = (Exception)GCHandledObjects.GCHandleToObject(exception_gchandle);
@@ -701,7 +701,7 @@ namespace UnityEngineProxy
 				long exception_gchandle = 0;
 				// The colour arrives as a raw pointer, so the caller's memory behind it must stay
 				// valid until this call returns.
-				var __result = PInvokeCalls.Handheld_CUSTOM_PlayFullScreenMovie_Bindings_Injected((IntPtr)(path_), (nint)bgColor, controlMode, scalingMode, out exception_gchandle);
+				var __result = PInvokeCalls.Handheld_CUSTOM_PlayFullScreenMovie_Bindings_Injected((IntPtr)(path_), bgColor, controlMode, scalingMode, out exception_gchandle);
 				if (exception_gchandle != 0)
 				{
 					var exception = (Exception)GCHandledObjects.GCHandleToObject(exception_gchandle);

@@ -144,7 +144,7 @@ namespace UnityEngineProxy
 			// nothing is retained or freed for self. A null self is sent as IntPtr.Zero. A
 			// non-null value that is not a UnityEngine.Object fails the cast before the native
 			// call.
-			float ret = PInvokeCalls.ParticleSystem_CUSTOM_GetParticleCurrentSize(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, particle, out a);
+			float ret = PInvokeCalls.ParticleSystem_CUSTOM_GetParticleCurrentSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, particle, out a);
 			if (a != 0)
 			{
 				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
@@ -163,7 +163,7 @@ namespace UnityEngineProxy
 				fixed (char* b = name)
 				{
 					long a = 0;
-					float c = PInvokeCalls.Animator_CUSTOM_GetFloatString(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr((void*)b), out a);
+					float c = PInvokeCalls.Animator_CUSTOM_GetFloatString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr((void*)b), out a);
 					if (a != 0)
 					{
 						Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
@@ -204,7 +204,7 @@ namespace UnityEngineProxy
 
 			// This uses the same cached-pointer convention as the other Object-typed parameters,
 			// with null sent as IntPtr.Zero.
-			float ret = PInvokeCalls.Terrain_CUSTOM_SampleHeight_Injected(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, worldPosition, out a);
+			float ret = PInvokeCalls.Terrain_CUSTOM_SampleHeight_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, worldPosition, out a);
 			if (a != 0)
 			{
 				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
@@ -281,7 +281,7 @@ namespace UnityEngineProxy
 			long a = 0;
 
 			// A null self is passed as IntPtr.Zero, and the native side decides how to handle it.
-			bool ret = PInvokeCalls.GUIElement_CUSTOM_HitTest_Injected(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, screenPosition, cameraRect, out a);
+			bool ret = PInvokeCalls.GUIElement_CUSTOM_HitTest_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, screenPosition, cameraRect, out a);
 			if (a != 0)
 			{
 				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
@@ -318,7 +318,7 @@ namespace UnityEngineProxy
 			long a = 0;
 
 			// camera is passed by cached native pointer, so no handle is retained here.
-			bool ret = PInvokeCalls.CameraPlayable_CUSTOM_InternalCreateCameraPlayable(graph, camera != null ? (System.IntPtr)((UnityEngine.Object)camera).m_CachedPtr : System.IntPtr.Zero, handle, out a);
+			bool ret = PInvokeCalls.CameraPlayable_CUSTOM_InternalCreateCameraPlayable(graph, camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : System.IntPtr.Zero, handle, out a);
 			if (a != 0)
 			{
 				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
@@ -354,7 +354,7 @@ namespace UnityEngineProxy
 
 			// clip follows the same rule: null becomes IntPtr.Zero, and anything else must be a
 			// UnityEngine.Object.
-			bool ret = PInvokeCalls.AnimationClipPlayable_CUSTOM_CreateHandleInternal_Injected(graph, clip != null ? (System.IntPtr)((UnityEngine.Object)clip).m_CachedPtr : System.IntPtr.Zero, handle, out a);
+			bool ret = PInvokeCalls.AnimationClipPlayable_CUSTOM_CreateHandleInternal_Injected(graph, clip != null ? ((UnityEngine.Object)clip).m_CachedPtr : System.IntPtr.Zero, handle, out a);
 			if (a != 0)
 			{
 				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
@@ -389,7 +389,7 @@ namespace UnityEngineProxy
 			long a = 0;
 
 			// controller uses the same cached-pointer convention as clip and camera.
-			bool ret = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_CreateHandleInternal_Injected(graph, controller != null ? (System.IntPtr)((UnityEngine.Object)controller).m_CachedPtr : System.IntPtr.Zero, handle, out a);
+			bool ret = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_CreateHandleInternal_Injected(graph, controller != null ? ((UnityEngine.Object)controller).m_CachedPtr : System.IntPtr.Zero, handle, out a);
 			if (a != 0)
 			{
 				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
@@ -406,7 +406,7 @@ namespace UnityEngineProxy
 
 			// Each of rect and cam is mapped to IntPtr.Zero independently, so either one can be
 			// null without affecting the other.
-			bool ret = PInvokeCalls.RectTransformUtility_CUSTOM_PointInRectangle_Injected(screenPoint, rect != null ? (System.IntPtr)((UnityEngine.Object)rect).m_CachedPtr : System.IntPtr.Zero, cam != null ? (System.IntPtr)((UnityEngine.Object)cam).m_CachedPtr : System.IntPtr.Zero, out a);
+			bool ret = PInvokeCalls.RectTransformUtility_CUSTOM_PointInRectangle_Injected(screenPoint, rect != null ? ((UnityEngine.Object)rect).m_CachedPtr : System.IntPtr.Zero, cam != null ? ((UnityEngine.Object)cam).m_CachedPtr : System.IntPtr.Zero, out a);
 			if (a != 0)
 			{
 				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
@@ -423,7 +423,7 @@ namespace UnityEngineProxy
 
 			// hit is an output pointer filled by the native side. Its contents matter only if this
 			// call returns without throwing.
-			bool ret = PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, targetPosition, hit, out a);
+			bool ret = PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, targetPosition, hit, out a);
 			if (a != 0)
 			{
 				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
@@ -442,7 +442,7 @@ namespace UnityEngineProxy
 					long b = 0;
 					// The native side writes the mixer value through paramValue. The bool result
 					// says whether it did so.
-					bool c = PInvokeCalls.AudioMixer_CUSTOM_GetFloat(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr((void*)a), paramValue, out b);
+					bool c = PInvokeCalls.AudioMixer_CUSTOM_GetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr((void*)a), paramValue, out b);
 					if (b != 0)
 					{
 						Exception e = (Exception)GCHandledObjects.GCHandleToObject(b);

@@ -28,7 +28,7 @@ var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHa
 FreeRetainedGCHandledObject(exceptionGCHandle);
 // All cleanup has to happen before the throw, since no code in this method runs after it.
 FreeRetainedGCHandledObject(thisGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 // On success only the handle for self needs releasing; the return value is a plain bool and holds
 // no handle.
@@ -43,7 +43,7 @@ if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(thisGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 FreeRetainedGCHandledObject(thisGCHandle);
 return __returnValue;
@@ -56,7 +56,7 @@ if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(thisGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 FreeRetainedGCHandledObject(thisGCHandle);
 return __returnValue;
@@ -69,7 +69,7 @@ if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(thisGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 FreeRetainedGCHandledObject(thisGCHandle);
 return __returnValue;
@@ -82,7 +82,7 @@ if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(thisGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 FreeRetainedGCHandledObject(thisGCHandle);
 return __returnValue;
@@ -99,7 +99,7 @@ if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(thisGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 FreeRetainedGCHandledObject(thisGCHandle);
 return __returnValue;
@@ -116,7 +116,7 @@ PInvokeCalls.Gizmos_CUSTOM_DrawMesh_Injected((mesh) != null ? ((global::UnityEng
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 }
 public static void Gizmos_CUSTOM_DrawWireMesh_Injected(global::System.Object mesh, global::System.Int32 submeshIndex, System.IntPtr position, System.IntPtr rotation, System.IntPtr scale) {
@@ -125,7 +125,7 @@ PInvokeCalls.Gizmos_CUSTOM_DrawWireMesh_Injected((mesh) != null ? ((global::Unit
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 }
 /// <summary>
@@ -138,7 +138,7 @@ PInvokeCalls.ComputeShader_CUSTOM_GetKernelThreadGroupSizes((self) != null ? ((g
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 }
 public static void Avatar_CUSTOM_Internal_GetZYPostQ_Injected(global::System.Object self, global::System.Int32 humanId, System.IntPtr parentQ, System.IntPtr q, System.IntPtr ret) {
@@ -147,7 +147,7 @@ PInvokeCalls.Avatar_CUSTOM_Internal_GetZYPostQ_Injected((self) != null ? ((globa
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 }
 /// <summary>
@@ -162,7 +162,7 @@ PInvokeCalls.Gizmos_CUSTOM_DrawGUITexture_Injected(screenRect, (texture) != null
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 }
 public static void Gizmos_CUSTOM_DrawFrustum_Injected(System.IntPtr center, global::System.Single fov, global::System.Single maxRange, global::System.Single minRange, global::System.Single aspect) {
@@ -171,7 +171,7 @@ PInvokeCalls.Gizmos_CUSTOM_DrawFrustum_Injected(center, fov, maxRange, minRange,
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 }
 /// <summary>
@@ -184,7 +184,7 @@ var __returnValue = PInvokeCalls.Gradient_CUSTOM_Init(out exceptionGCHandle);
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 // The return value is handed back only after the exception check, so a caller never receives a
 // pointer from a call that reported an error.
@@ -196,7 +196,7 @@ var __returnValue = PInvokeCalls.MaterialPropertyBlock_CUSTOM_CreateImpl(out exc
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -206,7 +206,7 @@ var __returnValue = PInvokeCalls.RectOffset_CUSTOM_InternalCreate(out exceptionG
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -216,7 +216,7 @@ var __returnValue = PInvokeCalls.UnityEventQueueSystem_CUSTOM_GetGlobalEventQueu
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -226,7 +226,7 @@ var __returnValue = PInvokeCalls.WorldManager_CUSTOM_GetNativeISpatialCoordinate
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -236,7 +236,7 @@ var __returnValue = PInvokeCalls.WorldAnchorTransferBatch_CUSTOM_Create_Internal
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -246,7 +246,7 @@ var __returnValue = PInvokeCalls.AudioSampleProvider_CUSTOM_InternalGetConsumeSa
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -256,7 +256,7 @@ var __returnValue = PInvokeCalls.GUIStyleState_CUSTOM_Init(out exceptionGCHandle
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -266,7 +266,7 @@ var __returnValue = PInvokeCalls.ObjectGUIState_CUSTOM_Internal_Create(out excep
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -276,7 +276,7 @@ var __returnValue = PInvokeCalls.StylePainter_CUSTOM_Internal_Create(out excepti
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -286,7 +286,7 @@ var __returnValue = PInvokeCalls.TextGenerator_CUSTOM_Internal_Create(out except
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -296,7 +296,7 @@ var __returnValue = PInvokeCalls.Native_CUSTOM_YGNodeNew(out exceptionGCHandle);
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -306,7 +306,7 @@ var __returnValue = PInvokeCalls.Native_CUSTOM_YGConfigGetDefault(out exceptionG
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -316,7 +316,7 @@ var __returnValue = PInvokeCalls.Native_CUSTOM_YGConfigNew(out exceptionGCHandle
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -326,7 +326,7 @@ var __returnValue = PInvokeCalls.UnityWebRequest_CUSTOM_Create(out exceptionGCHa
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -336,7 +336,7 @@ var __returnValue = PInvokeCalls.VideoPlaybackMgr_CUSTOM_Internal_Create(out exc
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -354,7 +354,7 @@ if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(thisGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 FreeRetainedGCHandledObject(thisGCHandle);
 }
@@ -368,7 +368,7 @@ PInvokeCalls.PlayerLoop_CUSTOM_SetPlayerLoopInternal(ArrayToGCHandle(loop), Arra
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 }
 /// <summary>
@@ -391,7 +391,7 @@ FreeRetainedGCHandledObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(thisGCHandle);
 FreeRetainedGCHandledObject(__srcGCHandle);
 FreeRetainedGCHandledObject(callbackGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 // Even though the request is asynchronous, this wrapper keeps no handle to the callback after the
 // native call returns. Anything that must outlive the call has to hold its own reference.
@@ -415,7 +415,7 @@ FreeRetainedGCHandledObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(transferBatchGCHandle);
 FreeRetainedGCHandledObject(onDataAvailableGCHandle);
 FreeRetainedGCHandledObject(onCompleteGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 // Three handles are released here, matching the three retained at the top; the exception handle is
 // not involved on this path because it stayed zero.
@@ -435,7 +435,7 @@ if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(thisGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 FreeRetainedGCHandledObject(thisGCHandle);
 }
@@ -449,7 +449,7 @@ var __returnValue = PInvokeCalls.Screen_Get_Custom_PropDpi(out exceptionGCHandle
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 // The float comes back by value, so nothing about it needs releasing. Any value the native side
 // returns, including zero or NaN, is passed on unchanged.
@@ -461,7 +461,7 @@ var __returnValue = PInvokeCalls.ScalableBufferManager_Get_Custom_PropWidthScale
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -471,7 +471,7 @@ var __returnValue = PInvokeCalls.ScalableBufferManager_Get_Custom_PropHeightScal
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -481,7 +481,7 @@ var __returnValue = PInvokeCalls.FrameTimingManager_CUSTOM_GetVSyncsPerSecond(ou
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -491,7 +491,7 @@ var __returnValue = PInvokeCalls.QualitySettings_Get_Custom_PropShadowDistance(o
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -501,7 +501,7 @@ var __returnValue = PInvokeCalls.QualitySettings_Get_Custom_PropShadowNearPlaneO
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -511,7 +511,7 @@ var __returnValue = PInvokeCalls.QualitySettings_Get_Custom_PropShadowCascade2Sp
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -521,7 +521,7 @@ var __returnValue = PInvokeCalls.QualitySettings_Get_Custom_PropLodBias(out exce
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -531,7 +531,7 @@ var __returnValue = PInvokeCalls.QualitySettings_Get_Custom_PropResolutionScalin
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -541,7 +541,7 @@ var __returnValue = PInvokeCalls.QualitySettings_Get_Custom_PropStreamingMipmaps
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -551,7 +551,7 @@ var __returnValue = PInvokeCalls.RenderSettings_Get_Custom_PropFogStartDistance(
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -561,7 +561,7 @@ var __returnValue = PInvokeCalls.RenderSettings_Get_Custom_PropFogEndDistance(ou
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -571,7 +571,7 @@ var __returnValue = PInvokeCalls.RenderSettings_Get_Custom_PropFogDensity(out ex
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -581,7 +581,7 @@ var __returnValue = PInvokeCalls.RenderSettings_Get_Custom_PropAmbientIntensity(
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -591,7 +591,7 @@ var __returnValue = PInvokeCalls.RenderSettings_Get_Custom_PropReflectionIntensi
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -601,7 +601,7 @@ var __returnValue = PInvokeCalls.RenderSettings_Get_Custom_PropHaloStrength(out 
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -611,7 +611,7 @@ var __returnValue = PInvokeCalls.RenderSettings_Get_Custom_PropFlareStrength(out
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -621,7 +621,7 @@ var __returnValue = PInvokeCalls.RenderSettings_Get_Custom_PropFlareFadeSpeed(ou
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -631,7 +631,7 @@ var __returnValue = PInvokeCalls.LODGroup_Get_Custom_PropCrossFadeAnimationDurat
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }
@@ -645,7 +645,7 @@ var __returnValue = PInvokeCalls.Random_Get_Custom_PropValue(out exceptionGCHand
 if(exceptionGCHandle != 0) {
 var __exceptionObject = (global::System.Exception)GCHandleToObject(exceptionGCHandle);
 FreeRetainedGCHandledObject(exceptionGCHandle);
-throw ((global::System.Exception)__exceptionObject);
+throw (__exceptionObject);
 }
 return __returnValue;
 }

@@ -23,7 +23,7 @@ namespace UnityEngineProxy
 			// Retained before the call so the buffer stays reachable while native code reads it.
 			// Every path out of this method must free this handle once, or it stays retained.
 			_srcGCHandle = GCHandledObjects.ObjectToGCHandleRetain(src);
-			InternalCalls.PInvokeCalls.AsyncGPUReadback_CUSTOM_Request_Internal_ComputeBuffer_2_Injected((long)_srcGCHandle, (System.Int32)size, (System.Int32)offset, (System.IntPtr)ret, out _exceptionGCHandle);
+			InternalCalls.PInvokeCalls.AsyncGPUReadback_CUSTOM_Request_Internal_ComputeBuffer_2_Injected(_srcGCHandle, size, offset, ret, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -57,7 +57,7 @@ namespace UnityEngineProxy
 
 			// Casting to UnityEngine.Object throws InvalidCastException before any native call if
 			// src is non-null and not an engine object.
-			InternalCalls.PInvokeCalls.AsyncGPUReadback_CUSTOM_Request_Internal_Texture_3_Injected((System.IntPtr)(src == null ? System.IntPtr.Zero : ((UnityEngine.Object)src).m_CachedPtr), (System.Int32)mipIndex, (System.Int32)x, (System.Int32)width, (System.Int32)y, (System.Int32)height, (System.Int32)z, (System.Int32)depth, (System.IntPtr)ret, out _exceptionGCHandle);
+			InternalCalls.PInvokeCalls.AsyncGPUReadback_CUSTOM_Request_Internal_Texture_3_Injected(src == null ? System.IntPtr.Zero : ((UnityEngine.Object)src).m_CachedPtr, mipIndex, x, width, y, height, z, depth, ret, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -76,7 +76,7 @@ namespace UnityEngineProxy
 		{
 			long _exceptionGCHandle = 0;
 
-			InternalCalls.PInvokeCalls.AsyncGPUReadback_CUSTOM_Request_Internal_Texture_4_Injected((System.IntPtr)(src == null ? System.IntPtr.Zero : ((UnityEngine.Object)src).m_CachedPtr), (System.Int32)mipIndex, (System.Int32)x, (System.Int32)width, (System.Int32)y, (System.Int32)height, (System.Int32)z, (System.Int32)depth, (System.Int32)dstFormat, (System.IntPtr)ret, out _exceptionGCHandle);
+			InternalCalls.PInvokeCalls.AsyncGPUReadback_CUSTOM_Request_Internal_Texture_4_Injected(src == null ? System.IntPtr.Zero : ((UnityEngine.Object)src).m_CachedPtr, mipIndex, x, width, y, height, z, depth, dstFormat, ret, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -95,7 +95,7 @@ namespace UnityEngineProxy
 		{
 			long _exceptionGCHandle = 0;
 
-			InternalCalls.PInvokeCalls.ParticleSystem_CUSTOM_Simulate((System.IntPtr)(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), (System.Single)t, (System.Boolean)withChildren, (System.Boolean)restart, (System.Boolean)fixedTimeStep, out _exceptionGCHandle);
+			InternalCalls.PInvokeCalls.ParticleSystem_CUSTOM_Simulate(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, t, withChildren, restart, fixedTimeStep, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -110,7 +110,7 @@ namespace UnityEngineProxy
 		{
 			long _exceptionGCHandle = 0;
 
-			InternalCalls.PInvokeCalls.ParticleSystem_CUSTOM_Stop((System.IntPtr)(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), (System.Boolean)withChildren, (System.Int32)stopBehavior, out _exceptionGCHandle);
+			InternalCalls.PInvokeCalls.ParticleSystem_CUSTOM_Stop(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, withChildren, stopBehavior, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -129,7 +129,7 @@ namespace UnityEngineProxy
 		{
 			long _exceptionGCHandle = 0;
 
-			var __ret = InternalCalls.PInvokeCalls.ParticleSystem_CUSTOM_IsAlive((System.IntPtr)(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), (System.Boolean)withChildren, out _exceptionGCHandle);
+			var __ret = InternalCalls.PInvokeCalls.ParticleSystem_CUSTOM_IsAlive(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, withChildren, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -153,7 +153,7 @@ namespace UnityEngineProxy
 
 			long _exceptionGCHandle = 0;
 
-			var __ret = InternalCalls.PInvokeCalls.RemoteSettings_CUSTOM_GetBool((System.IntPtr)_key_ptr, (System.Boolean)defaultValue, out _exceptionGCHandle);
+			var __ret = InternalCalls.PInvokeCalls.RemoteSettings_CUSTOM_GetBool((System.IntPtr)_key_ptr, defaultValue, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -177,7 +177,7 @@ namespace UnityEngineProxy
 			// This handle comes from ArrayToGCHandle, not ObjectToGCHandleRetain, and no
 			// FreeRetainedGCHandledObject call is made on it on either path.
 			_collisionEvents_gcHandle = GCHandledObjects.ArrayToGCHandle(collisionEvents);
-			System.Int32 __ret = InternalCalls.PInvokeCalls.ParticleSystemExtensionsImpl_CUSTOM_GetCollisionEventsDeprecated((System.IntPtr)(ps == null ? System.IntPtr.Zero : ((UnityEngine.Object)ps).m_CachedPtr), (System.IntPtr)(go == null ? System.IntPtr.Zero : ((UnityEngine.Object)go).m_CachedPtr), (long)_collisionEvents_gcHandle, out _exceptionGCHandle);
+			System.Int32 __ret = InternalCalls.PInvokeCalls.ParticleSystemExtensionsImpl_CUSTOM_GetCollisionEventsDeprecated(ps == null ? System.IntPtr.Zero : ((UnityEngine.Object)ps).m_CachedPtr, go == null ? System.IntPtr.Zero : ((UnityEngine.Object)go).m_CachedPtr, _collisionEvents_gcHandle, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -200,7 +200,7 @@ namespace UnityEngineProxy
 			// The results array is passed by handle so native code writes hits into the caller's
 			// own array. The int returned is whatever count native code reports.
 			resultsGCHandle = GCHandledObjects.ArrayToGCHandle(results);
-			int ret = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_OverlapPointNonAlloc_Internal_Injected((System.IntPtr)point, (System.IntPtr)contactFilter, (long)resultsGCHandle, out exceptionGCHandle);
+			int ret = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_OverlapPointNonAlloc_Internal_Injected(point, contactFilter, resultsGCHandle, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -222,7 +222,7 @@ namespace UnityEngineProxy
 			long exceptionGCHandle = 0;
 
 			resultsGCHandle = GCHandledObjects.ArrayToGCHandle(results);
-			int ret = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_OverlapCollider_Injected((System.IntPtr)(collider == null ? System.IntPtr.Zero : ((UnityEngine.Object)collider).m_CachedPtr), (System.IntPtr)contactFilter, (long)resultsGCHandle, out exceptionGCHandle);
+			int ret = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_OverlapCollider_Injected(collider == null ? System.IntPtr.Zero : ((UnityEngine.Object)collider).m_CachedPtr, contactFilter, resultsGCHandle, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -244,7 +244,7 @@ namespace UnityEngineProxy
 			long exceptionGCHandle = 0;
 
 			resultsGCHandle = GCHandledObjects.ArrayToGCHandle(results);
-			int ret = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_GetColliderContacts_Injected((System.IntPtr)(collider == null ? System.IntPtr.Zero : ((UnityEngine.Object)collider).m_CachedPtr), (System.IntPtr)contactFilter, (long)resultsGCHandle, out exceptionGCHandle);
+			int ret = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_GetColliderContacts_Injected(collider == null ? System.IntPtr.Zero : ((UnityEngine.Object)collider).m_CachedPtr, contactFilter, resultsGCHandle, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -262,7 +262,7 @@ namespace UnityEngineProxy
 			long exceptionGCHandle = 0;
 
 			resultsGCHandle = GCHandledObjects.ArrayToGCHandle(results);
-			int ret = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_GetRigidbodyContacts_Injected((System.IntPtr)(rigidbody == null ? System.IntPtr.Zero : ((UnityEngine.Object)rigidbody).m_CachedPtr), (System.IntPtr)contactFilter, (long)resultsGCHandle, out exceptionGCHandle);
+			int ret = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_GetRigidbodyContacts_Injected(rigidbody == null ? System.IntPtr.Zero : ((UnityEngine.Object)rigidbody).m_CachedPtr, contactFilter, resultsGCHandle, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -280,7 +280,7 @@ namespace UnityEngineProxy
 			long exceptionGCHandle = 0;
 
 			resultsGCHandle = GCHandledObjects.ArrayToGCHandle(results);
-			int ret = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_GetColliderContactsCollidersOnly_Injected((System.IntPtr)(collider == null ? System.IntPtr.Zero : ((UnityEngine.Object)collider).m_CachedPtr), (System.IntPtr)contactFilter, (long)resultsGCHandle, out exceptionGCHandle);
+			int ret = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_GetColliderContactsCollidersOnly_Injected(collider == null ? System.IntPtr.Zero : ((UnityEngine.Object)collider).m_CachedPtr, contactFilter, resultsGCHandle, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -298,7 +298,7 @@ namespace UnityEngineProxy
 			long exceptionGCHandle = 0;
 
 			resultsGCHandle = GCHandledObjects.ArrayToGCHandle(results);
-			int ret = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_GetRigidbodyContactsCollidersOnly_Injected((System.IntPtr)(rigidbody == null ? System.IntPtr.Zero : ((UnityEngine.Object)rigidbody).m_CachedPtr), (System.IntPtr)contactFilter, (long)resultsGCHandle, out exceptionGCHandle);
+			int ret = InternalCalls.PInvokeCalls.Physics2D_CUSTOM_GetRigidbodyContactsCollidersOnly_Injected(rigidbody == null ? System.IntPtr.Zero : ((UnityEngine.Object)rigidbody).m_CachedPtr, contactFilter, resultsGCHandle, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -316,7 +316,7 @@ namespace UnityEngineProxy
 			long exceptionGCHandle = 0;
 
 			resultsGCHandle = GCHandledObjects.ArrayToGCHandle(results);
-			int ret = InternalCalls.PInvokeCalls.Rigidbody2D_CUSTOM_OverlapCollider_Injected((System.IntPtr)(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), (System.IntPtr)contactFilter, (long)resultsGCHandle, out exceptionGCHandle);
+			int ret = InternalCalls.PInvokeCalls.Rigidbody2D_CUSTOM_OverlapCollider_Injected(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, contactFilter, resultsGCHandle, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -336,7 +336,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			InternalCalls.PInvokeCalls.RaycastHit_CUSTOM_CalculateRaycastTexCoord_Injected((System.IntPtr)(collider == null ? System.IntPtr.Zero : ((UnityEngine.Object)collider).m_CachedPtr), (System.IntPtr)uv, (System.IntPtr)pos, (System.UInt32)face, (System.Int32)textcoord, (System.IntPtr)ret, out exceptionGCHandle);
+			InternalCalls.PInvokeCalls.RaycastHit_CUSTOM_CalculateRaycastTexCoord_Injected(collider == null ? System.IntPtr.Zero : ((UnityEngine.Object)collider).m_CachedPtr, uv, pos, face, textcoord, ret, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -355,7 +355,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_AddForceAtPosition_Injected((System.IntPtr)(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), (System.IntPtr)force, (System.IntPtr)position, (System.Int32)mode, out exceptionGCHandle);
+			InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_AddForceAtPosition_Injected(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, force, position, mode, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -374,7 +374,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			InternalCalls.PInvokeCalls.Rigidbody2D_CUSTOM_AddForceAtPosition_Injected((System.IntPtr)(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), (System.IntPtr)force, (System.IntPtr)position, (System.Int32)mode, out exceptionGCHandle);
+			InternalCalls.PInvokeCalls.Rigidbody2D_CUSTOM_AddForceAtPosition_Injected(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, force, position, mode, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -389,7 +389,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_AddExplosionForce_Injected((System.IntPtr)(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), (System.Single)explosionForce, (System.IntPtr)explosionPosition, (System.Single)explosionRadius, (System.Single)upwardsModifier, (System.Int32)mode, out exceptionGCHandle);
+			InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_AddExplosionForce_Injected(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, explosionForce, explosionPosition, explosionRadius, upwardsModifier, mode, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -408,7 +408,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_SweepTest_Injected((System.IntPtr)(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), (System.IntPtr)direction, (System.Single)maxDistance, (System.Int32)queryTriggerInteraction, (System.IntPtr)hasHit, (System.IntPtr)ret, out exceptionGCHandle);
+			InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_SweepTest_Injected(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, direction, maxDistance, queryTriggerInteraction, hasHit, ret, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -426,7 +426,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			InternalCalls.PInvokeCalls.Collider_CUSTOM_Raycast_Injected((System.IntPtr)(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), (System.IntPtr)ray, (System.Single)maxDistance, (System.IntPtr)hasHit, (System.IntPtr)ret, out exceptionGCHandle);
+			InternalCalls.PInvokeCalls.Collider_CUSTOM_Raycast_Injected(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ray, maxDistance, hasHit, ret, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -445,7 +445,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			InternalCalls.PInvokeCalls.Physics2D_CUSTOM_Raycast_Internal_Injected((System.IntPtr)origin, (System.IntPtr)direction, (System.Single)distance, (System.IntPtr)contactFilter, (System.IntPtr)ret, out exceptionGCHandle);
+			InternalCalls.PInvokeCalls.Physics2D_CUSTOM_Raycast_Internal_Injected(origin, direction, distance, contactFilter, ret, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -463,7 +463,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			InternalCalls.PInvokeCalls.Physics_CUSTOM_IgnoreLayerCollision((System.Int32)layer1, (System.Int32)layer2, (System.Boolean)ignore, out exceptionGCHandle);
+			InternalCalls.PInvokeCalls.Physics_CUSTOM_IgnoreLayerCollision(layer1, layer2, ignore, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -478,7 +478,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			InternalCalls.PInvokeCalls.Physics2D_CUSTOM_IgnoreLayerCollision_Internal((System.Int32)layer1, (System.Int32)layer2, (System.Boolean)ignore, out exceptionGCHandle);
+			InternalCalls.PInvokeCalls.Physics2D_CUSTOM_IgnoreLayerCollision_Internal(layer1, layer2, ignore, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -497,7 +497,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Query_RaycastTest_Injected((System.IntPtr)ray, (System.Single)maxDistance, (System.Int32)layerMask, (System.Int32)queryTriggerInteraction, out exceptionGCHandle);
+			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Query_RaycastTest_Injected(ray, maxDistance, layerMask, queryTriggerInteraction, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -512,7 +512,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_CheckSphere_Injected((System.IntPtr)position, (System.Single)radius, (System.Int32)layerMask, (System.Int32)queryTriggerInteraction, out exceptionGCHandle);
+			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_CheckSphere_Injected(position, radius, layerMask, queryTriggerInteraction, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -530,7 +530,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Internal_Raycast_Injected((System.IntPtr)ray, (System.Single)maxDistance, (System.IntPtr)hit, (System.Int32)layerMask, (System.Int32)queryTriggerInteraction, out exceptionGCHandle);
+			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Internal_Raycast_Injected(ray, maxDistance, hit, layerMask, queryTriggerInteraction, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -545,7 +545,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Query_CapsuleCast_Injected((System.IntPtr)point1, (System.IntPtr)point2, (System.Single)radius, (System.IntPtr)direction, (System.Single)maxDistance, (System.IntPtr)hitInfo, (System.Int32)layerMask, (System.Int32)queryTriggerInteraction, out exceptionGCHandle);
+			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Query_CapsuleCast_Injected(point1, point2, radius, direction, maxDistance, hitInfo, layerMask, queryTriggerInteraction, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -560,7 +560,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Query_BoxCast_Injected((System.IntPtr)center, (System.IntPtr)halfExtents, (System.IntPtr)direction, (System.IntPtr)orientation, (System.Single)maxDistance, (System.IntPtr)outHit, (System.Int32)layerMask, (System.Int32)queryTriggerInteraction, out exceptionGCHandle);
+			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Query_BoxCast_Injected(center, halfExtents, direction, orientation, maxDistance, outHit, layerMask, queryTriggerInteraction, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -580,7 +580,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			long __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Internal_RaycastAll_Injected((System.IntPtr)ray, (System.Single)maxDistance, (System.Int32)mask, (System.Int32)queryTriggerInteraction, out exceptionGCHandle);
+			long __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Internal_RaycastAll_Injected(ray, maxDistance, mask, queryTriggerInteraction, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -599,7 +599,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			long __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_OverlapSphere_Injected((System.IntPtr)position, (System.Single)radius, (System.Int32)layerMask, (System.Int32)queryTriggerInteraction, out exceptionGCHandle);
+			long __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_OverlapSphere_Injected(position, radius, layerMask, queryTriggerInteraction, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -614,7 +614,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			long __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Query_CapsuleCastAll_Injected((System.IntPtr)p0, (System.IntPtr)p1, (System.Single)radius, (System.IntPtr)direction, (System.Single)maxDistance, (System.Int32)mask, (System.Int32)queryTriggerInteraction, out exceptionGCHandle);
+			long __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Query_CapsuleCastAll_Injected(p0, p1, radius, direction, maxDistance, mask, queryTriggerInteraction, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -629,7 +629,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			long __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_OverlapCapsule_Injected((System.IntPtr)point0, (System.IntPtr)point1, (System.Single)radius, (System.Int32)layerMask, (System.Int32)queryTriggerInteraction, out exceptionGCHandle);
+			long __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_OverlapCapsule_Injected(point0, point1, radius, layerMask, queryTriggerInteraction, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -652,7 +652,7 @@ namespace UnityEngineProxy
 
 			long _exceptionGCHandle = 0;
 
-			long __ret = InternalCalls.PInvokeCalls.Animation_CUSTOM_CrossFadeQueued((System.IntPtr)(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), (System.IntPtr)_animation_ptr, (System.Single)fadeLength, (System.Int32)queue, (System.Int32)mode, out _exceptionGCHandle);
+			long __ret = InternalCalls.PInvokeCalls.Animation_CUSTOM_CrossFadeQueued(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (System.IntPtr)_animation_ptr, fadeLength, queue, mode, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -674,7 +674,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Query_ComputePenetration_Injected((System.IntPtr)(colliderA == null ? System.IntPtr.Zero : ((UnityEngine.Object)colliderA).m_CachedPtr), (System.IntPtr)positionA, (System.IntPtr)rotationA, (System.IntPtr)(colliderB == null ? System.IntPtr.Zero : ((UnityEngine.Object)colliderB).m_CachedPtr), (System.IntPtr)positionB, (System.IntPtr)rotationB, (System.IntPtr)direction, (System.IntPtr)distance, out exceptionGCHandle);
+			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Query_ComputePenetration_Injected(colliderA == null ? System.IntPtr.Zero : ((UnityEngine.Object)colliderA).m_CachedPtr, positionA, rotationA, colliderB == null ? System.IntPtr.Zero : ((UnityEngine.Object)colliderB).m_CachedPtr, positionB, rotationB, direction, distance, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -696,7 +696,7 @@ namespace UnityEngineProxy
 			long _exceptionGCHandle = 0;
 
 			_raycastHits_gcHandle = GCHandledObjects.ArrayToGCHandle(raycastHits);
-			System.Int32 __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Internal_RaycastNonAlloc_Injected((System.IntPtr)ray, (long)_raycastHits_gcHandle, (System.Single)maxDistance, (System.Int32)mask, (System.Int32)queryTriggerInteraction, out _exceptionGCHandle);
+			System.Int32 __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Internal_RaycastNonAlloc_Injected(ray, _raycastHits_gcHandle, maxDistance, mask, queryTriggerInteraction, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -718,7 +718,7 @@ namespace UnityEngineProxy
 			long _exceptionGCHandle = 0;
 
 			_results_gcHandle = GCHandledObjects.ArrayToGCHandle(results);
-			System.Int32 __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_OverlapSphereNonAlloc_Injected((System.IntPtr)position, (System.Single)radius, (long)_results_gcHandle, (System.Int32)layerMask, (System.Int32)queryTriggerInteraction, out _exceptionGCHandle);
+			System.Int32 __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_OverlapSphereNonAlloc_Injected(position, radius, _results_gcHandle, layerMask, queryTriggerInteraction, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -736,7 +736,7 @@ namespace UnityEngineProxy
 			long _exceptionGCHandle = 0;
 
 			_raycastHits_gcHandle = GCHandledObjects.ArrayToGCHandle(raycastHits);
-			System.Int32 __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Internal_CapsuleCastNonAlloc_Injected((System.IntPtr)p0, (System.IntPtr)p1, (System.Single)radius, (System.IntPtr)direction, (long)_raycastHits_gcHandle, (System.Single)maxDistance, (System.Int32)mask, (System.Int32)queryTriggerInteraction, out _exceptionGCHandle);
+			System.Int32 __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Internal_CapsuleCastNonAlloc_Injected(p0, p1, radius, direction, _raycastHits_gcHandle, maxDistance, mask, queryTriggerInteraction, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -752,7 +752,7 @@ namespace UnityEngineProxy
 		{
 			long _exceptionGCHandle = 0;
 
-			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_CheckCapsule_Injected((System.IntPtr)start, (System.IntPtr)end, (System.Single)radius, (System.Int32)layerMask, (System.Int32)queryTriggerInteraction, out _exceptionGCHandle);
+			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_CheckCapsule_Injected(start, end, radius, layerMask, queryTriggerInteraction, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -770,7 +770,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			var __ret = InternalCalls.PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_SamplePositionFilter((System.IntPtr)sourcePosition, (System.IntPtr)hit, (System.Single)maxDistance, (System.Int32)type, (System.Int32)mask, out exceptionGCHandle);
+			var __ret = InternalCalls.PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_SamplePositionFilter(sourcePosition, hit, maxDistance, type, mask, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -785,7 +785,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_CheckBox_Injected((System.IntPtr)center, (System.IntPtr)halfExtents, (System.IntPtr)orientation, (System.Int32)layermask, (System.Int32)queryTriggerInteraction, out exceptionGCHandle);
+			var __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_CheckBox_Injected(center, halfExtents, orientation, layermask, queryTriggerInteraction, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -800,7 +800,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			var __ret = InternalCalls.PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_RaycastFilter((System.IntPtr)sourcePosition, (System.IntPtr)targetPosition, (System.IntPtr)hit, (System.Int32)type, (System.Int32)mask, out exceptionGCHandle);
+			var __ret = InternalCalls.PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_RaycastFilter(sourcePosition, targetPosition, hit, type, mask, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -815,7 +815,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			long __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_OverlapBox_Injected((System.IntPtr)center, (System.IntPtr)halfExtents, (System.IntPtr)orientation, (System.Int32)layerMask, (System.Int32)queryTriggerInteraction, out exceptionGCHandle);
+			long __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_OverlapBox_Injected(center, halfExtents, orientation, layerMask, queryTriggerInteraction, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
@@ -836,7 +836,7 @@ namespace UnityEngineProxy
 			long _exceptionGCHandle = 0;
 
 			_results_gcHandle = GCHandledObjects.ArrayToGCHandle(results);
-			int __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_OverlapBoxNonAlloc_Injected((System.IntPtr)center, (System.IntPtr)halfExtents, (long)_results_gcHandle, (System.IntPtr)orientation, (System.Int32)mask, (System.Int32)queryTriggerInteraction, out _exceptionGCHandle);
+			int __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_OverlapBoxNonAlloc_Injected(center, halfExtents, _results_gcHandle, orientation, mask, queryTriggerInteraction, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -858,7 +858,7 @@ namespace UnityEngineProxy
 			long _exceptionGCHandle = 0;
 
 			_raycastHits_gcHandle = GCHandledObjects.ArrayToGCHandle(raycastHits);
-			System.Int32 __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Internal_BoxCastNonAlloc_Injected((System.IntPtr)center, (System.IntPtr)halfExtents, (System.IntPtr)direction, (long)_raycastHits_gcHandle, (System.IntPtr)orientation, (System.Single)maxDistance, (System.Int32)mask, (System.Int32)queryTriggerInteraction, out _exceptionGCHandle);
+			System.Int32 __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Internal_BoxCastNonAlloc_Injected(center, halfExtents, direction, _raycastHits_gcHandle, orientation, maxDistance, mask, queryTriggerInteraction, out _exceptionGCHandle);
 
 			if (_exceptionGCHandle != 0)
 			{
@@ -878,7 +878,7 @@ namespace UnityEngineProxy
 		{
 			long exceptionGCHandle = 0;
 
-			long __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Internal_BoxCastAll_Injected((System.IntPtr)center, (System.IntPtr)halfExtents, (System.IntPtr)direction, (System.IntPtr)orientation, (System.Single)maxDistance, (System.Int32)layerMask, (System.Int32)queryTriggerInteraction, out exceptionGCHandle);
+			long __ret = InternalCalls.PInvokeCalls.Physics_CUSTOM_Internal_BoxCastAll_Injected(center, halfExtents, direction, orientation, maxDistance, layerMask, queryTriggerInteraction, out exceptionGCHandle);
 
 			if (exceptionGCHandle != 0)
 			{
