@@ -17,11 +17,10 @@ namespace UnityEngineProxy
 			// while it runs. It must be released on every exit path below.
 			long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(@self);
 			long chHandle = GCHandledObjects.ObjectToGCHandleRetain(@ch);
-			int num;
 			long ptrException;
 			// A nonzero ptrException means the native side failed and packed a managed exception
 			// into a handle. Zero means success, and then the return value is valid.
-			int intPtr= PInvokeCalls.UnityWebRequest_CUSTOM_SetCertificateHandler(selfHandle, chHandle, out ptrException);
+			int result= PInvokeCalls.UnityWebRequest_CUSTOM_SetCertificateHandler(selfHandle, chHandle, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -39,8 +38,7 @@ namespace UnityEngineProxy
 			// here to free.
 			GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(chHandle);
-			num = intPtr;
-			return num;
+			return result;
 		}
 
 		/// <summary>
@@ -79,7 +77,7 @@ namespace UnityEngineProxy
 		public static int NetworkTransport_CUSTOM_ReceiveRelayEventFromHost(int hostId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_ReceiveRelayEventFromHost(hostId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_ReceiveRelayEventFromHost(hostId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -89,13 +87,13 @@ namespace UnityEngineProxy
 			}
 			// The native result is returned as is. No range check or sign check is applied on this
 			// side.
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetIncomingMessageQueueSize(int hostId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetIncomingMessageQueueSize(hostId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetIncomingMessageQueueSize(hostId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -103,13 +101,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingMessageQueueSize(int hostId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingMessageQueueSize(hostId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingMessageQueueSize(hostId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -117,13 +115,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingPacketCountForHost(int hostId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketCountForHost(hostId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketCountForHost(hostId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -131,13 +129,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingMessageCountForHost(int hostId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingMessageCountForHost(hostId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingMessageCountForHost(hostId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -145,13 +143,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingUserBytesCountForHost(int hostId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingUserBytesCountForHost(hostId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingUserBytesCountForHost(hostId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -159,13 +157,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingSystemBytesCountForHost(int hostId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingSystemBytesCountForHost(hostId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingSystemBytesCountForHost(hostId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -173,13 +171,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingFullBytesCountForHost(int hostId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingFullBytesCountForHost(hostId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingFullBytesCountForHost(hostId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -187,7 +185,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		/// <summary>
@@ -197,13 +195,13 @@ namespace UnityEngineProxy
 		public static unsafe int NetworkTransport_CUSTOM_ConnectToNetworkPeer(int hostId, string address, int port, int exceptionConnectionId, int relaySlotId, ulong network, ulong source, ushort node, int bytesPerSec, float bucketSizeFactor, IntPtr error)
 		{
 			long ptrException;
-			int intPtr;
+			int result;
 			fixed (char* addressChars = @address)
 			{
 				IntPtr addressPtr = new IntPtr(addressChars);
 				// The argument order must match the native signature exactly. bytesPerSec and
 				// bucketSizeFactor are forwarded without validation.
-				intPtr = PInvokeCalls.NetworkTransport_CUSTOM_ConnectToNetworkPeer(hostId, addressPtr, port, exceptionConnectionId, relaySlotId, network, source, node, bytesPerSec, bucketSizeFactor, error, out ptrException);
+				result = PInvokeCalls.NetworkTransport_CUSTOM_ConnectToNetworkPeer(hostId, addressPtr, port, exceptionConnectionId, relaySlotId, network, source, node, bytesPerSec, bucketSizeFactor, error, out ptrException);
 			}
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
@@ -212,13 +210,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetCurrentRTT(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetCurrentRTT(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetCurrentRTT(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -226,7 +224,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		/// <summary>
@@ -236,7 +234,7 @@ namespace UnityEngineProxy
 		public static int NetworkTransport_CUSTOM_GetCurrentRtt(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetCurrentRtt(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetCurrentRtt(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -244,13 +242,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetIncomingPacketLossCount(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetIncomingPacketLossCount(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetIncomingPacketLossCount(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -258,13 +256,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetNetworkLostPacketNum(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetNetworkLostPacketNum(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetNetworkLostPacketNum(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -272,13 +270,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetIncomingPacketCount(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetIncomingPacketCount(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetIncomingPacketCount(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -286,13 +284,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingPacketNetworkLossPercent(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketNetworkLossPercent(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketNetworkLossPercent(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -300,13 +298,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingPacketOverflowLossPercent(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketOverflowLossPercent(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketOverflowLossPercent(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -314,13 +312,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetMaxAllowedBandwidth(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetMaxAllowedBandwidth(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetMaxAllowedBandwidth(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -328,13 +326,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetAckBufferCount(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetAckBufferCount(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetAckBufferCount(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -342,13 +340,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingPacketCountForConnection(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketCountForConnection(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketCountForConnection(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -356,13 +354,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingMessageCountForConnection(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingMessageCountForConnection(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingMessageCountForConnection(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -370,13 +368,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingUserBytesCountForConnection(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingUserBytesCountForConnection(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingUserBytesCountForConnection(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -384,13 +382,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingSystemBytesCountForConnection(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingSystemBytesCountForConnection(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingSystemBytesCountForConnection(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -398,13 +396,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingFullBytesCountForConnection(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingFullBytesCountForConnection(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingFullBytesCountForConnection(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -412,13 +410,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetPacketSentRate(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetPacketSentRate(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetPacketSentRate(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -426,13 +424,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetPacketReceivedRate(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetPacketReceivedRate(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetPacketReceivedRate(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -440,13 +438,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static int NetworkTransport_CUSTOM_GetRemotePacketReceivedRate(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetRemotePacketReceivedRate(hostId, connectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetRemotePacketReceivedRate(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -454,7 +452,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		/// <summary>
@@ -464,7 +462,7 @@ namespace UnityEngineProxy
 		public static int GUIUtility_CUSTOM_GetControlID_Injected(int hint, int focusType, IntPtr rect)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.GUIUtility_CUSTOM_GetControlID_Injected(hint, focusType, rect, out ptrException);
+			int result= PInvokeCalls.GUIUtility_CUSTOM_GetControlID_Injected(hint, focusType, rect, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -472,7 +470,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		/// <summary>
@@ -502,7 +500,7 @@ namespace UnityEngineProxy
 		public static int NetworkTransport_CUSTOM_GetRemoteDelayTimeMS(int hostId, int connectionId, int remoteTime, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_GetRemoteDelayTimeMS(hostId, connectionId, remoteTime, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_GetRemoteDelayTimeMS(hostId, connectionId, remoteTime, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -510,7 +508,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		/// <summary>
@@ -522,7 +520,7 @@ namespace UnityEngineProxy
 			long ptrException;
 			// size is forwarded separately from the buffer. This method does not check it against
 			// the buffer's length.
-			bool flag= PInvokeCalls.NetworkTransport_CUSTOM_StartSendMulticast(hostId, channelId, GCHandledObjects.ArrayToGCHandle(buffer), size, error, out ptrException);
+			bool result= PInvokeCalls.NetworkTransport_CUSTOM_StartSendMulticast(hostId, channelId, GCHandledObjects.ArrayToGCHandle(buffer), size, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -530,13 +528,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return flag;
+			return result;
 		}
 
 		public static bool NetworkTransport_CUSTOM_SendMulticast(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			bool flag= PInvokeCalls.NetworkTransport_CUSTOM_SendMulticast(hostId, connectionId, error, out ptrException);
+			bool result= PInvokeCalls.NetworkTransport_CUSTOM_SendMulticast(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -544,13 +542,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return flag;
+			return result;
 		}
 
 		public static bool NetworkTransport_CUSTOM_Disconnect(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			bool flag= PInvokeCalls.NetworkTransport_CUSTOM_Disconnect(hostId, connectionId, error, out ptrException);
+			bool result= PInvokeCalls.NetworkTransport_CUSTOM_Disconnect(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -558,13 +556,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return flag;
+			return result;
 		}
 
 		public static bool NetworkTransport_CUSTOM_SendQueuedMessages(int hostId, int connectionId, IntPtr error)
 		{
 			long ptrException;
-			bool flag= PInvokeCalls.NetworkTransport_CUSTOM_SendQueuedMessages(hostId, connectionId, error, out ptrException);
+			bool result= PInvokeCalls.NetworkTransport_CUSTOM_SendQueuedMessages(hostId, connectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -572,13 +570,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return flag;
+			return result;
 		}
 
 		public static bool NetworkTransport_CUSTOM_FinishSendMulticast(int hostId, IntPtr error)
 		{
 			long ptrException;
-			bool flag= PInvokeCalls.NetworkTransport_CUSTOM_FinishSendMulticast(hostId, error, out ptrException);
+			bool result= PInvokeCalls.NetworkTransport_CUSTOM_FinishSendMulticast(hostId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -586,7 +584,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return flag;
+			return result;
 		}
 
 		/// <summary>
@@ -602,7 +600,7 @@ namespace UnityEngineProxy
 				// The handle is retained after the pointer is formed but before the call. Every
 				// path out of the block below frees it exactly once.
 				long topologyInt_GCHandle = GCHandledObjects.ObjectToGCHandleRetain(topologyInt);
-				int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_AddWsHostWrapper(topologyInt_GCHandle, ipPtr, port, out ptrException);
+				int result= PInvokeCalls.NetworkTransport_CUSTOM_AddWsHostWrapper(topologyInt_GCHandle, ipPtr, port, out ptrException);
 				bool exceptionThrown = ptrException != default(long);
 				if (exceptionThrown)
 				{
@@ -616,7 +614,7 @@ namespace UnityEngineProxy
 				// Success path: the topology handle is released here, and the native result is
 				// returned unchanged.
 				GCHandledObjects.FreeRetainedGCHandledObject(topologyInt_GCHandle);
-				return intPtr;
+				return result;
 			}
 		}
 
@@ -632,7 +630,7 @@ namespace UnityEngineProxy
 			{
 				IntPtr keyPtr = new IntPtr(keyChars);
 				long self_GCHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
-				int intPtr= PInvokeCalls.RemoteConfigSettings_CUSTOM_GetInt(self_GCHandle, keyPtr, defaultValue, out ptrException);
+				int result= PInvokeCalls.RemoteConfigSettings_CUSTOM_GetInt(self_GCHandle, keyPtr, defaultValue, out ptrException);
 				bool exceptionThrown = ptrException != default(long);
 				if (exceptionThrown)
 				{
@@ -644,7 +642,7 @@ namespace UnityEngineProxy
 					throw exception;
 				}
 				GCHandledObjects.FreeRetainedGCHandledObject(self_GCHandle);
-				return intPtr;
+				return result;
 			}
 		}
 
@@ -659,7 +657,7 @@ namespace UnityEngineProxy
 			{
 				IntPtr ipPtr = new IntPtr(ipChars);
 				long topologyInt_GCHandle = GCHandledObjects.ObjectToGCHandleRetain(topologyInt);
-				int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_AddHostWrapper(topologyInt_GCHandle, ipPtr, port, minTimeout, maxTimeout, out ptrException);
+				int result= PInvokeCalls.NetworkTransport_CUSTOM_AddHostWrapper(topologyInt_GCHandle, ipPtr, port, minTimeout, maxTimeout, out ptrException);
 				bool exceptionThrown = ptrException != default(long);
 				if (exceptionThrown)
 				{
@@ -669,7 +667,7 @@ namespace UnityEngineProxy
 					throw exception;
 				}
 				GCHandledObjects.FreeRetainedGCHandledObject(topologyInt_GCHandle);
-				return intPtr;
+				return result;
 			}
 		}
 
@@ -681,7 +679,7 @@ namespace UnityEngineProxy
 		{
 			long ptrException;
 			long topologyInt_GCHandle = GCHandledObjects.ObjectToGCHandleRetain(topologyInt);
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_AddHostWrapperWithoutIp(topologyInt_GCHandle, port, minTimeout, maxTimeout, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_AddHostWrapperWithoutIp(topologyInt_GCHandle, port, minTimeout, maxTimeout, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -691,7 +689,7 @@ namespace UnityEngineProxy
 				throw exception;
 			}
 			GCHandledObjects.FreeRetainedGCHandledObject(topologyInt_GCHandle);
-			return intPtr;
+			return result;
 		}
 
 		/// <summary>
@@ -700,13 +698,13 @@ namespace UnityEngineProxy
 		public static unsafe int NetworkTransport_CUSTOM_Connect(int hostId, string address, int port, int exeptionConnectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr;
+			int result;
 			fixed (char* addressChars = @address)
 			{
 				IntPtr addressPtr = new IntPtr(addressChars);
 				// The result is assigned inside the fixed block while the address is still pinned.
 				// It is returned after the error check, outside the block.
-				intPtr = PInvokeCalls.NetworkTransport_CUSTOM_Connect(hostId, addressPtr, port, exeptionConnectionId, error, out ptrException);
+				result = PInvokeCalls.NetworkTransport_CUSTOM_Connect(hostId, addressPtr, port, exeptionConnectionId, error, out ptrException);
 			}
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
@@ -715,7 +713,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		/// <summary>
@@ -725,7 +723,7 @@ namespace UnityEngineProxy
 		public static int NetworkTransport_CUSTOM_Internal_ConnectEndPoint(int hostId, IntPtr sockAddrStorage, int sockAddrStorageLen, int exceptionConnectionId, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_Internal_ConnectEndPoint(hostId, sockAddrStorage, sockAddrStorageLen, exceptionConnectionId, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_Internal_ConnectEndPoint(hostId, sockAddrStorage, sockAddrStorageLen, exceptionConnectionId, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -733,7 +731,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		/// <summary>
@@ -747,7 +745,7 @@ namespace UnityEngineProxy
 			{
 				IntPtr addressPtr = new IntPtr(addressChars);
 				long conf_GCHandle = GCHandledObjects.ObjectToGCHandleRetain(conf);
-				int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_ConnectWithSimulator(hostId, addressPtr, port, exeptionConnectionId, error, conf_GCHandle, out ptrException);
+				int result= PInvokeCalls.NetworkTransport_CUSTOM_ConnectWithSimulator(hostId, addressPtr, port, exeptionConnectionId, error, conf_GCHandle, out ptrException);
 				bool exceptionThrown = ptrException != default(long);
 				if (exceptionThrown)
 				{
@@ -759,7 +757,7 @@ namespace UnityEngineProxy
 					throw exception;
 				}
 				GCHandledObjects.FreeRetainedGCHandledObject(conf_GCHandle);
-				return intPtr;
+				return result;
 			}
 		}
 
@@ -770,7 +768,7 @@ namespace UnityEngineProxy
 		public static bool NetworkTransport_CUSTOM_SendWrapper(int hostId, int connectionId, int channelId, object buffer, int size, IntPtr error)
 		{
 			long ptrException;
-			bool flag= PInvokeCalls.NetworkTransport_CUSTOM_SendWrapper(hostId, connectionId, channelId, GCHandledObjects.ArrayToGCHandle(buffer), size, error, out ptrException);
+			bool result= PInvokeCalls.NetworkTransport_CUSTOM_SendWrapper(hostId, connectionId, channelId, GCHandledObjects.ArrayToGCHandle(buffer), size, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -778,13 +776,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return flag;
+			return result;
 		}
 
 		public static bool NetworkTransport_CUSTOM_QueueMessageForSendingWrapper(int hostId, int connectionId, int channelId, object buffer, int size, IntPtr error)
 		{
 			long ptrException;
-			bool flag= PInvokeCalls.NetworkTransport_CUSTOM_QueueMessageForSendingWrapper(hostId, connectionId, channelId, GCHandledObjects.ArrayToGCHandle(buffer), size, error, out ptrException);
+			bool result= PInvokeCalls.NetworkTransport_CUSTOM_QueueMessageForSendingWrapper(hostId, connectionId, channelId, GCHandledObjects.ArrayToGCHandle(buffer), size, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -792,7 +790,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return flag;
+			return result;
 		}
 
 		/// <summary>
@@ -803,7 +801,7 @@ namespace UnityEngineProxy
 		public static int NetworkTransport_CUSTOM_Receive(IntPtr hostId, IntPtr connectionId, IntPtr channelId, object buffer, int bufferSize, IntPtr receivedSize, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_Receive(hostId, connectionId, channelId, GCHandledObjects.ArrayToGCHandle(buffer), bufferSize, receivedSize, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_Receive(hostId, connectionId, channelId, GCHandledObjects.ArrayToGCHandle(buffer), bufferSize, receivedSize, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -811,7 +809,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		/// <summary>
@@ -821,7 +819,7 @@ namespace UnityEngineProxy
 		public static int NetworkTransport_CUSTOM_ReceiveFromHost(int hostId, IntPtr connectionId, IntPtr channelId, object buffer, int bufferSize, IntPtr receivedSize, IntPtr error)
 		{
 			long ptrException;
-			int intPtr= PInvokeCalls.NetworkTransport_CUSTOM_ReceiveFromHost(hostId, connectionId, channelId, GCHandledObjects.ArrayToGCHandle(buffer), bufferSize, receivedSize, error, out ptrException);
+			int result= PInvokeCalls.NetworkTransport_CUSTOM_ReceiveFromHost(hostId, connectionId, channelId, GCHandledObjects.ArrayToGCHandle(buffer), bufferSize, receivedSize, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -829,13 +827,13 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return intPtr;
+			return result;
 		}
 
 		public static bool NetworkTransport_CUSTOM_StartBroadcastDiscoveryWithoutData(int hostId, int broadcastPort, int key, int version, int subversion, int timeout, IntPtr error)
 		{
 			long ptrException;
-			bool flag= PInvokeCalls.NetworkTransport_CUSTOM_StartBroadcastDiscoveryWithoutData(hostId, broadcastPort, key, version, subversion, timeout, error, out ptrException);
+			bool result= PInvokeCalls.NetworkTransport_CUSTOM_StartBroadcastDiscoveryWithoutData(hostId, broadcastPort, key, version, subversion, timeout, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -843,7 +841,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return flag;
+			return result;
 		}
 
 		/// <summary>
@@ -853,7 +851,7 @@ namespace UnityEngineProxy
 		public static bool NetworkTransport_CUSTOM_StartBroadcastDiscoveryWithData(int hostId, int broadcastPort, int key, int version, int subversion, object buffer, int size, int timeout, IntPtr error)
 		{
 			long ptrException;
-			bool flag= PInvokeCalls.NetworkTransport_CUSTOM_StartBroadcastDiscoveryWithData(hostId, broadcastPort, key, version, subversion, GCHandledObjects.ArrayToGCHandle(buffer), size, timeout, error, out ptrException);
+			bool result= PInvokeCalls.NetworkTransport_CUSTOM_StartBroadcastDiscoveryWithData(hostId, broadcastPort, key, version, subversion, GCHandledObjects.ArrayToGCHandle(buffer), size, timeout, error, out ptrException);
 			bool exceptionThrown = ptrException != default(long);
 			if (exceptionThrown)
 			{
@@ -861,7 +859,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject(ptrException);
 				throw exception;
 			}
-			return flag;
+			return result;
 		}
 
 		/// <summary>

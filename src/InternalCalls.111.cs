@@ -1153,13 +1153,13 @@ namespace UnityEngineProxy
 
             // The result handle is turned into an object before dh is released. This method does
             // not free the result handle.
-            object _unity_self_result_GCHandle = WinRTBridge.GCHandledObjects.GCHandleToObject(_unity_self_result);
+            object _unity_self_result_object = WinRTBridge.GCHandledObjects.GCHandleToObject(_unity_self_result);
 
             // dh stays retained until after the result has been resolved, and is freed only on the
             // success path at this point.
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(dhptr);
 
-            return _unity_self_result_GCHandle;
+            return _unity_self_result_object;
 
             }
 

@@ -459,13 +459,13 @@ namespace UnityEngineProxy
 		{
 			long exception;
 
-			float f;
+			float axisValue;
 			// The fixed statement pins the string only for the single call inside it. The pointer
 			// must not be kept or used after the block ends, because the string can move
 			// afterward. A null axisName yields a null pointer instead of an exception.
 			unsafe {
 				fixed (char* namePinned = axisName)
-				f = PInvokeCalls.Input_CUSTOM_GetAxis((IntPtr) namePinned, out exception);
+				axisValue = PInvokeCalls.Input_CUSTOM_GetAxis((IntPtr) namePinned, out exception);
 			}
 			
 			// The error check runs after the pinned block has closed, since only the out value is
@@ -477,7 +477,7 @@ namespace UnityEngineProxy
 				throw ex;
 			}
 			
-			return f;
+			return axisValue;
 		}
 		
 		/// <summary>
@@ -488,10 +488,10 @@ namespace UnityEngineProxy
 		{
 			long exception;
 
-			float f;
+			float axisValue;
 			unsafe {
 				fixed (char* namePinned = axisName)
-				f = PInvokeCalls.Input_CUSTOM_GetAxisRaw((IntPtr) namePinned, out exception);
+				axisValue = PInvokeCalls.Input_CUSTOM_GetAxisRaw((IntPtr) namePinned, out exception);
 			}
 			
 			if (exception != 0)
@@ -501,7 +501,7 @@ namespace UnityEngineProxy
 				throw ex;
 			}
 			
-			return f;
+			return axisValue;
 		}
 		
 		/// <summary>

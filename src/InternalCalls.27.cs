@@ -17,21 +17,21 @@ namespace UnityEngineProxy
         {
             // Initialised to zero so that zero keeps meaning success even if the native side never
             // writes the out value.
-            Int64 __returnValue = 0;
+            Int64 __exceptionHandle = 0;
             // A null self is sent as IntPtr.Zero rather than rejected here, so any null handling
             // is left to the native side and reported back through the out value. A non-null self
             // that is not a UnityEngine.Object makes the cast throw InvalidCastException before
             // any native call is made.
-            PInvokeCalls.LightProbeProxyVolume_Set_Custom_PropProbeDensity(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
+            PInvokeCalls.LightProbeProxyVolume_Set_Custom_PropProbeDensity(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
             // Nonzero is a handle to a retained managed exception produced by the native call;
             // zero means no error.
-            if (__returnValue != 0)
+            if (__exceptionHandle != 0)
             {
                 // The object behind the handle is read first, while the handle is still live.
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
                 // Freed before throwing; once thrown there is no later point in this method where
                 // the handle could still be released.
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 // Rethrows the exception object reported by the native side, so callers see the
                 // engine's error type rather than a wrapper.
                 throw exception;
@@ -43,12 +43,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void LODGroup_Set_Custom_PropSize(object self, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.LODGroup_Set_Custom_PropSize(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.LODGroup_Set_Custom_PropSize(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -59,12 +59,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ReflectionProbe_Set_Custom_PropNearClipPlane(object self, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ReflectionProbe_Set_Custom_PropNearClipPlane(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ReflectionProbe_Set_Custom_PropNearClipPlane(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -75,12 +75,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ReflectionProbe_Set_Custom_PropFarClipPlane(object self, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ReflectionProbe_Set_Custom_PropFarClipPlane(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ReflectionProbe_Set_Custom_PropFarClipPlane(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -90,12 +90,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ReflectionProbe_Set_Custom_PropIntensity(object self, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ReflectionProbe_Set_Custom_PropIntensity(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ReflectionProbe_Set_Custom_PropIntensity(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -105,12 +105,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ReflectionProbe_Set_Custom_PropShadowDistance(object self, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ReflectionProbe_Set_Custom_PropShadowDistance(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ReflectionProbe_Set_Custom_PropShadowDistance(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -120,12 +120,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ReflectionProbe_Set_Custom_PropBlendDistance(object self, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ReflectionProbe_Set_Custom_PropBlendDistance(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ReflectionProbe_Set_Custom_PropBlendDistance(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -136,12 +136,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Texture_Set_Custom_PropMipMapBias(object self, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.Texture_Set_Custom_PropMipMapBias(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.Texture_Set_Custom_PropMipMapBias(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -152,14 +152,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Object_CUSTOM_Destroy(object obj, Single t)
         {
-            Int64 __returnValue = 0;
+            Int64 __exceptionHandle = 0;
             // A null obj is sent as IntPtr.Zero instead of throwing here, so destroying null is
             // decided by the native call.
-            PInvokeCalls.Object_CUSTOM_Destroy(obj != null ? ((global::UnityEngine.Object)obj).m_CachedPtr : global::System.IntPtr.Zero, t, out __returnValue);
-            if (__returnValue != 0)
+            PInvokeCalls.Object_CUSTOM_Destroy(obj != null ? ((global::UnityEngine.Object)obj).m_CachedPtr : global::System.IntPtr.Zero, t, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -170,12 +170,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Object_CUSTOM_DestroyObject(object obj, Single t)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.Object_CUSTOM_DestroyObject(obj != null ? ((global::UnityEngine.Object)obj).m_CachedPtr : global::System.IntPtr.Zero, t, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.Object_CUSTOM_DestroyObject(obj != null ? ((global::UnityEngine.Object)obj).m_CachedPtr : global::System.IntPtr.Zero, t, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -185,12 +185,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void SpriteRenderer_Set_Custom_PropAdaptiveModeThreshold(object self, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.SpriteRenderer_Set_Custom_PropAdaptiveModeThreshold(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.SpriteRenderer_Set_Custom_PropAdaptiveModeThreshold(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -201,14 +201,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static void DictationRecognizer_CUSTOM_SetAutoSilenceTimeoutSeconds(IntPtr self, float paramValue)
         {
-            Int64 __returnValue = 0;
+            Int64 __exceptionHandle = 0;
             // The value is forwarded as is; any limits on the timeout are applied, if at all, on
             // the native side, and a rejection comes back through the out value.
-            PInvokeCalls.DictationRecognizer_CUSTOM_SetAutoSilenceTimeoutSeconds(self, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            PInvokeCalls.DictationRecognizer_CUSTOM_SetAutoSilenceTimeoutSeconds(self, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -219,12 +219,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void DictationRecognizer_CUSTOM_SetInitialSilenceTimeoutSeconds(IntPtr self, float paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.DictationRecognizer_CUSTOM_SetInitialSilenceTimeoutSeconds(self, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.DictationRecognizer_CUSTOM_SetInitialSilenceTimeoutSeconds(self, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -235,14 +235,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static void PlayableGraph_CUSTOM_Evaluate_Injected(IntPtr _unity_self, float deltaTime)
         {
-            Int64 __returnValue = 0;
+            Int64 __exceptionHandle = 0;
             // Errors raised while the graph evaluates reach the caller through the same handle
             // mechanism as the setters.
-            PInvokeCalls.PlayableGraph_CUSTOM_Evaluate_Injected(_unity_self, deltaTime, out __returnValue);
-            if (__returnValue != 0)
+            PInvokeCalls.PlayableGraph_CUSTOM_Evaluate_Injected(_unity_self, deltaTime, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -253,12 +253,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void PlayableHandle_CUSTOM_SetLeadTime_Injected(IntPtr _unity_self, float paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.PlayableHandle_CUSTOM_SetLeadTime_Injected(_unity_self, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.PlayableHandle_CUSTOM_SetLeadTime_Injected(_unity_self, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -269,12 +269,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void PlayableOutputHandle_CUSTOM_SetWeight_Injected(IntPtr _unity_self, float weight)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.PlayableOutputHandle_CUSTOM_SetWeight_Injected(_unity_self, weight, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.PlayableOutputHandle_CUSTOM_SetWeight_Injected(_unity_self, weight, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -287,22 +287,22 @@ namespace UnityEngineProxy
         {
             fixed (char* tileIdArg = tileId)
             {
-                Int64 __returnValue = 0;
+                Int64 __exceptionHandle = 0;
                 // The pointer is valid only inside the fixed block, so the native call and the
                 // error check must stay inside it; moving the call outside would hand native code
                 // an address the collector is free to reuse.
-                PInvokeCalls.Tile_CUSTOM_UpdateBadgeNumber(new IntPtr(tileIdArg), number, out __returnValue);
+                PInvokeCalls.Tile_CUSTOM_UpdateBadgeNumber(new IntPtr(tileIdArg), number, out __exceptionHandle);
                 // A nonzero value is a handle to a managed exception raised on the native side,
                 // not a status code. Zero means the call succeeded.
-                if (__returnValue != 0)
+                if (__exceptionHandle != 0)
                 {
                     // The exception is fetched before its handle is freed; reversing these two
                     // lines would look up a handle that no longer refers to anything.
-                    Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
+                    Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
                     // The handle is released before the throw so each failed call frees its
                     // retained object exactly once; skipping this leaks one retained exception per
                     // failure.
-                    GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                    GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                     throw exception;
                 }
             }
@@ -314,12 +314,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void RenderPassAttachment_Set_Custom_PropClearDepth(object self, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.RenderPassAttachment_Set_Custom_PropClearDepth(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.RenderPassAttachment_Set_Custom_PropClearDepth(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -329,12 +329,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_Set_Custom_PropTime(object self, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_Set_Custom_PropTime(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_Set_Custom_PropTime(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -345,12 +345,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetDuration(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetDuration(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetDuration(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -361,12 +361,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetStartDelayMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartDelayMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartDelayMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -376,12 +376,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetStartLifetimeMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartLifetimeMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartLifetimeMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -391,12 +391,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetStartSpeedMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartSpeedMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartSpeedMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -407,12 +407,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetStartSizeXMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartSizeXMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartSizeXMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -422,12 +422,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetStartSizeYMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartSizeYMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartSizeYMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -437,12 +437,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetStartSizeZMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartSizeZMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartSizeZMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -452,12 +452,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetStartRotationXMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartRotationXMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartRotationXMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -467,12 +467,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetStartRotationYMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartRotationYMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartRotationYMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -482,12 +482,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetStartRotationZMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartRotationZMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartRotationZMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -497,12 +497,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetFlipRotation(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetFlipRotation(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetFlipRotation(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -512,12 +512,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetGravityModifierMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetGravityModifierMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetGravityModifierMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -527,12 +527,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_MainModule_CUSTOM_SetSimulationSpeed(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetSimulationSpeed(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetSimulationSpeed(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -543,12 +543,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_EmissionModule_CUSTOM_SetRateOverTimeMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_SetRateOverTimeMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_SetRateOverTimeMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -558,12 +558,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_EmissionModule_CUSTOM_SetRateOverDistanceMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_SetRateOverDistanceMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_SetRateOverDistanceMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -574,12 +574,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetRandomDirectionAmount(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRandomDirectionAmount(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRandomDirectionAmount(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -589,12 +589,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetSphericalDirectionAmount(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetSphericalDirectionAmount(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetSphericalDirectionAmount(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -604,12 +604,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetRandomPositionAmount(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRandomPositionAmount(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRandomPositionAmount(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -620,12 +620,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetRadius(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRadius(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRadius(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -635,12 +635,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetRadiusSpread(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRadiusSpread(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRadiusSpread(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -650,12 +650,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetRadiusSpeedMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRadiusSpeedMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRadiusSpeedMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -665,12 +665,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetRadiusThickness(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRadiusThickness(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRadiusThickness(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -680,12 +680,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetAngle(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetAngle(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetAngle(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -695,12 +695,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetLength(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetLength(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetLength(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -710,12 +710,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetNormalOffset(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetNormalOffset(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetNormalOffset(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -725,12 +725,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetArc(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetArc(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetArc(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -740,12 +740,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetArcSpread(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetArcSpread(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetArcSpread(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -755,12 +755,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetArcSpeedMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetArcSpeedMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetArcSpeedMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -770,12 +770,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetDonutRadius(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetDonutRadius(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetDonutRadius(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -785,12 +785,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ShapeModule_CUSTOM_SetTextureClipThreshold(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetTextureClipThreshold(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetTextureClipThreshold(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -800,12 +800,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetXMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetXMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetXMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -815,12 +815,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetYMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetYMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetYMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }
@@ -830,12 +830,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetZMultiplier(object system, Single paramValue)
         {
-            Int64 __returnValue = 0;
-            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetZMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __returnValue);
-            if (__returnValue != 0)
+            Int64 __exceptionHandle = 0;
+            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetZMultiplier(system != null ? ((global::UnityEngine.Object)system).m_CachedPtr : global::System.IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+                Exception exception = (Exception)GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw exception;
             }
         }

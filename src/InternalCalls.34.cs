@@ -18,23 +18,24 @@ namespace UnityEngineProxy
         public static int Mesh_Get_Custom_PropVertexCount( object self)
         {
             // Out slot for the error handle. Zero means the call succeeded.
-            long retValue;
+            long exceptionHandle;
             // A null self is sent as a zero pointer instead of failing here, so the native side
             // decides what a missing object means. A non-null self that is not a
             // UnityEngine.Object fails the cast with InvalidCastException before any native call.
             // m_CachedPtr is passed as is, so an object whose native part is gone still reaches
             // the native call with its stored pointer.
-            var result = PInvokeCalls.Mesh_Get_Custom_PropVertexCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            var result = PInvokeCalls.Mesh_Get_Custom_PropVertexCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                // A nonzero retValue is a GC handle to the exception raised on the native side,
-                // not a status code. The object must be fetched before the handle is released,
-                // because after FreeRetainedGCHandledObject the handle no longer refers to it.
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
+                // A nonzero exceptionHandle is a GC handle to the exception raised on the native
+                // side, not a status code. The object must be fetched before the handle is
+                // released, because after FreeRetainedGCHandledObject the handle no longer refers
+                // to it.
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
                 // Releases the retained handle before throwing. If the throw came first this line
                 // would never run, and every native error would leave a handle behind. Every
                 // wrapper in this class keeps the same fetch, free, throw order.
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 // The int in result is dropped when an error comes back, so callers never see a
                 // value from a failed call.
                 throw retException;
@@ -44,12 +45,12 @@ namespace UnityEngineProxy
 
         public static int Mesh_Get_Custom_PropSubMeshCount( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Mesh_Get_Custom_PropSubMeshCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Mesh_Get_Custom_PropSubMeshCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -57,12 +58,12 @@ namespace UnityEngineProxy
 
         public static int ReflectionProbe_Get_Custom_PropType( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -70,12 +71,12 @@ namespace UnityEngineProxy
 
         public static int ReflectionProbe_Get_Custom_PropResolution( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -83,12 +84,12 @@ namespace UnityEngineProxy
 
         public static int ReflectionProbe_Get_Custom_PropCullingMask( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropCullingMask(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropCullingMask(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -96,12 +97,12 @@ namespace UnityEngineProxy
 
         public static int ReflectionProbe_Get_Custom_PropClearFlags( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropClearFlags(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropClearFlags(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -109,12 +110,12 @@ namespace UnityEngineProxy
 
         public static int ReflectionProbe_Get_Custom_PropMode( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -122,12 +123,12 @@ namespace UnityEngineProxy
 
         public static int ReflectionProbe_Get_Custom_PropImportance( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropImportance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropImportance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -135,12 +136,12 @@ namespace UnityEngineProxy
 
         public static int ReflectionProbe_Get_Custom_PropRefreshMode( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropRefreshMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropRefreshMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -148,12 +149,12 @@ namespace UnityEngineProxy
 
         public static int ReflectionProbe_Get_Custom_PropTimeSlicingMode( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropTimeSlicingMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.ReflectionProbe_Get_Custom_PropTimeSlicingMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -161,12 +162,12 @@ namespace UnityEngineProxy
 
         public static int ShaderVariantCollection_Get_Custom_PropShaderCount( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.ShaderVariantCollection_Get_Custom_PropShaderCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.ShaderVariantCollection_Get_Custom_PropShaderCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -174,12 +175,12 @@ namespace UnityEngineProxy
 
         public static int ShaderVariantCollection_Get_Custom_PropVariantCount( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.ShaderVariantCollection_Get_Custom_PropVariantCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.ShaderVariantCollection_Get_Custom_PropVariantCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -192,15 +193,15 @@ namespace UnityEngineProxy
             // within it. A null name gives a null pointer, which is passed on without a check.
             fixed(char* ptrName = name)
             {
-                long retValue;
+                long exceptionHandle;
                 // The string is passed as a raw pointer with no length, so the native side must
                 // find the end of the text itself. A managed string's chars are followed by a null
                 // char, which gives it that end.
-                var result = PInvokeCalls.SortingLayer_CUSTOM_GetLayerValueFromName((IntPtr)(ptrName), out retValue);
-                if (retValue != 0)
+                var result = PInvokeCalls.SortingLayer_CUSTOM_GetLayerValueFromName((IntPtr)(ptrName), out exceptionHandle);
+                if (exceptionHandle != 0)
                 {
-                    var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                    var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                     throw retException;
                 }
                 return result;
@@ -215,12 +216,12 @@ namespace UnityEngineProxy
         {
             fixed(char* ptrName = name)
             {
-                long retValue;
-                var result = PInvokeCalls.SortingLayer_CUSTOM_NameToID((IntPtr)(ptrName), out retValue);
-                if (retValue != 0)
+                long exceptionHandle;
+                var result = PInvokeCalls.SortingLayer_CUSTOM_NameToID((IntPtr)(ptrName), out exceptionHandle);
+                if (exceptionHandle != 0)
                 {
-                    var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                    var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                     throw retException;
                 }
                 return result;
@@ -229,12 +230,12 @@ namespace UnityEngineProxy
 
         public static int Texture_CUSTOM_GetDataWidth( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Texture_CUSTOM_GetDataWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Texture_CUSTOM_GetDataWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -242,12 +243,12 @@ namespace UnityEngineProxy
 
         public static int Texture_CUSTOM_GetDataHeight( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Texture_CUSTOM_GetDataHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Texture_CUSTOM_GetDataHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -259,12 +260,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture_CUSTOM_GetDimension( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Texture_CUSTOM_GetDimension(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Texture_CUSTOM_GetDimension(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -276,12 +277,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture_Get_Custom_PropWrapMode( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Texture_Get_Custom_PropWrapMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Texture_Get_Custom_PropWrapMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -289,12 +290,12 @@ namespace UnityEngineProxy
 
         public static int Texture_Get_Custom_PropWrapModeU( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Texture_Get_Custom_PropWrapModeU(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Texture_Get_Custom_PropWrapModeU(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -302,12 +303,12 @@ namespace UnityEngineProxy
 
         public static int Texture_Get_Custom_PropWrapModeV( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Texture_Get_Custom_PropWrapModeV(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Texture_Get_Custom_PropWrapModeV(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -315,12 +316,12 @@ namespace UnityEngineProxy
 
         public static int Texture_Get_Custom_PropWrapModeW( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Texture_Get_Custom_PropWrapModeW(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Texture_Get_Custom_PropWrapModeW(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -328,12 +329,12 @@ namespace UnityEngineProxy
 
         public static int Texture_Get_Custom_PropFilterMode( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Texture_Get_Custom_PropFilterMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Texture_Get_Custom_PropFilterMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -341,12 +342,12 @@ namespace UnityEngineProxy
 
         public static int Texture_Get_Custom_PropAnisoLevel( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Texture_Get_Custom_PropAnisoLevel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Texture_Get_Custom_PropAnisoLevel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -357,12 +358,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Object_Get_Custom_PropHideFlags( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Object_Get_Custom_PropHideFlags(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Object_Get_Custom_PropHideFlags(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -370,12 +371,12 @@ namespace UnityEngineProxy
 
         public static int Transform_CUSTOM_GetRotationOrderInternal( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Transform_CUSTOM_GetRotationOrderInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Transform_CUSTOM_GetRotationOrderInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -387,12 +388,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Transform_Get_Custom_PropChildCount( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Transform_Get_Custom_PropChildCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Transform_Get_Custom_PropChildCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -400,12 +401,12 @@ namespace UnityEngineProxy
 
         public static int Transform_CUSTOM_GetSiblingIndex( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Transform_CUSTOM_GetSiblingIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Transform_CUSTOM_GetSiblingIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -413,12 +414,12 @@ namespace UnityEngineProxy
 
         public static int Transform_CUSTOM_GetChildCount( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Transform_CUSTOM_GetChildCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Transform_CUSTOM_GetChildCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -430,12 +431,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Transform_CUSTOM_internal_getHierarchyCapacity(object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Transform_CUSTOM_internal_getHierarchyCapacity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Transform_CUSTOM_internal_getHierarchyCapacity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -443,12 +444,12 @@ namespace UnityEngineProxy
 
         public static int SpriteRenderer_Get_Custom_PropDrawMode( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropDrawMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropDrawMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -456,12 +457,12 @@ namespace UnityEngineProxy
 
         public static int SpriteRenderer_Get_Custom_PropTileMode( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropTileMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropTileMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -469,12 +470,12 @@ namespace UnityEngineProxy
 
         public static int SpriteRenderer_Get_Custom_PropMaskInteraction( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropMaskInteraction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropMaskInteraction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -482,12 +483,12 @@ namespace UnityEngineProxy
 
         public static int SpriteRenderer_Get_Custom_PropSpriteSortPoint( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropSpriteSortPoint(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.SpriteRenderer_Get_Custom_PropSpriteSortPoint(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -499,12 +500,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Sprite_CUSTOM_GetPackingMode( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Sprite_CUSTOM_GetPackingMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Sprite_CUSTOM_GetPackingMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -512,12 +513,12 @@ namespace UnityEngineProxy
 
         public static int Sprite_CUSTOM_GetPackingRotation( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Sprite_CUSTOM_GetPackingRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Sprite_CUSTOM_GetPackingRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -525,12 +526,12 @@ namespace UnityEngineProxy
 
         public static int Sprite_CUSTOM_GetPacked( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Sprite_CUSTOM_GetPacked(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Sprite_CUSTOM_GetPacked(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -538,12 +539,12 @@ namespace UnityEngineProxy
 
         public static int Sprite_CUSTOM_GetPhysicsShapeCount( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.Sprite_CUSTOM_GetPhysicsShapeCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.Sprite_CUSTOM_GetPhysicsShapeCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -551,12 +552,12 @@ namespace UnityEngineProxy
 
         public static int SpriteAtlas_Get_Custom_PropSpriteCount( object self)
         {
-            long retValue;
-            var result = PInvokeCalls.SpriteAtlas_Get_Custom_PropSpriteCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.SpriteAtlas_Get_Custom_PropSpriteCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -568,12 +569,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int DictationRecognizer_CUSTOM_GetStatus(System.IntPtr self)
         {
-            long retValue;
-            var result = PInvokeCalls.DictationRecognizer_CUSTOM_GetStatus(self, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.DictationRecognizer_CUSTOM_GetStatus(self, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -585,12 +586,12 @@ namespace UnityEngineProxy
             // the native side as a null pointer.
             fixed(char* ptrScenePath = scenePath)
             {
-                long retValue;
-                var result = PInvokeCalls.SceneUtility_CUSTOM_GetBuildIndexByScenePath((IntPtr)(ptrScenePath), out retValue);
-                if (retValue != 0)
+                long exceptionHandle;
+                var result = PInvokeCalls.SceneUtility_CUSTOM_GetBuildIndexByScenePath((IntPtr)(ptrScenePath), out exceptionHandle);
+                if (exceptionHandle != 0)
                 {
-                    var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                    var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                     throw retException;
                 }
                 return result;
@@ -603,12 +604,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int PlayableGraph_CUSTOM_GetTimeUpdateMode_Injected( System.IntPtr _unity_self)
         {
-            long retValue;
-            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetTimeUpdateMode_Injected(_unity_self, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetTimeUpdateMode_Injected(_unity_self, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -616,12 +617,12 @@ namespace UnityEngineProxy
 
         public static int PlayableGraph_CUSTOM_GetPlayableCount_Injected( System.IntPtr _unity_self)
         {
-            long retValue;
-            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetPlayableCount_Injected(_unity_self, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetPlayableCount_Injected(_unity_self, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -633,12 +634,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int PlayableGraph_CUSTOM_GetRootPlayableCount_Injected(IntPtr _unity_self)
         {
-            long retValue;
-            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetRootPlayableCount_Injected(_unity_self, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetRootPlayableCount_Injected(_unity_self, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -646,12 +647,12 @@ namespace UnityEngineProxy
 
         public static int PlayableGraph_CUSTOM_GetOutputCount_Injected( System.IntPtr _unity_self)
         {
-            long retValue;
-            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetOutputCount_Injected(_unity_self, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.PlayableGraph_CUSTOM_GetOutputCount_Injected(_unity_self, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -664,12 +665,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static System.Type PlayableHandle_CUSTOM_GetPlayableType_Injected(System.IntPtr _unity_self)
         {
-            long retValue;
-            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetPlayableType_Injected(_unity_self, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetPlayableType_Injected(_unity_self, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             // The id from the native side is mapped to a managed type through TypeInformation.
@@ -684,12 +685,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int PlayableHandle_CUSTOM_GetPlayState_Injected( System.IntPtr _unity_self)
         {
-            long retValue;
-            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetPlayState_Injected(_unity_self, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetPlayState_Injected(_unity_self, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -697,12 +698,12 @@ namespace UnityEngineProxy
 
         public static int PlayableHandle_CUSTOM_GetInputCount_Injected( System.IntPtr _unity_self)
         {
-            long retValue;
-            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetInputCount_Injected(_unity_self, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetInputCount_Injected(_unity_self, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -710,12 +711,12 @@ namespace UnityEngineProxy
 
         public static int PlayableHandle_CUSTOM_GetOutputCount_Injected( System.IntPtr _unity_self)
         {
-            long retValue;
-            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetOutputCount_Injected(_unity_self, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetOutputCount_Injected(_unity_self, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -726,12 +727,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int PlayableHandle_CUSTOM_GetTraversalMode_Injected(IntPtr _unity_self)
         {
-            long retValue;
-            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetTraversalMode_Injected(_unity_self, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.PlayableHandle_CUSTOM_GetTraversalMode_Injected(_unity_self, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -743,27 +744,27 @@ namespace UnityEngineProxy
         /// </summary>
         public static System.Type PlayableOutputHandle_CUSTOM_GetPlayableOutputType_Injected(IntPtr _unity_self)
         {
-            long retValue;
-            var result = PInvokeCalls.PlayableOutputHandle_CUSTOM_GetPlayableOutputType_Injected(_unity_self, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.PlayableOutputHandle_CUSTOM_GetPlayableOutputType_Injected(_unity_self, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
-            // Reached only when retValue is zero, so the id is never resolved after a native
+            // Reached only when exceptionHandle is zero, so the id is never resolved after a native
             // failure.
             return TypeInformation.GetTypeFromTypeId(result);
         }
 
         public static int PlayableOutputHandle_CUSTOM_GetSourceOutputPort_Injected( System.IntPtr _unity_self)
         {
-            long retValue;
-            var result = PInvokeCalls.PlayableOutputHandle_CUSTOM_GetSourceOutputPort_Injected(_unity_self, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.PlayableOutputHandle_CUSTOM_GetSourceOutputPort_Injected(_unity_self, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -775,12 +776,12 @@ namespace UnityEngineProxy
             // the native call gives back and is not checked here.
             fixed(char* ptrXml = xml)
             {
-                long retValue;
-                var result = PInvokeCalls.Toast_CUSTOM_CreateToastXml((IntPtr)(ptrXml), out retValue);
-                if (retValue != 0)
+                long exceptionHandle;
+                var result = PInvokeCalls.Toast_CUSTOM_CreateToastXml((IntPtr)(ptrXml), out exceptionHandle);
+                if (exceptionHandle != 0)
                 {
-                    var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                    var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                     throw retException;
                 }
                 return result;
@@ -793,12 +794,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int SpriteDataAccessExtensions_CUSTOM_GetVertexCount(object sprite)
         {
-            long retValue;
-            var result = PInvokeCalls.SpriteDataAccessExtensions_CUSTOM_GetVertexCount(sprite != null ? ((UnityEngine.Object)sprite).m_CachedPtr : (System.IntPtr)0, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.SpriteDataAccessExtensions_CUSTOM_GetVertexCount(sprite != null ? ((UnityEngine.Object)sprite).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -806,16 +807,16 @@ namespace UnityEngineProxy
 
         /// <summary>
         /// The handle is passed as a raw pointer with no check. Any failure comes back only through
-        /// retValue.
+        /// exceptionHandle.
         /// </summary>
         public static int MaterialEffectPlayable_CUSTOM_GetPassInternal(System.IntPtr hdl)
         {
-            long retValue;
-            var result = PInvokeCalls.MaterialEffectPlayable_CUSTOM_GetPassInternal(hdl, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.MaterialEffectPlayable_CUSTOM_GetPassInternal(hdl, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;
@@ -827,12 +828,12 @@ namespace UnityEngineProxy
             // block would not change the result, but using ptrName there would not be valid.
             fixed(char* ptrName = name)
             {
-                long retValue;
-                var result = PInvokeCalls.ShaderPassName_CUSTOM_Init((IntPtr)(ptrName), out retValue);
-                if (retValue != 0)
+                long exceptionHandle;
+                var result = PInvokeCalls.ShaderPassName_CUSTOM_Init((IntPtr)(ptrName), out exceptionHandle);
+                if (exceptionHandle != 0)
                 {
-                    var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                    var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                     throw retException;
                 }
                 return result;
@@ -845,12 +846,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static int CullResults_CUSTOM_GetLightIndicesCount(IntPtr cullResults)
         {
-            long retValue;
-            var result = PInvokeCalls.CullResults_CUSTOM_GetLightIndicesCount(cullResults, out retValue);
-            if (retValue != 0)
+            long exceptionHandle;
+            var result = PInvokeCalls.CullResults_CUSTOM_GetLightIndicesCount(cullResults, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(retValue);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(retValue);
+                var retException = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 throw retException;
             }
             return result;

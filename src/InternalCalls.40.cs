@@ -279,16 +279,14 @@ namespace UnityEngineProxy
           IntPtr cullResults)
         {
             long exception_gchandle = 0;
-            // num holds the GC handle of the result, like handle in the other wrappers; it is not
-            // a count.
-            long num = PInvokeCalls.CullResults_CUSTOM_GetLightIndexMap(cullResults, out exception_gchandle);
+            long handle = PInvokeCalls.CullResults_CUSTOM_GetLightIndexMap(cullResults, out exception_gchandle);
             if(exception_gchandle != 0)
             {
                 var exception = (Exception)GCHandleToObject(exception_gchandle);
                 FreeRetainedGCHandledObject(exception_gchandle);
                 throw exception;
             }
-            return GCHandleToPinnedArrayObject(num);
+            return GCHandleToPinnedArrayObject(handle);
         }
 
         /// <summary>
@@ -793,39 +791,37 @@ namespace UnityEngineProxy
         }
 
         /// <summary>
-        /// The parameter is named handle, so the native result is kept in handle1. handle here is
-        /// the playable handle passed in, not a GC handle.
+        /// handle here is the playable handle passed in, not a GC handle.
         /// </summary>
         public static object AnimationClipPlayable_CUSTOM_GetAnimationClipInternal(
         IntPtr handle)
         {
             long exception_gchandle = 0;
-            long handle1 = PInvokeCalls.AnimationClipPlayable_CUSTOM_GetAnimationClipInternal(handle,out exception_gchandle);
+            long resultHandle = PInvokeCalls.AnimationClipPlayable_CUSTOM_GetAnimationClipInternal(handle,out exception_gchandle);
             if(exception_gchandle != 0)
             {
                 var exception = (Exception)GCHandleToObject(exception_gchandle);
                 FreeRetainedGCHandledObject(exception_gchandle);
                 throw exception;
             }
-            return GCHandleToObject(handle1);
+            return GCHandleToObject(resultHandle);
         }
 
         /// <summary>
-        /// Same naming as above: handle is the caller's output handle, and handle1 is the GC handle
-        /// of the result.
+        /// handle is the caller's output handle; resultHandle is the GC handle of the result.
         /// </summary>
         public static object AnimationPlayableOutput_CUSTOM_InternalGetTarget(
           IntPtr handle)
         {
             long exception_gchandle = 0;
-            long handle1 = PInvokeCalls.AnimationPlayableOutput_CUSTOM_InternalGetTarget(handle,out exception_gchandle);
+            long resultHandle = PInvokeCalls.AnimationPlayableOutput_CUSTOM_InternalGetTarget(handle,out exception_gchandle);
             if(exception_gchandle != 0)
             {
                 var exception = (Exception)GCHandleToObject(exception_gchandle);
                 FreeRetainedGCHandledObject(exception_gchandle);
                 throw exception;
             }
-            return GCHandleToObject(handle1);
+            return GCHandleToObject(resultHandle);
         }
     }
 }

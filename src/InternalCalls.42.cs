@@ -200,12 +200,12 @@ namespace UnityEngineProxy
 			// native call must stay in here. A null string gives a null pointer rather than an
 			// exception. An empty string still gives a valid pointer to its terminating zero
 			// character.
-			fixed (char* new_params_1 = hashString)
+			fixed (char* chars = hashString)
 			{
 long e = 0;
 				// The result is written into ret while the string is still pinned. Nothing from
 				// the string pointer may be kept by native code after this call returns.
-				PInvokeCalls.Hash128_CUSTOM_Parse_Injected (new IntPtr (new_params_1), ret, out e);
+				PInvokeCalls.Hash128_CUSTOM_Parse_Injected (new IntPtr (chars), ret, out e);
 			if (e != 0) {
 				var exception = (Exception) GCHandledObjects.GCHandleToObject (e);
 				GCHandledObjects.FreeRetainedGCHandledObject (e);
@@ -216,10 +216,10 @@ long e = 0;
 		public static unsafe void
 		Hash128_CUSTOM_Compute_Injected (string hashString, IntPtr ret)
 		{
-			fixed (char* new_params_1 = hashString)
+			fixed (char* chars = hashString)
 			{
 long e = 0;
-				PInvokeCalls.Hash128_CUSTOM_Compute_Injected (new IntPtr (new_params_1), ret, out e);
+				PInvokeCalls.Hash128_CUSTOM_Compute_Injected (new IntPtr (chars), ret, out e);
 			if (e != 0) {
 				var exception = (Exception) GCHandledObjects.GCHandleToObject (e);
 				GCHandledObjects.FreeRetainedGCHandledObject (e);
@@ -390,12 +390,12 @@ long e = 0;
 		public static unsafe void
 		MonoBehaviour_CUSTOM_StopCoroutine (object self, string methodName)
 		{
-			fixed (char* new_params_1 = methodName)
+			fixed (char* chars = methodName)
 			{
 long e = 0;
 				// The exception is thrown inside the fixed block, so unwinding releases the pin on
 				// the way out. No extra cleanup is needed on the failure path.
-				PInvokeCalls.MonoBehaviour_CUSTOM_StopCoroutine ((self == null)? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr (new_params_1), out e);
+				PInvokeCalls.MonoBehaviour_CUSTOM_StopCoroutine ((self == null)? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr (chars), out e);
 			if (e != 0) {
 				var exception = (Exception) GCHandledObjects.GCHandleToObject (e);
 				GCHandledObjects.FreeRetainedGCHandledObject (e);
@@ -406,10 +406,10 @@ long e = 0;
 		public static unsafe void
 		MonoBehaviour_CUSTOM_CancelInvoke (object self, string methodName)
 		{
-			fixed (char* new_params_1 = methodName)
+			fixed (char* chars = methodName)
 			{
 long e = 0;
-				PInvokeCalls.MonoBehaviour_CUSTOM_CancelInvoke ((self == null)? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr (new_params_1), out e);
+				PInvokeCalls.MonoBehaviour_CUSTOM_CancelInvoke ((self == null)? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr (chars), out e);
 			if (e != 0) {
 				var exception = (Exception) GCHandledObjects.GCHandleToObject (e);
 				GCHandledObjects.FreeRetainedGCHandledObject (e);
@@ -420,10 +420,10 @@ long e = 0;
 		public static unsafe void
 		PropertyNameUtils_CUSTOM_PropertyNameFromString_Injected (string name, IntPtr ret)
 		{
-			fixed (char* new_params_1 = name)
+			fixed (char* chars = name)
 			{
 long e = 0;
-				PInvokeCalls.PropertyNameUtils_CUSTOM_PropertyNameFromString_Injected (new IntPtr (new_params_1), ret, out e);
+				PInvokeCalls.PropertyNameUtils_CUSTOM_PropertyNameFromString_Injected (new IntPtr (chars), ret, out e);
 			if (e != 0) {
 				var exception = (Exception) GCHandledObjects.GCHandleToObject (e);
 				GCHandledObjects.FreeRetainedGCHandledObject (e);
@@ -561,10 +561,10 @@ long e = 0;
 		public static unsafe void
 		Object_CUSTOM_SetName (object obj, string name)
 		{
-			fixed (char* new_params_1 = name)
+			fixed (char* chars = name)
 			{
 long e = 0;
-				PInvokeCalls.Object_CUSTOM_SetName ((obj == null)? IntPtr.Zero : ((UnityEngine.Object)obj).m_CachedPtr, new IntPtr (new_params_1), out e);
+				PInvokeCalls.Object_CUSTOM_SetName ((obj == null)? IntPtr.Zero : ((UnityEngine.Object)obj).m_CachedPtr, new IntPtr (chars), out e);
 			if (e != 0) {
 				var exception = (Exception) GCHandledObjects.GCHandleToObject (e);
 				GCHandledObjects.FreeRetainedGCHandledObject (e);
