@@ -12,19 +12,19 @@ namespace UnityEngineProxy
       {
          // Starts at zero so that the check below treats the call as a success unless the native
          // side writes a handle into it.
-         long ret0 = 0L;
+         long exceptionHandle = 0L;
          // Because self is typed as object, the != test is a plain reference comparison and does
          // not use the UnityEngine.Object equality overload. So a destroyed engine object that is
          // still referenced is passed with whatever m_CachedPtr currently holds. A non-null
          // argument that is not a UnityEngine.Object throws InvalidCastException here, before
          // anything reaches native code. A null argument crosses as IntPtr.Zero.
-         InternalCalls.PInvokeCalls.AudioListener_Set_Custom_PropVelocityUpdateMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         // A zero value in ret0 means the native setter succeeded, and any other value is a GC
+         InternalCalls.PInvokeCalls.AudioListener_Set_Custom_PropVelocityUpdateMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         // A zero value in exceptionHandle means the native setter succeeded, and any other value is a GC
          // handle to a managed exception rather than an error code. The steps must stay in this
          // order: resolve the handle, release it, then throw. Resolving after the release would
          // read a freed handle, and throwing before the release would leave the handle retained
          // with nothing left to free it.
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -34,32 +34,32 @@ namespace UnityEngineProxy
       /// </summary>
       public static void AudioSource_Set_Custom_PropTimeSamples(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AudioSource_Set_Custom_PropTimeSamples(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AudioSource_Set_Custom_PropTimeSamples(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
          // Using throw ex sets the exception's stack trace to this point. The trace a caller sees
          // therefore starts in this proxy method, not inside the native setter.
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void AudioSource_Set_Custom_PropVelocityUpdateMode(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AudioSource_Set_Custom_PropVelocityUpdateMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AudioSource_Set_Custom_PropVelocityUpdateMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void AudioSource_Set_Custom_PropPriority(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AudioSource_Set_Custom_PropPriority(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AudioSource_Set_Custom_PropPriority(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void AudioSource_Set_Custom_PropRolloffMode(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AudioSource_Set_Custom_PropRolloffMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AudioSource_Set_Custom_PropRolloffMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -68,9 +68,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void AudioReverbZone_Set_Custom_PropReverbPreset(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AudioReverbZone_Set_Custom_PropReverbPreset(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AudioReverbZone_Set_Custom_PropReverbPreset(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -78,44 +78,44 @@ namespace UnityEngineProxy
       /// </summary>
       public static void AudioReverbZone_Set_Custom_PropRoom(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AudioReverbZone_Set_Custom_PropRoom(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AudioReverbZone_Set_Custom_PropRoom(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void AudioReverbZone_Set_Custom_PropRoomHF(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AudioReverbZone_Set_Custom_PropRoomHF(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AudioReverbZone_Set_Custom_PropRoomHF(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void AudioReverbZone_Set_Custom_PropRoomLF(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AudioReverbZone_Set_Custom_PropRoomLF(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AudioReverbZone_Set_Custom_PropRoomLF(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void AudioReverbZone_Set_Custom_PropReflections(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AudioReverbZone_Set_Custom_PropReflections(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AudioReverbZone_Set_Custom_PropReflections(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void AudioReverbZone_Set_Custom_PropReverb(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AudioReverbZone_Set_Custom_PropReverb(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AudioReverbZone_Set_Custom_PropReverb(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void AudioReverbFilter_Set_Custom_PropReverbPreset(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AudioReverbFilter_Set_Custom_PropReverbPreset(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AudioReverbFilter_Set_Custom_PropReverbPreset(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -124,9 +124,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void WebCamTexture_Set_Custom_PropRequestedWidth(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.WebCamTexture_Set_Custom_PropRequestedWidth(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.WebCamTexture_Set_Custom_PropRequestedWidth(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -134,23 +134,23 @@ namespace UnityEngineProxy
       /// </summary>
       public static void WebCamTexture_Set_Custom_PropRequestedHeight(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.WebCamTexture_Set_Custom_PropRequestedHeight(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.WebCamTexture_Set_Custom_PropRequestedHeight(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void AudioMixer_Set_Custom_PropUpdateMode(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AudioMixer_Set_Custom_PropUpdateMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AudioMixer_Set_Custom_PropUpdateMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void PlayableDirector_Set_Custom_PropTimeUpdateMode(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.PlayableDirector_Set_Custom_PropTimeUpdateMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.PlayableDirector_Set_Custom_PropTimeUpdateMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -159,9 +159,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void PlayableDirector_CUSTOM_SetWrapMode(object self, int mode)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.PlayableDirector_CUSTOM_SetWrapMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, mode, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.PlayableDirector_CUSTOM_SetWrapMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, mode, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -169,9 +169,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void Grid_Set_Custom_PropCellLayout(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Grid_Set_Custom_PropCellLayout(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Grid_Set_Custom_PropCellLayout(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -180,9 +180,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void Grid_Set_Custom_PropCellSwizzle(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Grid_Set_Custom_PropCellSwizzle(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Grid_Set_Custom_PropCellSwizzle(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -191,9 +191,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void Rigidbody2D_Set_Custom_PropBodyType(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropBodyType(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropBodyType(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -202,37 +202,37 @@ namespace UnityEngineProxy
       /// </summary>
       public static void Rigidbody2D_Set_Custom_PropConstraints(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropConstraints(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropConstraints(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void Rigidbody2D_Set_Custom_PropInterpolation(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropInterpolation(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropInterpolation(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void Rigidbody2D_Set_Custom_PropSleepMode(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropSleepMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropSleepMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void Rigidbody2D_Set_Custom_PropCollisionDetectionMode(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropCollisionDetectionMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropCollisionDetectionMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void CapsuleCollider2D_Set_Custom_PropDirection(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.CapsuleCollider2D_Set_Custom_PropDirection(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.CapsuleCollider2D_Set_Custom_PropDirection(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -241,23 +241,23 @@ namespace UnityEngineProxy
       /// </summary>
       public static void PolygonCollider2D_Set_Custom_PropPathCount(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.PolygonCollider2D_Set_Custom_PropPathCount(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.PolygonCollider2D_Set_Custom_PropPathCount(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void CompositeCollider2D_Set_Custom_PropGeometryType(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.CompositeCollider2D_Set_Custom_PropGeometryType(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.CompositeCollider2D_Set_Custom_PropGeometryType(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void CompositeCollider2D_Set_Custom_PropGenerationType(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.CompositeCollider2D_Set_Custom_PropGenerationType(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.CompositeCollider2D_Set_Custom_PropGenerationType(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -267,37 +267,37 @@ namespace UnityEngineProxy
       /// </summary>
       public static void Effector2D_Set_Custom_PropColliderMask(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Effector2D_Set_Custom_PropColliderMask(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Effector2D_Set_Custom_PropColliderMask(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void AreaEffector2D_Set_Custom_PropForceTarget(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.AreaEffector2D_Set_Custom_PropForceTarget(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.AreaEffector2D_Set_Custom_PropForceTarget(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void PointEffector2D_Set_Custom_PropForceSource(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropForceSource(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropForceSource(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void PointEffector2D_Set_Custom_PropForceTarget(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropForceTarget(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropForceTarget(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void PointEffector2D_Set_Custom_PropForceMode(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropForceMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropForceMode(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -306,9 +306,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void SpriteMask_Set_Custom_PropFrontSortingLayerID(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.SpriteMask_Set_Custom_PropFrontSortingLayerID(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.SpriteMask_Set_Custom_PropFrontSortingLayerID(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -316,9 +316,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void SpriteMask_Set_Custom_PropFrontSortingOrder(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.SpriteMask_Set_Custom_PropFrontSortingOrder(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.SpriteMask_Set_Custom_PropFrontSortingOrder(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -326,37 +326,37 @@ namespace UnityEngineProxy
       /// </summary>
       public static void SpriteMask_Set_Custom_PropBackSortingLayerID(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.SpriteMask_Set_Custom_PropBackSortingLayerID(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.SpriteMask_Set_Custom_PropBackSortingLayerID(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void SpriteMask_Set_Custom_PropBackSortingOrder(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.SpriteMask_Set_Custom_PropBackSortingOrder(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.SpriteMask_Set_Custom_PropBackSortingOrder(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void SpriteMask_Set_Custom_PropSpriteSortPoint(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.SpriteMask_Set_Custom_PropSpriteSortPoint(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.SpriteMask_Set_Custom_PropSpriteSortPoint(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void Terrain_Set_Custom_PropTreeMaximumFullLODCount(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropTreeMaximumFullLODCount(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropTreeMaximumFullLODCount(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void Terrain_Set_Custom_PropHeightmapMaximumLOD(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropHeightmapMaximumLOD(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropHeightmapMaximumLOD(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -365,9 +365,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void Terrain_Set_Custom_PropLightmapIndex(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropLightmapIndex(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropLightmapIndex(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -375,23 +375,23 @@ namespace UnityEngineProxy
       /// </summary>
       public static void Terrain_Set_Custom_PropRealtimeLightmapIndex(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropRealtimeLightmapIndex(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropRealtimeLightmapIndex(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void Terrain_Set_Custom_PropReflectionProbeUsage(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropReflectionProbeUsage(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropReflectionProbeUsage(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       public static void Terrain_Set_Custom_PropMaterialType(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropMaterialType(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropMaterialType(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -399,9 +399,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void Terrain_Set_Custom_PropEditorRenderFlags(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropEditorRenderFlags(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.Terrain_Set_Custom_PropEditorRenderFlags(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -410,9 +410,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void TerrainData_Set_Custom_PropInternalHeightmapResolution(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.TerrainData_Set_Custom_PropInternalHeightmapResolution(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.TerrainData_Set_Custom_PropInternalHeightmapResolution(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -422,20 +422,20 @@ namespace UnityEngineProxy
       /// </summary>
       public static void TerrainData_CUSTOM_RemoveTreePrototype(object self, int index)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.TerrainData_CUSTOM_RemoveTreePrototype(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, index, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.TerrainData_CUSTOM_RemoveTreePrototype(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, index, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
       /// Same rule as tree prototype removal: the index is forwarded unchecked, and any failure
-      /// comes back through ret0.
+      /// comes back through exceptionHandle.
       /// </summary>
       public static void TerrainData_CUSTOM_RemoveDetailPrototype(object self, int index)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.TerrainData_CUSTOM_RemoveDetailPrototype(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, index, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.TerrainData_CUSTOM_RemoveDetailPrototype(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, index, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -443,9 +443,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void TerrainData_Set_Custom_PropInternal_alphamapResolution(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.TerrainData_Set_Custom_PropInternal_alphamapResolution(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.TerrainData_Set_Custom_PropInternal_alphamapResolution(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -453,9 +453,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void TerrainData_Set_Custom_PropInternal_baseMapResolution(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.TerrainData_Set_Custom_PropInternal_baseMapResolution(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.TerrainData_Set_Custom_PropInternal_baseMapResolution(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -463,9 +463,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void GUIText_Set_Custom_PropAlignment(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropAlignment(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropAlignment(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -473,9 +473,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void GUIText_Set_Custom_PropAnchor(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropAnchor(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropAnchor(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -483,9 +483,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void GUIText_Set_Custom_PropFontSize(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropFontSize(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropFontSize(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
 
       /// <summary>
@@ -493,9 +493,9 @@ namespace UnityEngineProxy
       /// </summary>
       public static void GUIText_Set_Custom_PropFontStyle(object self, int paramValue)
       {
-         long ret0 = 0L;
-         InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropFontStyle(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out ret0);
-         if (ret0 != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ret0); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ret0); throw ex; }
+         long exceptionHandle = 0L;
+         InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropFontStyle(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, paramValue, out exceptionHandle);
+         if (exceptionHandle != 0L) { var ex = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle); throw ex; }
       }
    }
 }

@@ -13,22 +13,22 @@ public static partial class InternalCalls
 /// <summary>
 /// Array arguments take a different route from single objects. ArrayToGCHandle makes the handle
 /// inline, no local keeps it, and nothing in this method releases it on either path. The out value
-/// named unused carries the error handle from the native side, not an ignored result.
+/// carries the error handle from the native side.
 /// </summary>
 public static void LightProbes_Set_Custom_PropBakedProbes(object self , object /*UnityEngine.SphericalHarmonicsL2[]*/ paramValue  )
 {
-    long unused = 0;
+    long exceptionHandle = 0;
     // A null self becomes IntPtr.Zero and is handed to native code without a check. A non-null
     // self that is not a UnityEngine.Object fails on the cast with InvalidCastException before any
     // native call or handle is made.
-    PInvokeCalls.LightProbes_Set_Custom_PropBakedProbes(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out unused);
+    PInvokeCalls.LightProbes_Set_Custom_PropBakedProbes(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out exceptionHandle);
     // Zero means the native call reported no error. Any other value is a handle to a managed
     // Exception that the native side created and retained for this caller.
-    if (unused != 0) {
+    if (exceptionHandle != 0) {
         // The exception object must be read out before its handle is released below. Swapping
         // these two lines would look up a handle that has already been freed.
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         // Throwing the object with "throw exception" starts its stack trace here, so the trace
         // shows this wrapper, not the native side.
         throw exception;
@@ -77,22 +77,22 @@ public static void TrailRenderer_CUSTOM_SetColorGradient(object self , /*UnityEn
 
 public static void TrailRenderer_CUSTOM_SetPositions(object self , object /*UnityEngine.Vector3[]*/ positions  )
 {
-    long unused = 0;
-    PInvokeCalls.TrailRenderer_CUSTOM_SetPositions(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( positions  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.TrailRenderer_CUSTOM_SetPositions(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( positions  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
 
 public static void TrailRenderer_CUSTOM_AddPositions(object self , object /*UnityEngine.Vector3[]*/ positions  )
 {
-    long unused = 0;
-    PInvokeCalls.TrailRenderer_CUSTOM_AddPositions(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( positions  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.TrailRenderer_CUSTOM_AddPositions(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( positions  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
@@ -127,44 +127,44 @@ public static void LineRenderer_CUSTOM_SetColorGradient(object self , /*UnityEng
 
 public static void LineRenderer_CUSTOM_SetPositions(object self , object /*UnityEngine.Vector3[]*/ positions  )
 {
-    long unused = 0;
-    PInvokeCalls.LineRenderer_CUSTOM_SetPositions(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( positions  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.LineRenderer_CUSTOM_SetPositions(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( positions  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
 
 public static void Renderer_CUSTOM_CopyMaterialArray(object self , object /*UnityEngine.Material[]*/ m  )
 {
-    long unused = 0;
-    PInvokeCalls.Renderer_CUSTOM_CopyMaterialArray(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( m  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.Renderer_CUSTOM_CopyMaterialArray(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( m  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
 
 public static void Renderer_CUSTOM_CopySharedMaterialArray(object self , object /*UnityEngine.Material[]*/ m  )
 {
-    long unused = 0;
-    PInvokeCalls.Renderer_CUSTOM_CopySharedMaterialArray(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( m  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.Renderer_CUSTOM_CopySharedMaterialArray(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( m  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
 
 public static void Renderer_CUSTOM_SetMaterialArray(object self , object /*UnityEngine.Material[]*/ m  )
 {
-    long unused = 0;
-    PInvokeCalls.Renderer_CUSTOM_SetMaterialArray(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( m  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.Renderer_CUSTOM_SetMaterialArray(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( m  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
@@ -225,11 +225,11 @@ public static void Renderer_CUSTOM_GetClosestReflectionProbesInternal(object sel
 
 public static void SkinnedMeshRenderer_Set_Custom_PropBones(object self , object /*UnityEngine.Transform[]*/ paramValue  )
 {
-    long unused = 0;
-    PInvokeCalls.SkinnedMeshRenderer_Set_Custom_PropBones(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.SkinnedMeshRenderer_Set_Custom_PropBones(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
@@ -250,33 +250,33 @@ public static void GUITexture_Set_Custom_PropBorder(object self , /*UnityEngine.
 
 public static void LODGroup_CUSTOM_SetLODs(object self , object /*UnityEngine.LOD[]*/ lods  )
 {
-    long unused = 0;
-    PInvokeCalls.LODGroup_CUSTOM_SetLODs(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( lods  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.LODGroup_CUSTOM_SetLODs(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( lods  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
 
 public static void Mesh_Set_Custom_PropBoneWeights(object self , object /*UnityEngine.BoneWeight[]*/ paramValue  )
 {
-    long unused = 0;
-    PInvokeCalls.Mesh_Set_Custom_PropBoneWeights(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.Mesh_Set_Custom_PropBoneWeights(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
 
 public static void Mesh_Set_Custom_PropBindposes(object self , object /*UnityEngine.Matrix4x4[]*/ paramValue  )
 {
-    long unused = 0;
-    PInvokeCalls.Mesh_Set_Custom_PropBindposes(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.Mesh_Set_Custom_PropBindposes(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
@@ -395,11 +395,11 @@ public static void PlayableOutputHandle_CUSTOM_SetUserData_Injected(/*System.Int
 /// </summary>
 public static void SpriteDataAccessExtensions_CUSTOM_SetBoneData(object sprite , /*Unity.Collections.NativeArray<UnityEngine.BoneWeight1>*/ object src  )
 {
-    long unused = 0;
-    PInvokeCalls.SpriteDataAccessExtensions_CUSTOM_SetBoneData(( (sprite != null) ? ((UnityEngine.Object)sprite).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( src  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.SpriteDataAccessExtensions_CUSTOM_SetBoneData(( (sprite != null) ? ((UnityEngine.Object)sprite).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( src  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
@@ -446,11 +446,11 @@ public static void CullResults_CUSTOM_FillLightIndices(/*System.IntPtr*/ nint cu
 /// </summary>
 public static void CullResults_CUSTOM_SetLightIndexMap(/*System.IntPtr*/ nint cullResults , object /*System.Int32[]*/ mapping  )
 {
-    long unused = 0;
-    PInvokeCalls.CullResults_CUSTOM_SetLightIndexMap(cullResults, GCHandledObjects.ArrayToGCHandle( mapping  ) , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.CullResults_CUSTOM_SetLightIndexMap(cullResults, GCHandledObjects.ArrayToGCHandle( mapping  ) , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
@@ -496,44 +496,44 @@ public static unsafe void PlayerConnection_CUSTOM_SendFile(/*System.String*/ str
 /// </summary>
 public static void ParticleSystemRenderer_CUSTOM_SetActiveVertexStreamsInternalWinRT(object self , /*System.Collections.Generic.List<UnityEngine.Rendering.ParticleSystemVertexStream>*/ object streams  )
 {
-    long unused = 0;
-    PInvokeCalls.ParticleSystemRenderer_CUSTOM_SetActiveVertexStreamsInternalWinRT(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( streams  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.ParticleSystemRenderer_CUSTOM_SetActiveVertexStreamsInternalWinRT(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( streams  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
 
 public static void Cloth_Set_Custom_PropCoefficients(object self , object /*UnityEngine.ClothSkinningCoefficient[]*/ paramValue  )
 {
-    long unused = 0;
-    PInvokeCalls.Cloth_Set_Custom_PropCoefficients(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.Cloth_Set_Custom_PropCoefficients(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
 
 public static void Cloth_Set_Custom_PropCapsuleColliders(object self , object /*UnityEngine.CapsuleCollider[]*/ paramValue  )
 {
-    long unused = 0;
-    PInvokeCalls.Cloth_Set_Custom_PropCapsuleColliders(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.Cloth_Set_Custom_PropCapsuleColliders(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
 
 public static void Cloth_Set_Custom_PropSphereColliders(object self , object /*UnityEngine.ClothSphereColliderPair[]*/ paramValue  )
 {
-    long unused = 0;
-    PInvokeCalls.Cloth_Set_Custom_PropSphereColliders(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.Cloth_Set_Custom_PropSphereColliders(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
@@ -544,33 +544,33 @@ public static void Cloth_Set_Custom_PropSphereColliders(object self , object /*U
 /// </summary>
 public static void Cloth_CUSTOM_SetVirtualParticleIndicesWinRT(object self , object /*UnityEngine.Vector3[]*/ indicesIn  )
 {
-    long unused = 0;
-    PInvokeCalls.Cloth_CUSTOM_SetVirtualParticleIndicesWinRT(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( indicesIn  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.Cloth_CUSTOM_SetVirtualParticleIndicesWinRT(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( indicesIn  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
 
 public static void Cloth_CUSTOM_SetVirtualParticleWeightsWinRT(object self , object /*UnityEngine.Vector3[]*/ weightsIn  )
 {
-    long unused = 0;
-    PInvokeCalls.Cloth_CUSTOM_SetVirtualParticleWeightsWinRT(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( weightsIn  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.Cloth_CUSTOM_SetVirtualParticleWeightsWinRT(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( weightsIn  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
 
 public static void Cloth_CUSTOM_SetSelfAndInterCollisionIndicesWinRT(object self , object /*UnityEngine.Vector3[]*/ indicesIn  )
 {
-    long unused = 0;
-    PInvokeCalls.Cloth_CUSTOM_SetSelfAndInterCollisionIndicesWinRT(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( indicesIn  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.Cloth_CUSTOM_SetSelfAndInterCollisionIndicesWinRT(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( indicesIn  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
@@ -595,11 +595,11 @@ public static void AnimationClip_CUSTOM_AddEventInternal(object self , /*UnityEn
 
 public static void AnimationClip_CUSTOM_SetEventsInternal(object self , object /*UnityEngine.AnimationEvent[]*/ paramValue  )
 {
-    long unused = 0;
-    PInvokeCalls.AnimationClip_CUSTOM_SetEventsInternal(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.AnimationClip_CUSTOM_SetEventsInternal(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( paramValue  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
@@ -610,11 +610,11 @@ public static void AnimationClip_CUSTOM_SetEventsInternal(object self , object /
 /// </summary>
 public static void AnimatorUtility_CUSTOM_OptimizeTransformHierarchy(object go , /*System.Collections.Generic.List<UnityEngine.Transform>*/ object exposedTransforms  )
 {
-    long unused = 0;
-    PInvokeCalls.AnimatorUtility_CUSTOM_OptimizeTransformHierarchy(( (go != null) ? ((UnityEngine.Object)go).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( exposedTransforms  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.AnimatorUtility_CUSTOM_OptimizeTransformHierarchy(( (go != null) ? ((UnityEngine.Object)go).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( exposedTransforms  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }
@@ -643,11 +643,11 @@ public static void AimConstraint_CUSTOM_GetSources(object self , /*System.Collec
 /// </summary>
 public static void AimConstraint_CUSTOM_SetSourcesInternalWinRT(object self , object /*UnityEngine.Animations.ConstraintSource[]*/ sources  )
 {
-    long unused = 0;
-    PInvokeCalls.AimConstraint_CUSTOM_SetSourcesInternalWinRT(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( sources  )  , out unused);
-    if (unused != 0) {
-        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(unused);
-        GCHandledObjects.FreeRetainedGCHandledObject(unused);
+    long exceptionHandle = 0;
+    PInvokeCalls.AimConstraint_CUSTOM_SetSourcesInternalWinRT(( (self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero ) , GCHandledObjects.ArrayToGCHandle( sources  )  , out exceptionHandle);
+    if (exceptionHandle != 0) {
+        Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+        GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
         throw exception;
     }
 }

@@ -532,9 +532,9 @@ namespace UnityEngineProxy
             // converted.
             if (status_result_0 != 0)
             {
-                global::System.Exception wrapper = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
+                global::System.Exception exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
                 GCHandledObjects.FreeRetainedGCHandledObject(status_result_0);
-                throw wrapper;
+                throw exception;
             }
             // The result is read as a pinned array object. This method does not free the data
             // handle.
@@ -549,9 +549,9 @@ namespace UnityEngineProxy
             long data_result_0 = UnityEngineProxy.InternalCalls.PInvokeCalls.Light_CUSTOM_GetCommandBuffers((object.ReferenceEquals(@self, null) ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), @evt, out status_result_0);
             if (status_result_0 != 0)
             {
-                global::System.Exception wrapper = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
+                global::System.Exception exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
                 GCHandledObjects.FreeRetainedGCHandledObject(status_result_0);
-                throw wrapper;
+                throw exception;
             }
             return GCHandledObjects.GCHandleToPinnedArrayObject(data_result_0);
         }
@@ -565,9 +565,9 @@ namespace UnityEngineProxy
             long data_result_0 = UnityEngineProxy.InternalCalls.PInvokeCalls.Material_CUSTOM_GetTextureImpl((object.ReferenceEquals(@self, null) ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), @name, out status_result_0);
             if (status_result_0 != 0)
             {
-                global::System.Exception wrapper = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
+                global::System.Exception exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
                 GCHandledObjects.FreeRetainedGCHandledObject(status_result_0);
-                throw wrapper;
+                throw exception;
             }
             // GCHandleToObject is used here because the result is one object, not an array.
             return GCHandledObjects.GCHandleToObject(data_result_0);
@@ -582,9 +582,9 @@ namespace UnityEngineProxy
             long data_result_0 = UnityEngineProxy.InternalCalls.PInvokeCalls.Material_CUSTOM_GetFloatArrayImpl((object.ReferenceEquals(@self, null) ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), @name, out status_result_0);
             if (status_result_0 != 0)
             {
-                global::System.Exception wrapper = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
+                global::System.Exception exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
                 GCHandledObjects.FreeRetainedGCHandledObject(status_result_0);
-                throw wrapper;
+                throw exception;
             }
             return GCHandledObjects.GCHandleToPinnedArrayObject(data_result_0);
         }
@@ -594,9 +594,9 @@ namespace UnityEngineProxy
             long data_result_0 = UnityEngineProxy.InternalCalls.PInvokeCalls.Material_CUSTOM_GetVectorArrayImpl((object.ReferenceEquals(@self, null) ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), @name, out status_result_0);
             if (status_result_0 != 0)
             {
-                global::System.Exception wrapper = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
+                global::System.Exception exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
                 GCHandledObjects.FreeRetainedGCHandledObject(status_result_0);
-                throw wrapper;
+                throw exception;
             }
             return GCHandledObjects.GCHandleToPinnedArrayObject(data_result_0);
         }
@@ -606,9 +606,9 @@ namespace UnityEngineProxy
             long data_result_0 = UnityEngineProxy.InternalCalls.PInvokeCalls.Material_CUSTOM_GetColorArrayImpl((object.ReferenceEquals(@self, null) ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), @name, out status_result_0);
             if (status_result_0 != 0)
             {
-                global::System.Exception wrapper = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
+                global::System.Exception exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
                 GCHandledObjects.FreeRetainedGCHandledObject(status_result_0);
-                throw wrapper;
+                throw exception;
             }
             return GCHandledObjects.GCHandleToPinnedArrayObject(data_result_0);
         }
@@ -618,9 +618,9 @@ namespace UnityEngineProxy
             long data_result_0 = UnityEngineProxy.InternalCalls.PInvokeCalls.Material_CUSTOM_GetMatrixArrayImpl((object.ReferenceEquals(@self, null) ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), @name, out status_result_0);
             if (status_result_0 != 0)
             {
-                global::System.Exception wrapper = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
+                global::System.Exception exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
                 GCHandledObjects.FreeRetainedGCHandledObject(status_result_0);
-                throw wrapper;
+                throw exception;
             }
             return GCHandledObjects.GCHandleToPinnedArrayObject(data_result_0);
         }
@@ -633,9 +633,9 @@ namespace UnityEngineProxy
             long data_result_0 = UnityEngineProxy.InternalCalls.PInvokeCalls.Texture2D_CUSTOM_GetPixels32((object.ReferenceEquals(@self, null) ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), @miplevel, out status_result_0);
             if (status_result_0 != 0)
             {
-                global::System.Exception wrapper = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
+                global::System.Exception exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
                 GCHandledObjects.FreeRetainedGCHandledObject(status_result_0);
-                throw wrapper;
+                throw exception;
             }
             return GCHandledObjects.GCHandleToPinnedArrayObject(data_result_0);
         }
@@ -645,9 +645,9 @@ namespace UnityEngineProxy
             long data_result_0 = UnityEngineProxy.InternalCalls.PInvokeCalls.Texture3D_CUSTOM_GetPixels((object.ReferenceEquals(@self, null) ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), @miplevel, out status_result_0);
             if (status_result_0 != 0)
             {
-                global::System.Exception wrapper = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
+                global::System.Exception exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
                 GCHandledObjects.FreeRetainedGCHandledObject(status_result_0);
-                throw wrapper;
+                throw exception;
             }
             return GCHandledObjects.GCHandleToPinnedArrayObject(data_result_0);
         }
@@ -657,9 +657,9 @@ namespace UnityEngineProxy
             long data_result_0 = UnityEngineProxy.InternalCalls.PInvokeCalls.Texture3D_CUSTOM_GetPixels32((object.ReferenceEquals(@self, null) ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), @miplevel, out status_result_0);
             if (status_result_0 != 0)
             {
-                global::System.Exception wrapper = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
+                global::System.Exception exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
                 GCHandledObjects.FreeRetainedGCHandledObject(status_result_0);
-                throw wrapper;
+                throw exception;
             }
             return GCHandledObjects.GCHandleToPinnedArrayObject(data_result_0);
         }
@@ -675,9 +675,9 @@ namespace UnityEngineProxy
             long data_result_0 = UnityEngineProxy.InternalCalls.PInvokeCalls.GameObject_CUSTOM_GetComponent((object.ReferenceEquals(@self, null) ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr), TypeInformation.GetTypeIdFromType(type), out status_result_0);
             if (status_result_0 != 0)
             {
-                global::System.Exception wrapper = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
+                global::System.Exception exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(status_result_0);
                 GCHandledObjects.FreeRetainedGCHandledObject(status_result_0);
-                throw wrapper;
+                throw exception;
             }
             // The component comes back as a single object handle. The method itself has no special
             // case for a missing component; it returns whatever the handle converts to.

@@ -17,19 +17,19 @@ namespace UnityEngineProxy
 			// receives IntPtr.Zero rather than an exception being thrown.
 			fixed (char* _name_ptr = name)
 			{
-				long _retval = 0;
-				// _retval starts at 0 so that "no error" is the default if the native side writes
+				long _exception_handle = 0;
+				// _exception_handle starts at 0 so that "no error" is the default if the native side writes
 				// nothing. The out parameter carries the error handle separately from the bool
 				// result.
-				bool _unity_self = PInvokeCalls.Input_CUSTOM_GetKeyDownString(new System.IntPtr(_name_ptr), out _retval);
-				// A nonzero _retval is a GC handle to the exception the native side raised. The
+				bool _result = PInvokeCalls.Input_CUSTOM_GetKeyDownString(new System.IntPtr(_name_ptr), out _exception_handle);
+				// A nonzero _exception_handle is a GC handle to the exception the native side raised. The
 				// object must be fetched before the handle is freed, because freeing first would
 				// leave nothing to read. The handle is released before the throw so that each
 				// failed call does not leak a retained handle.
-				if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
+				if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
 				// The result is returned only after the error check. If the native call failed,
 				// its bool is discarded and never seen by the caller.
-				return _unity_self;
+				return _result;
 			}
 		}
 
@@ -43,10 +43,10 @@ namespace UnityEngineProxy
 			// returns.
 			fixed (char* _buttonName_ptr = buttonName)
 			{
-				long _retval = 0;
-				bool _unity_self = PInvokeCalls.Input_CUSTOM_GetButton(new System.IntPtr(_buttonName_ptr), out _retval);
-				if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-				return _unity_self;
+				long _exception_handle = 0;
+				bool _result = PInvokeCalls.Input_CUSTOM_GetButton(new System.IntPtr(_buttonName_ptr), out _exception_handle);
+				if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+				return _result;
 			}
 		}
 
@@ -54,10 +54,10 @@ namespace UnityEngineProxy
 		{
 			fixed (char* _buttonName_ptr = buttonName)
 			{
-				long _retval = 0;
-				bool _unity_self = PInvokeCalls.Input_CUSTOM_GetButtonDown(new System.IntPtr(_buttonName_ptr), out _retval);
-				if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-				return _unity_self;
+				long _exception_handle = 0;
+				bool _result = PInvokeCalls.Input_CUSTOM_GetButtonDown(new System.IntPtr(_buttonName_ptr), out _exception_handle);
+				if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+				return _result;
 			}
 		}
 
@@ -65,10 +65,10 @@ namespace UnityEngineProxy
 		{
 			fixed (char* _buttonName_ptr = buttonName)
 			{
-				long _retval = 0;
-				bool _unity_self = PInvokeCalls.Input_CUSTOM_GetButtonUp(new System.IntPtr(_buttonName_ptr), out _retval);
-				if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-				return _unity_self;
+				long _exception_handle = 0;
+				bool _result = PInvokeCalls.Input_CUSTOM_GetButtonUp(new System.IntPtr(_buttonName_ptr), out _exception_handle);
+				if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+				return _result;
 			}
 		}
 
@@ -80,21 +80,21 @@ namespace UnityEngineProxy
 		{
 			// The same error handshake as the input calls: zero means success, and any other value
 			// is an exception handle that this method takes over and frees.
-			long _retval = 0;
+			long _exception_handle = 0;
 			// A null self is sent to native code as IntPtr.Zero instead of failing here. Native
 			// code decides what a missing object means. A non-null argument that is not a
 			// UnityEngine.Object throws InvalidCastException before any native call is made.
-			bool _unity_self = PInvokeCalls.Material_Get_Custom_PropDoubleSidedGI(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			bool _result = PInvokeCalls.Material_Get_Custom_PropDoubleSidedGI(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Material_Get_Custom_PropEnableInstancing(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Material_Get_Custom_PropEnableInstancing(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Material_Get_Custom_PropEnableInstancing(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
@@ -103,18 +103,18 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static bool Texture2D_CUSTOM_IsReadable(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Texture2D_CUSTOM_IsReadable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Texture2D_CUSTOM_IsReadable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Texture2D_Get_Custom_PropStreamingMipmaps(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Texture2D_Get_Custom_PropStreamingMipmaps(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Texture2D_Get_Custom_PropStreamingMipmaps(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
@@ -123,121 +123,121 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static bool Texture2D_CUSTOM_IsRequestedMipmapLevelLoaded(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Texture2D_CUSTOM_IsRequestedMipmapLevelLoaded(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Texture2D_CUSTOM_IsRequestedMipmapLevelLoaded(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Cubemap_CUSTOM_IsReadable(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Cubemap_CUSTOM_IsReadable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Cubemap_CUSTOM_IsReadable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Texture3D_CUSTOM_IsReadable(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Texture3D_CUSTOM_IsReadable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Texture3D_CUSTOM_IsReadable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Texture2DArray_CUSTOM_IsReadable(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Texture2DArray_CUSTOM_IsReadable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Texture2DArray_CUSTOM_IsReadable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool CubemapArray_CUSTOM_IsReadable(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.CubemapArray_CUSTOM_IsReadable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.CubemapArray_CUSTOM_IsReadable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool SparseTexture_Get_Custom_PropIsCreated(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.SparseTexture_Get_Custom_PropIsCreated(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.SparseTexture_Get_Custom_PropIsCreated(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool RenderTexture_Get_Custom_PropUseMipMap(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.RenderTexture_Get_Custom_PropUseMipMap(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.RenderTexture_Get_Custom_PropUseMipMap(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool RenderTexture_Get_Custom_PropSRGB(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.RenderTexture_Get_Custom_PropSRGB(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.RenderTexture_Get_Custom_PropSRGB(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool RenderTexture_Get_Custom_PropAutoGenerateMips(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.RenderTexture_Get_Custom_PropAutoGenerateMips(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.RenderTexture_Get_Custom_PropAutoGenerateMips(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool RenderTexture_Get_Custom_PropBindTextureMS(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.RenderTexture_Get_Custom_PropBindTextureMS(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.RenderTexture_Get_Custom_PropBindTextureMS(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool RenderTexture_Get_Custom_PropEnableRandomWrite(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.RenderTexture_Get_Custom_PropEnableRandomWrite(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.RenderTexture_Get_Custom_PropEnableRandomWrite(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool RenderTexture_Get_Custom_PropUseDynamicScale(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.RenderTexture_Get_Custom_PropUseDynamicScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.RenderTexture_Get_Custom_PropUseDynamicScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool RenderTexture_CUSTOM_GetIsPowerOfTwo(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.RenderTexture_CUSTOM_GetIsPowerOfTwo(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.RenderTexture_CUSTOM_GetIsPowerOfTwo(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
 		/// Unlike the property getters, this asks native code to act on the texture; the bool
-		/// reports the outcome. Errors still arrive through _retval and are rethrown rather than
+		/// reports the outcome. Errors still arrive through _exception_handle and are rethrown rather than
 		/// reported as false.
 		/// </summary>
 		public static bool RenderTexture_CUSTOM_Create(object self)
 		{
-			long _retval = 0;
+			long _exception_handle = 0;
 			// A null render texture becomes IntPtr.Zero. Any error native code raises for it comes
 			// back as a thrown exception, not a false result.
-			bool _unity_self = PInvokeCalls.RenderTexture_CUSTOM_Create(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			bool _result = PInvokeCalls.RenderTexture_CUSTOM_Create(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
@@ -246,10 +246,10 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static bool RenderTexture_CUSTOM_IsCreated(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.RenderTexture_CUSTOM_IsCreated(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.RenderTexture_CUSTOM_IsCreated(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
@@ -258,26 +258,26 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static bool RenderTexture_CUSTOM_SupportsStencil(object rt)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.RenderTexture_CUSTOM_SupportsStencil(rt != null ? ((UnityEngine.Object)rt).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.RenderTexture_CUSTOM_SupportsStencil(rt != null ? ((UnityEngine.Object)rt).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool CustomRenderTexture_Get_Custom_PropDoubleBuffered(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.CustomRenderTexture_Get_Custom_PropDoubleBuffered(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.CustomRenderTexture_Get_Custom_PropDoubleBuffered(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool CustomRenderTexture_Get_Custom_PropWrapUpdateZones(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.CustomRenderTexture_Get_Custom_PropWrapUpdateZones(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.CustomRenderTexture_Get_Custom_PropWrapUpdateZones(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
@@ -289,10 +289,10 @@ namespace UnityEngineProxy
 			// Native code may read the characters only while this block runs.
 			fixed (char* _levelName_ptr = levelName)
 			{
-				long _retval = 0;
-				bool _unity_self = PInvokeCalls.Application_CUSTOM_CanStreamedLevelBeLoaded(new System.IntPtr(_levelName_ptr), out _retval);
-				if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-				return _unity_self;
+				long _exception_handle = 0;
+				bool _result = PInvokeCalls.Application_CUSTOM_CanStreamedLevelBeLoaded(new System.IntPtr(_levelName_ptr), out _exception_handle);
+				if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+				return _result;
 			}
 		}
 
@@ -304,10 +304,10 @@ namespace UnityEngineProxy
 		{
 			fixed (char* _name_ptr = name)
 			{
-				long _retval = 0;
-				bool _unity_self = PInvokeCalls.Application_CUSTOM_HasARGV(new System.IntPtr(_name_ptr), out _retval);
-				if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-				return _unity_self;
+				long _exception_handle = 0;
+				bool _result = PInvokeCalls.Application_CUSTOM_HasARGV(new System.IntPtr(_name_ptr), out _exception_handle);
+				if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+				return _result;
 			}
 		}
 
@@ -317,18 +317,18 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static bool Behaviour_Get_Custom_PropEnabled(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Behaviour_Get_Custom_PropEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Behaviour_Get_Custom_PropEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Behaviour_Get_Custom_PropIsActiveAndEnabled(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Behaviour_Get_Custom_PropIsActiveAndEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Behaviour_Get_Custom_PropIsActiveAndEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
@@ -337,12 +337,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static bool Caching_CUSTOM_RemoveCache_Injected(nint cache)
 		{
-			long _retval = 0;
+			long _exception_handle = 0;
 			// There is no managed object here to pin or cast. Only the error handle needs handling
 			// after the call.
-			bool _unity_self = PInvokeCalls.Caching_CUSTOM_RemoveCache_Injected(cache, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			bool _result = PInvokeCalls.Caching_CUSTOM_RemoveCache_Injected(cache, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
@@ -351,12 +351,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static bool Display_CUSTOM_GetActiveImp(nint nativeDisplay)
 		{
-			long _retval = 0;
+			long _exception_handle = 0;
 			// As with the cache call, the handle is forwarded unchanged, and only the error handle
 			// is examined on return.
-			bool _unity_self = PInvokeCalls.Display_CUSTOM_GetActiveImp(nativeDisplay, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			bool _result = PInvokeCalls.Display_CUSTOM_GetActiveImp(nativeDisplay, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
@@ -365,42 +365,42 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static bool GameObject_Get_Custom_PropActive(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.GameObject_Get_Custom_PropActive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.GameObject_Get_Custom_PropActive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool GameObject_Get_Custom_PropActiveSelf(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.GameObject_Get_Custom_PropActiveSelf(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.GameObject_Get_Custom_PropActiveSelf(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool GameObject_Get_Custom_PropActiveInHierarchy(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.GameObject_Get_Custom_PropActiveInHierarchy(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.GameObject_Get_Custom_PropActiveInHierarchy(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool GameObject_Get_Custom_PropIsStatic(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.GameObject_Get_Custom_PropIsStatic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.GameObject_Get_Custom_PropIsStatic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool GameObject_Get_Custom_PropIsStaticBatchable(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.GameObject_Get_Custom_PropIsStaticBatchable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.GameObject_Get_Custom_PropIsStaticBatchable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
@@ -409,58 +409,58 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static bool LightProbes_CUSTOM_AreLightProbesAllowed(object renderer)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.LightProbes_CUSTOM_AreLightProbesAllowed(renderer != null ? ((UnityEngine.Object)renderer).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.LightProbes_CUSTOM_AreLightProbesAllowed(renderer != null ? ((UnityEngine.Object)renderer).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool TrailRenderer_Get_Custom_PropAutodestruct(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.TrailRenderer_Get_Custom_PropAutodestruct(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.TrailRenderer_Get_Custom_PropAutodestruct(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool TrailRenderer_Get_Custom_PropEmitting(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.TrailRenderer_Get_Custom_PropEmitting(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.TrailRenderer_Get_Custom_PropEmitting(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool TrailRenderer_Get_Custom_PropGenerateLightingData(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.TrailRenderer_Get_Custom_PropGenerateLightingData(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.TrailRenderer_Get_Custom_PropGenerateLightingData(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool LineRenderer_Get_Custom_PropUseWorldSpace(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.LineRenderer_Get_Custom_PropUseWorldSpace(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.LineRenderer_Get_Custom_PropUseWorldSpace(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool LineRenderer_Get_Custom_PropLoop(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.LineRenderer_Get_Custom_PropLoop(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.LineRenderer_Get_Custom_PropLoop(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool LineRenderer_Get_Custom_PropGenerateLightingData(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.LineRenderer_Get_Custom_PropGenerateLightingData(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.LineRenderer_Get_Custom_PropGenerateLightingData(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
@@ -469,58 +469,58 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static bool Renderer_CUSTOM_HasPropertyBlock(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Renderer_CUSTOM_HasPropertyBlock(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Renderer_CUSTOM_HasPropertyBlock(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Renderer_Get_Custom_PropEnabled(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Renderer_Get_Custom_PropEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Renderer_Get_Custom_PropEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Renderer_Get_Custom_PropIsVisible(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Renderer_Get_Custom_PropIsVisible(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Renderer_Get_Custom_PropIsVisible(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Renderer_Get_Custom_PropReceiveShadows(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Renderer_Get_Custom_PropReceiveShadows(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Renderer_Get_Custom_PropReceiveShadows(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Renderer_Get_Custom_PropAllowOcclusionWhenDynamic(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Renderer_Get_Custom_PropAllowOcclusionWhenDynamic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Renderer_Get_Custom_PropAllowOcclusionWhenDynamic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Renderer_Get_Custom_PropIsPartOfStaticBatch(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Renderer_Get_Custom_PropIsPartOfStaticBatch(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Renderer_Get_Custom_PropIsPartOfStaticBatch(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Shader_Get_Custom_PropIsSupported(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Shader_Get_Custom_PropIsSupported(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Shader_Get_Custom_PropIsSupported(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
@@ -531,27 +531,27 @@ namespace UnityEngineProxy
 			// Keeps the keyword buffer fixed while native code compares it.
 			fixed (char* _keyword_ptr = keyword)
 			{
-				long _retval = 0;
-				bool _unity_self = PInvokeCalls.Shader_CUSTOM_IsKeywordEnabled(new System.IntPtr(_keyword_ptr), out _retval);
-				if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-				return _unity_self;
+				long _exception_handle = 0;
+				bool _result = PInvokeCalls.Shader_CUSTOM_IsKeywordEnabled(new System.IntPtr(_keyword_ptr), out _exception_handle);
+				if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+				return _result;
 			}
 		}
 
 		public static bool OcclusionPortal_Get_Custom_PropOpen(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.OcclusionPortal_Get_Custom_PropOpen(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.OcclusionPortal_Get_Custom_PropOpen(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		public static bool Projector_Get_Custom_PropOrthographic(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.Projector_Get_Custom_PropOrthographic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.Projector_Get_Custom_PropOrthographic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 
 		/// <summary>
@@ -560,10 +560,10 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static bool SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreen(object self)
 		{
-			long _retval = 0;
-			bool _unity_self = PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreen(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _retval);
-			if (_retval != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_retval); GCHandledObjects.FreeRetainedGCHandledObject(_retval); throw _exception_local; }
-			return _unity_self;
+			long _exception_handle = 0;
+			bool _result = PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreen(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out _exception_handle);
+			if (_exception_handle != 0) { var _exception_local = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_handle); GCHandledObjects.FreeRetainedGCHandledObject(_exception_handle); throw _exception_local; }
+			return _result;
 		}
 	}
 }

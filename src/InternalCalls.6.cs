@@ -19,22 +19,22 @@ namespace UnityEngineProxy
 			// Zero means the native call reported no error. Any other value is a handle to a
 			// managed exception object. It starts at zero, so a call that never writes it counts
 			// as success.
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
 			// A null self is sent as IntPtr.Zero instead of being dereferenced. The managed side
 			// therefore never throws a NullReferenceException here, and the native side sees the
 			// zero pointer. The cast means self must be an engine Object; any other type throws
 			// InvalidCastException before the native call.
-			PInvokeCalls.TextMesh_Set_Custom_PropFontSize(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
+			PInvokeCalls.TextMesh_Set_Custom_PropFontSize(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
 			// The error check runs only after the call returns. Any effect the native side had
 			// before it reported the error is not undone here.
-			if (returnValue != 0) {
+			if (exceptionHandle != 0) {
 				// The exception has to be read out of the handle before the handle is freed.
 				// Swapping these two lines would read from a released handle.
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 				// The handle is released before the throw. Once the exception propagates, nothing
 				// else holds the handle value, so skipping this line would leak it.
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				// Throwing the object taken from the handle re-raises the native-side error as its
 				// own exception type. No wrapper is added.
 				throw exception;
@@ -43,36 +43,36 @@ namespace UnityEngineProxy
 
 		public static void TextMesh_Set_Custom_PropFontStyle(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.TextMesh_Set_Custom_PropFontStyle(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.TextMesh_Set_Custom_PropFontStyle(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void TextMesh_Set_Custom_PropAlignment(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.TextMesh_Set_Custom_PropAlignment(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.TextMesh_Set_Custom_PropAlignment(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void TextMesh_Set_Custom_PropAnchor(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.TextMesh_Set_Custom_PropAnchor(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.TextMesh_Set_Custom_PropAnchor(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -85,12 +85,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Tilemap_Set_Custom_PropOrientation(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.Tilemap_Set_Custom_PropOrientation(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.Tilemap_Set_Custom_PropOrientation(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -103,36 +103,36 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void TilemapRenderer_Set_Custom_PropMaxChunkCount(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.TilemapRenderer_Set_Custom_PropMaxChunkCount(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.TilemapRenderer_Set_Custom_PropMaxChunkCount(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void TilemapRenderer_Set_Custom_PropMaxFrameAge(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.TilemapRenderer_Set_Custom_PropMaxFrameAge(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.TilemapRenderer_Set_Custom_PropMaxFrameAge(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void TilemapRenderer_Set_Custom_PropSortOrder(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.TilemapRenderer_Set_Custom_PropSortOrder(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.TilemapRenderer_Set_Custom_PropSortOrder(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -143,24 +143,24 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void TilemapRenderer_Set_Custom_PropDetectChunkCullingBounds(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.TilemapRenderer_Set_Custom_PropDetectChunkCullingBounds(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.TilemapRenderer_Set_Custom_PropDetectChunkCullingBounds(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void TilemapRenderer_Set_Custom_PropMaskInteraction(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.TilemapRenderer_Set_Custom_PropMaskInteraction(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.TilemapRenderer_Set_Custom_PropMaskInteraction(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -173,110 +173,110 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Native_CUSTOM_YGNodePrint(System.IntPtr node, int options)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
 			// node goes across unchanged, including IntPtr.Zero. Only an error reported through
-			// returnValue is turned into a managed exception.
-			PInvokeCalls.Native_CUSTOM_YGNodePrint(node, options, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			// exceptionHandle is turned into a managed exception.
+			PInvokeCalls.Native_CUSTOM_YGNodePrint(node, options, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void Native_CUSTOM_YGNodeStyleSetDirection(System.IntPtr node, int direction)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetDirection(node, direction, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetDirection(node, direction, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void Native_CUSTOM_YGNodeStyleSetFlexDirection(System.IntPtr node, int flexDirection)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetFlexDirection(node, flexDirection, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetFlexDirection(node, flexDirection, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void Native_CUSTOM_YGNodeStyleSetJustifyContent(System.IntPtr node, int justifyContent)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetJustifyContent(node, justifyContent, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetJustifyContent(node, justifyContent, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void Native_CUSTOM_YGNodeStyleSetAlignContent(System.IntPtr node, int alignContent)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetAlignContent(node, alignContent, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetAlignContent(node, alignContent, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void Native_CUSTOM_YGNodeStyleSetAlignItems(System.IntPtr node, int alignItems)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetAlignItems(node, alignItems, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetAlignItems(node, alignItems, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void Native_CUSTOM_YGNodeStyleSetAlignSelf(System.IntPtr node, int alignSelf)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetAlignSelf(node, alignSelf, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetAlignSelf(node, alignSelf, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void Native_CUSTOM_YGNodeStyleSetPositionType(System.IntPtr node, int positionType)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetPositionType(node, positionType, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetPositionType(node, positionType, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void Native_CUSTOM_YGNodeStyleSetFlexWrap(System.IntPtr node, int flexWrap)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetFlexWrap(node, flexWrap, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetFlexWrap(node, flexWrap, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -286,24 +286,24 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Native_CUSTOM_YGNodeStyleSetOverflow(System.IntPtr node, int flexWrap)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetOverflow(node, flexWrap, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetOverflow(node, flexWrap, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void Native_CUSTOM_YGNodeStyleSetDisplay(System.IntPtr node, int display)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetDisplay(node, display, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetDisplay(node, display, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -313,12 +313,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Native_CUSTOM_YGNodeStyleSetMarginAuto(System.IntPtr node, int edge)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetMarginAuto(node, edge, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.Native_CUSTOM_YGNodeStyleSetMarginAuto(node, edge, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -330,84 +330,84 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void VideoPlayer_Set_Custom_PropSource(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.VideoPlayer_Set_Custom_PropSource(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.VideoPlayer_Set_Custom_PropSource(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void VideoPlayer_Set_Custom_PropRenderMode(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.VideoPlayer_Set_Custom_PropRenderMode(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.VideoPlayer_Set_Custom_PropRenderMode(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void VideoPlayer_Set_Custom_PropAspectRatio(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.VideoPlayer_Set_Custom_PropAspectRatio(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.VideoPlayer_Set_Custom_PropAspectRatio(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void VideoPlayer_Set_Custom_PropTargetCamera3DLayout(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.VideoPlayer_Set_Custom_PropTargetCamera3DLayout(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.VideoPlayer_Set_Custom_PropTargetCamera3DLayout(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void VideoPlayer_Set_Custom_PropTimeSource(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.VideoPlayer_Set_Custom_PropTimeSource(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.VideoPlayer_Set_Custom_PropTimeSource(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void VideoPlayer_Set_Custom_PropTimeReference(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.VideoPlayer_Set_Custom_PropTimeReference(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.VideoPlayer_Set_Custom_PropTimeReference(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
 
 		public static void VideoPlayer_Set_Custom_PropAudioOutputMode(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.VideoPlayer_Set_Custom_PropAudioOutputMode(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.VideoPlayer_Set_Custom_PropAudioOutputMode(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -417,12 +417,12 @@ namespace UnityEngineProxy
 		#region WindZone
 		public static void WindZone_Set_Custom_PropMode(object self, int paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.WindZone_Set_Custom_PropMode(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.WindZone_Set_Custom_PropMode(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -435,12 +435,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void UnsafeUtility_CUSTOM_MemCpy(System.IntPtr destination, System.IntPtr source, long size)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.UnsafeUtility_CUSTOM_MemCpy(destination, source, size, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.UnsafeUtility_CUSTOM_MemCpy(destination, source, size, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -451,12 +451,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void UnsafeUtility_CUSTOM_MemMove(System.IntPtr destination, System.IntPtr source, long size)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.UnsafeUtility_CUSTOM_MemMove(destination, source, size, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.UnsafeUtility_CUSTOM_MemMove(destination, source, size, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -467,12 +467,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void UnsafeUtility_CUSTOM_MemCpyReplicate(System.IntPtr destination, System.IntPtr source, int size, int count)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.UnsafeUtility_CUSTOM_MemCpyReplicate(destination, source, size, count, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.UnsafeUtility_CUSTOM_MemCpyReplicate(destination, source, size, count, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -483,12 +483,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void UnsafeUtility_CUSTOM_MemCpyStride(System.IntPtr destination, int destinationStride, System.IntPtr source, int sourceStride, int elementSize, int count)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.UnsafeUtility_CUSTOM_MemCpyStride(destination, destinationStride, source, sourceStride, elementSize, count, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.UnsafeUtility_CUSTOM_MemCpyStride(destination, destinationStride, source, sourceStride, elementSize, count, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -498,12 +498,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void UnsafeUtility_CUSTOM_MemClear(System.IntPtr destination, long size)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.UnsafeUtility_CUSTOM_MemClear(destination, size, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.UnsafeUtility_CUSTOM_MemClear(destination, size, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -516,14 +516,14 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ParticleSystem_SubEmittersModule_CUSTOM_AddSubEmitter(object system, object subEmitter, int type, int properties)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
 			// The order of the arguments must match the native signature exactly: system,
 			// sub-emitter, type, properties. Reordering them would silently pass the wrong values.
-			PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_AddSubEmitter(((system != null) ? ((global::UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), ((subEmitter != null) ? ((global::UnityEngine.Object)subEmitter).m_CachedPtr : IntPtr.Zero), type, properties, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_AddSubEmitter(((system != null) ? ((global::UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), ((subEmitter != null) ? ((global::UnityEngine.Object)subEmitter).m_CachedPtr : IntPtr.Zero), type, properties, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -546,14 +546,14 @@ namespace UnityEngineProxy
 			{
 			// This is declared inside the fixed block, so the string stays pinned until the error
 			// check and throw have finished.
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
 				// The pointer is only valid inside this fixed block. Native code must not keep it
 				// after the call returns.
-				PInvokeCalls.Font_CUSTOM_RequestCharactersInTexture(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr((void*)characters_wrapped), size, style, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+				PInvokeCalls.Font_CUSTOM_RequestCharactersInTexture(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr((void*)characters_wrapped), size, style, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			}
@@ -571,12 +571,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void VideoPlayer_Set_Custom_PropFrame(object self, Int64 paramValue)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.VideoPlayer_Set_Custom_PropFrame(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			PInvokeCalls.VideoPlayer_Set_Custom_PropFrame(((self != null) ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 		}
@@ -588,17 +588,17 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static int UnsafeUtility_CUSTOM_MemCmp(System.IntPtr ptr1, System.IntPtr ptr2, long size)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
 			// The result is captured before the error check. On failure it holds whatever the
 			// native side returned and is never used.
-			var result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.UnsafeUtility_CUSTOM_MemCmp(ptr1, ptr2, size, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			var result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.UnsafeUtility_CUSTOM_MemCmp(ptr1, ptr2, size, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
-			// Reached only when returnValue stayed zero.
+			// Reached only when exceptionHandle stayed zero.
 			return result;
 		}
 
@@ -610,14 +610,14 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static int UnsafeUtility_CUSTOM_SizeOf(System.Type type)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 
 			// The Type is converted to an id before the native call. A type the bridge cannot map
 			// fails or misbehaves at this conversion, not in the native size query.
-			var result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.UnsafeUtility_CUSTOM_SizeOf(WinRTBridge.TypeInformation.GetTypeIdFromType(type), out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			var result = global::UnityEngineProxy.InternalCalls.PInvokeCalls.UnsafeUtility_CUSTOM_SizeOf(WinRTBridge.TypeInformation.GetTypeIdFromType(type), out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return result;
@@ -635,13 +635,13 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static global::System.Int32 Application_CUSTOM_GetStackTraceLogType(global::System.Int32 logType)
 		{
-			long returnValue = 0;
+			long exceptionHandle = 0;
 			// The int is forwarded without validation. An out-of-range log type is left for the
-			// native side to reject through returnValue.
-			var res = PInvokeCalls.Application_CUSTOM_GetStackTraceLogType(logType, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			// native side to reject through exceptionHandle.
+			var res = PInvokeCalls.Application_CUSTOM_GetStackTraceLogType(logType, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			// Returned unchanged. Unmapped or sentinel values are whatever the native side
@@ -658,11 +658,11 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static global::System.Int32 Cache_CUSTOM_Cache_GetIndex(global::System.Int32 handle)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.Cache_CUSTOM_Cache_GetIndex(handle, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.Cache_CUSTOM_Cache_GetIndex(handle, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -671,11 +671,11 @@ namespace UnityEngineProxy
 
 		public static global::System.Int32 Cache_CUSTOM_Cache_GetExpirationDelay(global::System.Int32 handle)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.Cache_CUSTOM_Cache_GetExpirationDelay(handle, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.Cache_CUSTOM_Cache_GetExpirationDelay(handle, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -689,11 +689,11 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static global::System.Int32 Shader_CUSTOM_GetGlobalFloatArrayCountImpl(global::System.Int32 name)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.Shader_CUSTOM_GetGlobalFloatArrayCountImpl(name, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.Shader_CUSTOM_GetGlobalFloatArrayCountImpl(name, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -702,11 +702,11 @@ namespace UnityEngineProxy
 
 		public static global::System.Int32 Shader_CUSTOM_GetGlobalVectorArrayCountImpl(global::System.Int32 name)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.Shader_CUSTOM_GetGlobalVectorArrayCountImpl(name, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.Shader_CUSTOM_GetGlobalVectorArrayCountImpl(name, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -715,11 +715,11 @@ namespace UnityEngineProxy
 
 		public static global::System.Int32 Shader_CUSTOM_GetGlobalMatrixArrayCountImpl(global::System.Int32 name)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.Shader_CUSTOM_GetGlobalMatrixArrayCountImpl(name, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.Shader_CUSTOM_GetGlobalMatrixArrayCountImpl(name, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -734,11 +734,11 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static global::System.Int32 Mathf_CUSTOM_ClosestPowerOfTwo(global::System.Int32 paramValue)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.Mathf_CUSTOM_ClosestPowerOfTwo(paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.Mathf_CUSTOM_ClosestPowerOfTwo(paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -747,11 +747,11 @@ namespace UnityEngineProxy
 
 		public static global::System.Int32 Mathf_CUSTOM_NextPowerOfTwo(global::System.Int32 paramValue)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.Mathf_CUSTOM_NextPowerOfTwo(paramValue, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.Mathf_CUSTOM_NextPowerOfTwo(paramValue, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -762,11 +762,11 @@ namespace UnityEngineProxy
 		#region SortingLayer
 		public static global::System.Int32 SortingLayer_CUSTOM_GetLayerValueFromID(global::System.Int32 id)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.SortingLayer_CUSTOM_GetLayerValueFromID(id, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.SortingLayer_CUSTOM_GetLayerValueFromID(id, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -781,11 +781,11 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static global::System.Int32 Scene_CUSTOM_GetLoadingStateInternal(global::System.Int32 sceneHandle)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.Scene_CUSTOM_GetLoadingStateInternal(sceneHandle, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.Scene_CUSTOM_GetLoadingStateInternal(sceneHandle, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -794,11 +794,11 @@ namespace UnityEngineProxy
 
 		public static global::System.Int32 Scene_CUSTOM_GetBuildIndexInternal(global::System.Int32 sceneHandle)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.Scene_CUSTOM_GetBuildIndexInternal(sceneHandle, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.Scene_CUSTOM_GetBuildIndexInternal(sceneHandle, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -807,11 +807,11 @@ namespace UnityEngineProxy
 
 		public static global::System.Int32 Scene_CUSTOM_GetRootCountInternal(global::System.Int32 sceneHandle)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.Scene_CUSTOM_GetRootCountInternal(sceneHandle, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.Scene_CUSTOM_GetRootCountInternal(sceneHandle, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -826,11 +826,11 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static global::System.Int32 GraphicsFormatUtility_CUSTOM_GetTextureFormat(global::System.Int32 format)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.GraphicsFormatUtility_CUSTOM_GetTextureFormat(format, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.GraphicsFormatUtility_CUSTOM_GetTextureFormat(format, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -839,11 +839,11 @@ namespace UnityEngineProxy
 
 		public static global::System.Int32 GraphicsFormatUtility_CUSTOM_GetRenderTextureFormat(global::System.Int32 format)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.GraphicsFormatUtility_CUSTOM_GetRenderTextureFormat(format, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.GraphicsFormatUtility_CUSTOM_GetRenderTextureFormat(format, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -852,11 +852,11 @@ namespace UnityEngineProxy
 
 		public static global::System.Int32 GraphicsFormatUtility_CUSTOM_ConvertToAlphaFormat(global::System.Int32 format)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.GraphicsFormatUtility_CUSTOM_ConvertToAlphaFormat(format, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.GraphicsFormatUtility_CUSTOM_ConvertToAlphaFormat(format, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -867,11 +867,11 @@ namespace UnityEngineProxy
 		#region GraphicsSettings
 		public static global::System.Int32 GraphicsSettings_CUSTOM_GetShaderMode(global::System.Int32 type)
 		{
-			long returnValue = 0;
-			var res = PInvokeCalls.GraphicsSettings_CUSTOM_GetShaderMode(type, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = PInvokeCalls.GraphicsSettings_CUSTOM_GetShaderMode(type, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -886,11 +886,11 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static global::System.Int32 HumanTrait_CUSTOM_GetBoneIndexFromMono(global::System.Int32 humanId)
 		{
-			long returnValue = 0;
-			var res = InternalCalls.PInvokeCalls.HumanTrait_CUSTOM_GetBoneIndexFromMono(humanId, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = InternalCalls.PInvokeCalls.HumanTrait_CUSTOM_GetBoneIndexFromMono(humanId, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -902,11 +902,11 @@ namespace UnityEngineProxy
 		#region UnityEngine.HumanTrait/<GetBoneIndexToMono>__Boxed
 		public static global::System.Int32 HumanTrait_CUSTOM_GetBoneIndexToMono(global::System.Int32 boneIndex)
 		{
-			long returnValue = 0;
-			var res = InternalCalls.PInvokeCalls.HumanTrait_CUSTOM_GetBoneIndexToMono(boneIndex, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = InternalCalls.PInvokeCalls.HumanTrait_CUSTOM_GetBoneIndexToMono(boneIndex, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;
@@ -918,11 +918,11 @@ namespace UnityEngineProxy
 		#region UnityEngine.HumanTrait/<Internal_BoneFromMuscle>__Boxed
 		public static global::System.Int32 HumanTrait_CUSTOM_Internal_BoneFromMuscle(global::System.Int32 i)
 		{
-			long returnValue = 0;
-			var res = InternalCalls.PInvokeCalls.HumanTrait_CUSTOM_Internal_BoneFromMuscle(i, out returnValue);
-			if (returnValue != 0) {
-				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValue);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnValue);
+			long exceptionHandle = 0;
+			var res = InternalCalls.PInvokeCalls.HumanTrait_CUSTOM_Internal_BoneFromMuscle(i, out exceptionHandle);
+			if (exceptionHandle != 0) {
+				var exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw exception;
 			}
 			return res;

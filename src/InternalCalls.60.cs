@@ -18,30 +18,30 @@ public static partial class InternalCalls
         // comes back.
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
+        long exceptionHandle = default(long);
         // A null self is passed as IntPtr.Zero rather than rejected here, so the native side
         // decides how a missing object is reported. A non-null self that is not a
         // UnityEngine.Object fails the cast with InvalidCastException before any native call is
         // made. The parameter is typed object, so the compiler does not catch a wrong argument
         // type.
-        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropAutoBraking((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        // ex2 holds a GC handle value, not an error code. Zero means the native call finished, and
+        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropAutoBraking((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        // exceptionHandle holds a GC handle value, not an error code. Zero means the native call finished, and
         // any other value refers to a retained managed exception object. The cast through ulong
         // leaves all 64 bits unchanged, so a negative value also counts as set. When it is set,
         // result is never returned, whatever the native side wrote into it.
-        if ((long)(ulong)ex2 != 0L)
+        if ((long)(ulong)exceptionHandle != 0L)
         {
             // The handle must be resolved before it is freed on the next line. Swapping the two
             // lines would look up a handle that has already been released.
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            // Each non-zero ex2 is released here once, before the throw, because nothing after the
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            // Each non-zero exceptionHandle is released here once, before the throw, because nothing after the
             // throw in this method runs. The exception object stays reachable through ex after its
             // handle is gone.
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
-        // Reached only when ex2 is zero. For example, ex2 = 0 with a native result of true returns
-        // true, while ex2 = 5 with the same result throws and returns nothing.
+        // Reached only when exceptionHandle is zero. For example, exceptionHandle = 0 with a native result of true returns
+        // true, while exceptionHandle = 5 with the same result throws and returns nothing.
         return result;
     }
 
@@ -49,12 +49,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropAutoRepath((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropAutoRepath((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -64,12 +64,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropHasPath((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropHasPath((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -79,12 +79,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropPathPending((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropPathPending((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -94,12 +94,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropIsPathStale((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropIsPathStale((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -109,12 +109,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropIsStopped((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropIsStopped((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -124,12 +124,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropUpdatePosition((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropUpdatePosition((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -139,12 +139,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropUpdateRotation((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropUpdateRotation((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -154,12 +154,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropUpdateUpAxis((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropUpdateUpAxis((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -169,12 +169,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropIsOnNavMesh((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.NavMeshAgent_Get_Custom_PropIsOnNavMesh((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -188,12 +188,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.NavMeshObstacle_Get_Custom_PropCarving((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.NavMeshObstacle_Get_Custom_PropCarving((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -203,12 +203,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.NavMeshObstacle_Get_Custom_PropCarveOnlyStationary((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.NavMeshObstacle_Get_Custom_PropCarveOnlyStationary((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -218,12 +218,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.OffMeshLink_Get_Custom_PropActivated((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.OffMeshLink_Get_Custom_PropActivated((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -233,12 +233,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.OffMeshLink_Get_Custom_PropOccupied((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.OffMeshLink_Get_Custom_PropOccupied((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -248,12 +248,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.OffMeshLink_Get_Custom_PropBiDirectional((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.OffMeshLink_Get_Custom_PropBiDirectional((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -263,12 +263,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.OffMeshLink_Get_Custom_PropAutoUpdatePositions((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.OffMeshLink_Get_Custom_PropAutoUpdatePositions((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -278,12 +278,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AssetBundle_Get_Custom_PropIsStreamedSceneAssetBundle((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AssetBundle_Get_Custom_PropIsStreamedSceneAssetBundle((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -297,14 +297,14 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        // An exception handle in ex2 takes precedence over the returned flag, and the flag is then
+        long exceptionHandle = default(long);
+        // A nonzero exceptionHandle takes precedence over the returned flag, and the flag is then
         // dropped.
-        bool result = PInvokeCalls.AudioSettings_CUSTOM_INTERNAL_CALL_Reset(config, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        bool result = PInvokeCalls.AudioSettings_CUSTOM_INTERNAL_CALL_Reset(config, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -314,12 +314,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioClip_Get_Custom_PropIsReadyToPlay((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioClip_Get_Custom_PropIsReadyToPlay((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -333,12 +333,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioClip_CUSTOM_LoadAudioData((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioClip_CUSTOM_LoadAudioData((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -352,12 +352,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioClip_CUSTOM_UnloadAudioData((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioClip_CUSTOM_UnloadAudioData((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -367,12 +367,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioClip_Get_Custom_PropPreloadAudioData((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioClip_Get_Custom_PropPreloadAudioData((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -382,12 +382,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioClip_Get_Custom_PropAmbisonic((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioClip_Get_Custom_PropAmbisonic((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -397,12 +397,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioClip_Get_Custom_PropLoadInBackground((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioClip_Get_Custom_PropLoadInBackground((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -412,12 +412,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioSource_Get_Custom_PropIsPlaying((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioSource_Get_Custom_PropIsPlaying((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -427,12 +427,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioSource_Get_Custom_PropIsVirtual((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioSource_Get_Custom_PropIsVirtual((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -442,12 +442,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioSource_Get_Custom_PropLoop((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioSource_Get_Custom_PropLoop((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -457,12 +457,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioSource_Get_Custom_PropIgnoreListenerVolume((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioSource_Get_Custom_PropIgnoreListenerVolume((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -472,12 +472,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioSource_Get_Custom_PropPlayOnAwake((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioSource_Get_Custom_PropPlayOnAwake((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -487,12 +487,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioSource_Get_Custom_PropIgnoreListenerPause((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioSource_Get_Custom_PropIgnoreListenerPause((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -502,12 +502,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioSource_Get_Custom_PropSpatializeInternal((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioSource_Get_Custom_PropSpatializeInternal((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -517,12 +517,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioSource_Get_Custom_PropSpatializePostEffects((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioSource_Get_Custom_PropSpatializePostEffects((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -532,12 +532,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioSource_Get_Custom_PropBypassEffects((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioSource_Get_Custom_PropBypassEffects((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -547,12 +547,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioSource_Get_Custom_PropBypassListenerEffects((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioSource_Get_Custom_PropBypassListenerEffects((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -562,12 +562,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioSource_Get_Custom_PropBypassReverbZones((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioSource_Get_Custom_PropBypassReverbZones((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -577,12 +577,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioSource_Get_Custom_PropMute((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioSource_Get_Custom_PropMute((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -597,7 +597,7 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
+        long exceptionHandle = default(long);
         // Pinning keeps the garbage collector from moving the string's characters while native
         // code reads them. The pointer is valid only inside this block, so the native side must
         // not keep it after the call returns. A null deviceName gives a null pointer here rather
@@ -606,11 +606,11 @@ public static partial class InternalCalls
         {
             // The pointer addresses the string's own UTF-16 characters in place. Nothing is
             // converted to another encoding before the call.
-            bool result = PInvokeCalls.Microphone_CUSTOM_IsRecording((IntPtr)ptr, out ex2);
-            if ((long)(ulong)ex2 != 0L)
+            bool result = PInvokeCalls.Microphone_CUSTOM_IsRecording((IntPtr)ptr, out exceptionHandle);
+            if ((long)(ulong)exceptionHandle != 0L)
             {
-                ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+                ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 // Throwing from inside the fixed block still ends the pin, because leaving the
                 // block by any path unpins the string. The handle has already been freed on the
                 // line above, so neither the string nor the exception handle stays held after this
@@ -631,12 +631,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.MovieTexture_Get_Custom_PropLoop((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.MovieTexture_Get_Custom_PropLoop((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -646,12 +646,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.MovieTexture_Get_Custom_PropIsPlaying((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.MovieTexture_Get_Custom_PropIsPlaying((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -661,12 +661,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.MovieTexture_Get_Custom_PropIsReadyToPlay((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.MovieTexture_Get_Custom_PropIsReadyToPlay((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -676,12 +676,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.WebCamTexture_Get_Custom_PropIsPlaying((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.WebCamTexture_Get_Custom_PropIsPlaying((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -691,12 +691,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.WebCamTexture_Get_Custom_PropVideoVerticallyMirrored((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.WebCamTexture_Get_Custom_PropVideoVerticallyMirrored((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -706,12 +706,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.WebCamTexture_Get_Custom_PropDidUpdateThisFrame((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.WebCamTexture_Get_Custom_PropDidUpdateThisFrame((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -725,12 +725,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioPlayableOutput_CUSTOM_InternalGetEvaluateOnSeek(output, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioPlayableOutput_CUSTOM_InternalGetEvaluateOnSeek(output, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -744,12 +744,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioClipPlayable_CUSTOM_GetLoopedInternal(hdl, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioClipPlayable_CUSTOM_GetLoopedInternal(hdl, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -759,31 +759,31 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioClipPlayable_CUSTOM_GetIsChannelPlayingInternal(hdl, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioClipPlayable_CUSTOM_GetIsChannelPlayingInternal(hdl, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
     }
 
     /// <summary>
-    /// A false result and a thrown exception are separate outcomes. False comes back only when ex2
+    /// A false result and a thrown exception are separate outcomes. False comes back only when exceptionHandle
     /// is zero, so callers cannot treat an engine error as a plain false.
     /// </summary>
     public static unsafe bool AudioClipPlayable_CUSTOM_ValidateType(IntPtr hdl)
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.AudioClipPlayable_CUSTOM_ValidateType(hdl, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.AudioClipPlayable_CUSTOM_ValidateType(hdl, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -797,12 +797,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.PlayableDirector_CUSTOM_GetPlayOnAwake((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.PlayableDirector_CUSTOM_GetPlayOnAwake((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -816,12 +816,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.Rigidbody2D_Get_Custom_PropUseAutoMass((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.Rigidbody2D_Get_Custom_PropUseAutoMass((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -831,12 +831,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.Rigidbody2D_Get_Custom_PropUseFullKinematicContacts((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.Rigidbody2D_Get_Custom_PropUseFullKinematicContacts((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -846,12 +846,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.Rigidbody2D_Get_Custom_PropFixedAngle((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.Rigidbody2D_Get_Custom_PropFixedAngle((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -861,12 +861,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.Rigidbody2D_Get_Custom_PropFreezeRotation((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.Rigidbody2D_Get_Custom_PropFreezeRotation((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -880,12 +880,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.Rigidbody2D_CUSTOM_IsSleeping((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.Rigidbody2D_CUSTOM_IsSleeping((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;
@@ -895,12 +895,12 @@ public static partial class InternalCalls
     {
         Exception ex = default(Exception);
 
-        long ex2 = default(long);
-        bool result = PInvokeCalls.Rigidbody2D_CUSTOM_IsAwake((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out ex2);
-        if ((long)(ulong)ex2 != 0L)
+        long exceptionHandle = default(long);
+        bool result = PInvokeCalls.Rigidbody2D_CUSTOM_IsAwake((@self != null) ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
+        if ((long)(ulong)exceptionHandle != 0L)
         {
-            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(ex2);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex2);
+            ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw ex;
         }
         return result;

@@ -310,23 +310,23 @@ namespace UnityEngineProxy
         {
             // This handle keeps the buffer reachable while native code uses it. It must be freed
             // exactly once, and both exit paths below do so.
-            long handle1 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(buffer);
+            long bufferHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(buffer);
             long error = 0;
             // A null self is passed as IntPtr.Zero rather than throwing here. A non-null self that
             // is not a UnityEngine.Object fails the cast with InvalidCastException before any
             // native call is made.
-            PInvokeCalls.Light_CUSTOM_AddCommandBufferAsync(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, evt, handle1, shadowPassMask, queueType, out error);
+            PInvokeCalls.Light_CUSTOM_AddCommandBufferAsync(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, evt, bufferHandle, shadowPassMask, queueType, out error);
             if (error != 0)
             {
                 Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(error);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(error);
                 // On failure the argument handle is freed as well as the error handle. The throw
                 // on the next line skips the release that comes after the if block.
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(handle1);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(bufferHandle);
                 throw ex;
             }
             // On success the argument handle is released only after the native call has returned.
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(handle1);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(bufferHandle);
         }
 
         public static void ParticleSystemExtensionsImpl_CUSTOM_SetTriggerParticlesInternalWinRT(object ps, int type, object particles, int offset, int count)
@@ -494,17 +494,17 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Renderer_CUSTOM_Internal_SetPropertyBlockMaterialIndex(object self, object properties, int materialIndex)
         {
-            long handle1 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(properties);
+            long propertiesHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(properties);
             long error = 0;
-            PInvokeCalls.Renderer_CUSTOM_Internal_SetPropertyBlockMaterialIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, handle1, materialIndex, out error);
+            PInvokeCalls.Renderer_CUSTOM_Internal_SetPropertyBlockMaterialIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, propertiesHandle, materialIndex, out error);
             if (error != 0)
             {
                 Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(error);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(error);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(handle1);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(propertiesHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(handle1);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(propertiesHandle);
         }
 
         /// <summary>
@@ -513,17 +513,17 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Renderer_CUSTOM_Internal_GetPropertyBlockMaterialIndex(object self, object dest, int materialIndex)
         {
-            long handle1 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(dest);
+            long destHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(dest);
             long error = 0;
-            PInvokeCalls.Renderer_CUSTOM_Internal_GetPropertyBlockMaterialIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, handle1, materialIndex, out error);
+            PInvokeCalls.Renderer_CUSTOM_Internal_GetPropertyBlockMaterialIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, destHandle, materialIndex, out error);
             if (error != 0)
             {
                 Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(error);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(error);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(handle1);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(destHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(handle1);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(destHandle);
         }
 
         public static void Sprite_CUSTOM_OverridePhysicsShape(object sprite, object physicsShape, int idx)
@@ -544,17 +544,17 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ScriptableRenderContext_CUSTOM_ExecuteCommandBufferAsync_Internal(IntPtr self, object commandBuffer, int queueType)
         {
-            long handle1 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(commandBuffer);
+            long commandBufferHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(commandBuffer);
             long error = 0;
-            PInvokeCalls.ScriptableRenderContext_CUSTOM_ExecuteCommandBufferAsync_Internal(self, handle1, queueType, out error);
+            PInvokeCalls.ScriptableRenderContext_CUSTOM_ExecuteCommandBufferAsync_Internal(self, commandBufferHandle, queueType, out error);
             if (error != 0)
             {
                 Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(error);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(error);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(handle1);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(commandBufferHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(handle1);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(commandBufferHandle);
         }
 
         public static void ParticleSystem_CUSTOM_SetParticles(object self, object particles, int size)

@@ -103,10 +103,10 @@ namespace UnityEngineProxy
             // The path is passed as a retained handle rather than a native pointer. The handle
             // must stay alive until the native call returns, so it is released only after the
             // call, on both the throwing and the returning path.
-            long gchandle0 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(path);
+            long pathHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(path);
             Int64 exception_gchandle = 0;
             // Call PInvokeCalls
-            var ret = PInvokeCalls.NavMeshAgent_CUSTOM_SetPath(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, gchandle0, out exception_gchandle);
+            var ret = PInvokeCalls.NavMeshAgent_CUSTOM_SetPath(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, pathHandle, out exception_gchandle);
             // Vaildate Exceptions
             if (exception_gchandle != 0)
             {
@@ -118,13 +118,13 @@ namespace UnityEngineProxy
                 // The retained path handle is released before the throw as well as after a normal
                 // return. Without this line a native failure would keep the path object reachable
                 // through a handle that nothing frees.
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle0);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(pathHandle);
                 throw exception;
             }
             // On success the retained handle is released only after the native call has returned,
             // so the native side never sees a freed handle. The return value is already held in
             // ret, so it does not depend on the handle.
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle0);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(pathHandle);
             // Return the value
             return ret;
         }
@@ -133,10 +133,10 @@ namespace UnityEngineProxy
         {
             // The collider is passed as a retained object handle. The handle is released on both
             // exit paths, in the same order as the SetPath wrapper.
-            long gchandle1 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
+            long colliderHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
             Int64 exception_gchandle = 0;
             // Call PInvokeCalls
-            var ret = PInvokeCalls.Rigidbody2D_CUSTOM_IsTouching(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, gchandle1, out exception_gchandle);
+            var ret = PInvokeCalls.Rigidbody2D_CUSTOM_IsTouching(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, colliderHandle, out exception_gchandle);
             // Vaildate Exceptions
             if (exception_gchandle != 0)
             {
@@ -144,10 +144,10 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gchandle);
                 // The collider handle is freed after the exception handle is resolved and freed,
                 // and before the throw. This ordering keeps both handles from leaking on failure.
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle1);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(colliderHandle);
                 throw exception;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle1);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(colliderHandle);
             // Return the value
             return ret;
         }
@@ -156,19 +156,19 @@ namespace UnityEngineProxy
         {
             // This follows the same retain-and-release pattern as the Rigidbody2D wrapper. Any
             // change to the release order should be mirrored there.
-            long gchandle1 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
+            long colliderHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(collider);
             Int64 exception_gchandle = 0;
             // Call PInvokeCalls
-            var ret = PInvokeCalls.Collider2D_CUSTOM_IsTouching(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, gchandle1, out exception_gchandle);
+            var ret = PInvokeCalls.Collider2D_CUSTOM_IsTouching(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, colliderHandle, out exception_gchandle);
             // Vaildate Exceptions
             if (exception_gchandle != 0)
             {
                 var exception = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gchandle);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gchandle);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle1);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(colliderHandle);
                 throw exception;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle1);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(colliderHandle);
             // Return the value
             return ret;
         }
@@ -506,10 +506,10 @@ namespace UnityEngineProxy
             // The managed wrapper object itself is handed over as a retained handle, not through
             // m_CachedPtr. Native code receives the managed object, and the handle must outlive
             // the call.
-            long gchandle0 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(mono);
+            long monoHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(mono);
             Int64 exception_gchandle = 0;
             // Call PInvokeCalls
-            var ret = PInvokeCalls.Cubemap_CUSTOM_Internal_CreateImpl(gchandle0, ext, format, flags, nativeTex, out exception_gchandle);
+            var ret = PInvokeCalls.Cubemap_CUSTOM_Internal_CreateImpl(monoHandle, ext, format, flags, nativeTex, out exception_gchandle);
             // Vaildate Exceptions
             if (exception_gchandle != 0)
             {
@@ -518,12 +518,12 @@ namespace UnityEngineProxy
                 // The retained handle for mono is freed before the exception propagates. Freeing
                 // it only on the success path would keep the wrapper pinned whenever creation
                 // fails.
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle0);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(monoHandle);
                 throw exception;
             }
             // The handle is freed whether the create call returns true or false. Only the
             // exception path skips this line, and that path frees the handle above.
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle0);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(monoHandle);
             // Return the value
             return ret;
         }
@@ -532,19 +532,19 @@ namespace UnityEngineProxy
         {
             // Texture3D creation retains mono in the same way as the Cubemap wrapper. Both exit
             // paths free the handle exactly once.
-            long gchandle0 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(mono);
+            long monoHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(mono);
             Int64 exception_gchandle = 0;
             // Call PInvokeCalls
-            var ret = PInvokeCalls.Texture3D_CUSTOM_Internal_CreateImpl(gchandle0, w, h, d, format, flags, out exception_gchandle);
+            var ret = PInvokeCalls.Texture3D_CUSTOM_Internal_CreateImpl(monoHandle, w, h, d, format, flags, out exception_gchandle);
             // Vaildate Exceptions
             if (exception_gchandle != 0)
             {
                 var exception = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gchandle);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gchandle);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle0);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(monoHandle);
                 throw exception;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle0);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(monoHandle);
             // Return the value
             return ret;
         }
@@ -553,19 +553,19 @@ namespace UnityEngineProxy
         {
             // This follows the same retained-handle pattern as Texture3D, with the same parameter
             // order of w, h, d, format and flags.
-            long gchandle0 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(mono);
+            long monoHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(mono);
             Int64 exception_gchandle = 0;
             // Call PInvokeCalls
-            var ret = PInvokeCalls.Texture2DArray_CUSTOM_Internal_CreateImpl(gchandle0, w, h, d, format, flags, out exception_gchandle);
+            var ret = PInvokeCalls.Texture2DArray_CUSTOM_Internal_CreateImpl(monoHandle, w, h, d, format, flags, out exception_gchandle);
             // Vaildate Exceptions
             if (exception_gchandle != 0)
             {
                 var exception = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gchandle);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gchandle);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle0);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(monoHandle);
                 throw exception;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle0);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(monoHandle);
             // Return the value
             return ret;
         }
@@ -670,19 +670,19 @@ namespace UnityEngineProxy
         {
             // ext, count, format and flags are forwarded unchanged. Only mono needs a retained
             // handle.
-            long gchandle0 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(mono);
+            long monoHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(mono);
             Int64 exception_gchandle = 0;
             // Call PInvokeCalls
-            var ret = PInvokeCalls.CubemapArray_CUSTOM_Internal_CreateImpl(gchandle0, ext, count, format, flags, out exception_gchandle);
+            var ret = PInvokeCalls.CubemapArray_CUSTOM_Internal_CreateImpl(monoHandle, ext, count, format, flags, out exception_gchandle);
             // Vaildate Exceptions
             if (exception_gchandle != 0)
             {
                 var exception = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gchandle);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gchandle);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle0);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(monoHandle);
                 throw exception;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle0);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(monoHandle);
             // Return the value
             return ret;
         }
@@ -693,19 +693,19 @@ namespace UnityEngineProxy
         /// </summary>
         public static void SparseTexture_CUSTOM_Internal_Create(object mono, Int32 width, Int32 height, Int32 format, Boolean linear, Int32 mipCount)
         {
-            long gchandle0 = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(mono);
+            long monoHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(mono);
             Int64 exception_gchandle = 0;
             // Call PInvokeCalls
-            PInvokeCalls.SparseTexture_CUSTOM_Internal_Create(gchandle0, width, height, format, linear, mipCount, out exception_gchandle);
+            PInvokeCalls.SparseTexture_CUSTOM_Internal_Create(monoHandle, width, height, format, linear, mipCount, out exception_gchandle);
             // Vaildate Exceptions
             if (exception_gchandle != 0)
             {
                 var exception = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception_gchandle);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception_gchandle);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle0);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(monoHandle);
                 throw exception;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gchandle0);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(monoHandle);
         }
 
         public static void SparseTexture_CUSTOM_UpdateTile(object self, Int32 tileX, Int32 tileY, Int32 miplevel, object data)

@@ -19,12 +19,12 @@ namespace UnityEngineProxy
         {
           // self and the output collection are both retained for the length of the native call.
           // This keeps them alive and reachable through their handles while native code uses them.
-          long handle1 = GCHandledObjects.ObjectToGCHandleRetain(self);
-          long handle2 = GCHandledObjects.ObjectToGCHandleRetain(textures);
+          long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+          long texturesHandle = GCHandledObjects.ObjectToGCHandleRetain(textures);
           // A value of zero after the call means the native side reported no error. Any other
           // value is a handle to a managed exception object.
           long exceptionHandle = 0;
-          InternalCalls.PInvokeCalls.XRCameraSubsystem_CUSTOM_GetTexturesAsList(handle1, handle2, out exceptionHandle);
+          InternalCalls.PInvokeCalls.XRCameraSubsystem_CUSTOM_GetTexturesAsList(selfHandle, texturesHandle, out exceptionHandle);
           // On failure, every handle this method retained must be released before rethrowing, or
           // it stays retained after the exception leaves this method.
           if (exceptionHandle != 0L)
@@ -33,16 +33,16 @@ namespace UnityEngineProxy
             // these two steps would mean looking up a handle that has already been freed.
             Exception exception = (Exception) GCHandledObjects.GCHandleToObject(exceptionHandle);
             GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
-            GCHandledObjects.FreeRetainedGCHandledObject(handle1);
-            GCHandledObjects.FreeRetainedGCHandledObject(handle2);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(texturesHandle);
             // The native error is thrown as the original managed exception object, so callers can
             // catch its own type.
             throw exception;
           }
           // On success, both retained handles are released here. Neither output collection nor
           // self is held past this call.
-          GCHandledObjects.FreeRetainedGCHandledObject(handle1);
-          GCHandledObjects.FreeRetainedGCHandledObject(handle2);
+          GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+          GCHandledObjects.FreeRetainedGCHandledObject(texturesHandle);
         }
 
         /// <summary>
@@ -53,22 +53,22 @@ namespace UnityEngineProxy
           object self, 
           object pointsOut)
         {
-          long handle1 = GCHandledObjects.ObjectToGCHandleRetain(self);
-          long handle2 = GCHandledObjects.ObjectToGCHandleRetain(pointsOut);
+          long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+          long pointsOutHandle = GCHandledObjects.ObjectToGCHandleRetain(pointsOut);
           long exceptionHandle = 0;
-          InternalCalls.PInvokeCalls.XRDepthSubsystem_CUSTOM_Internal_GetPointCloudPointsAsList(handle1, handle2, out exceptionHandle);
+          InternalCalls.PInvokeCalls.XRDepthSubsystem_CUSTOM_Internal_GetPointCloudPointsAsList(selfHandle, pointsOutHandle, out exceptionHandle);
           // Both input handles are freed on the error path as well as the success path, so the
           // retain count is balanced either way.
           if (exceptionHandle != 0L)
           {
             Exception exception = (Exception) GCHandledObjects.GCHandleToObject(exceptionHandle);
             GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
-            GCHandledObjects.FreeRetainedGCHandledObject(handle1);
-            GCHandledObjects.FreeRetainedGCHandledObject(handle2);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(pointsOutHandle);
             throw exception;
           }
-          GCHandledObjects.FreeRetainedGCHandledObject(handle1);
-          GCHandledObjects.FreeRetainedGCHandledObject(handle2);
+          GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+          GCHandledObjects.FreeRetainedGCHandledObject(pointsOutHandle);
         }
 
         /// <summary>
@@ -78,20 +78,20 @@ namespace UnityEngineProxy
           object self, 
           object confidenceOut)
         {
-          long handle1 = GCHandledObjects.ObjectToGCHandleRetain(self);
-          long handle2 = GCHandledObjects.ObjectToGCHandleRetain(confidenceOut);
+          long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+          long confidenceOutHandle = GCHandledObjects.ObjectToGCHandleRetain(confidenceOut);
           long exceptionHandle = 0;
-          InternalCalls.PInvokeCalls.XRDepthSubsystem_CUSTOM_Internal_GetPointCloudConfidenceAsList(handle1, handle2, out exceptionHandle);
+          InternalCalls.PInvokeCalls.XRDepthSubsystem_CUSTOM_Internal_GetPointCloudConfidenceAsList(selfHandle, confidenceOutHandle, out exceptionHandle);
           if (exceptionHandle != 0L)
           {
             Exception exception = (Exception) GCHandledObjects.GCHandleToObject(exceptionHandle);
             GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
-            GCHandledObjects.FreeRetainedGCHandledObject(handle1);
-            GCHandledObjects.FreeRetainedGCHandledObject(handle2);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(confidenceOutHandle);
             throw exception;
           }
-          GCHandledObjects.FreeRetainedGCHandledObject(handle1);
-          GCHandledObjects.FreeRetainedGCHandledObject(handle2);
+          GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+          GCHandledObjects.FreeRetainedGCHandledObject(confidenceOutHandle);
         }
 
         /// <summary>
@@ -102,20 +102,20 @@ namespace UnityEngineProxy
           object self, 
           object planes)
         {
-          long handle1 = GCHandledObjects.ObjectToGCHandleRetain(self);
-          long handle2 = GCHandledObjects.ObjectToGCHandleRetain(planes);
+          long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+          long planesHandle = GCHandledObjects.ObjectToGCHandleRetain(planes);
           long exceptionHandle = 0;
-          InternalCalls.PInvokeCalls.XRPlaneSubsystem_CUSTOM_GetAllPlanesAsList(handle1, handle2, out exceptionHandle);
+          InternalCalls.PInvokeCalls.XRPlaneSubsystem_CUSTOM_GetAllPlanesAsList(selfHandle, planesHandle, out exceptionHandle);
           if (exceptionHandle != 0L)
           {
             Exception exception = (Exception) GCHandledObjects.GCHandleToObject(exceptionHandle);
             GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
-            GCHandledObjects.FreeRetainedGCHandledObject(handle1);
-            GCHandledObjects.FreeRetainedGCHandledObject(handle2);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(planesHandle);
             throw exception;
           }
-          GCHandledObjects.FreeRetainedGCHandledObject(handle1);
-          GCHandledObjects.FreeRetainedGCHandledObject(handle2);
+          GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+          GCHandledObjects.FreeRetainedGCHandledObject(planesHandle);
         }
 
         /// <summary>
@@ -126,20 +126,20 @@ namespace UnityEngineProxy
           object self, 
           object referencePointsOut)
         {
-          long handle1 = GCHandledObjects.ObjectToGCHandleRetain(self);
-          long handle2 = GCHandledObjects.ObjectToGCHandleRetain(referencePointsOut);
+          long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
+          long referencePointsOutHandle = GCHandledObjects.ObjectToGCHandleRetain(referencePointsOut);
           long exceptionHandle = 0;
-          InternalCalls.PInvokeCalls.XRReferencePointSubsystem_CUSTOM_Internal_GetAllReferencePointsAsList(handle1, handle2, out exceptionHandle);
+          InternalCalls.PInvokeCalls.XRReferencePointSubsystem_CUSTOM_Internal_GetAllReferencePointsAsList(selfHandle, referencePointsOutHandle, out exceptionHandle);
           if (exceptionHandle != 0L)
           {
             Exception exception = (Exception) GCHandledObjects.GCHandleToObject(exceptionHandle);
             GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
-            GCHandledObjects.FreeRetainedGCHandledObject(handle1);
-            GCHandledObjects.FreeRetainedGCHandledObject(handle2);
+            GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+            GCHandledObjects.FreeRetainedGCHandledObject(referencePointsOutHandle);
             throw exception;
           }
-          GCHandledObjects.FreeRetainedGCHandledObject(handle1);
-          GCHandledObjects.FreeRetainedGCHandledObject(handle2);
+          GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+          GCHandledObjects.FreeRetainedGCHandledObject(referencePointsOutHandle);
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace UnityEngineProxy
           long exceptionHandle = 0;
           // The call produces a handle to an array result, which is converted below with the
           // pinned-array helper.
-          long str = InternalCalls.PInvokeCalls.Crypto_CUSTOM_ComputeMD5Hash(GCHandledObjects.ArrayToGCHandle(buffer), out exceptionHandle);
+          long arrayHandle = InternalCalls.PInvokeCalls.Crypto_CUSTOM_ComputeMD5Hash(GCHandledObjects.ArrayToGCHandle(buffer), out exceptionHandle);
           if (exceptionHandle != 0L)
           {
             Exception exception = (Exception) GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -260,7 +260,7 @@ namespace UnityEngineProxy
           }
           // The hash result is returned directly, with no further handle release on the success
           // path.
-          object returnVal = GCHandledObjects.GCHandleToPinnedArrayObject(str);
+          object returnVal = GCHandledObjects.GCHandleToPinnedArrayObject(arrayHandle);
           return returnVal;
         }
 
@@ -272,14 +272,14 @@ namespace UnityEngineProxy
           object buffer)
         {
           long exceptionHandle = 0;
-          long str = InternalCalls.PInvokeCalls.Crypto_CUSTOM_ComputeSHA1Hash(GCHandledObjects.ArrayToGCHandle(buffer), out exceptionHandle);
+          long arrayHandle = InternalCalls.PInvokeCalls.Crypto_CUSTOM_ComputeSHA1Hash(GCHandledObjects.ArrayToGCHandle(buffer), out exceptionHandle);
           if (exceptionHandle != 0L)
           {
             Exception exception = (Exception) GCHandledObjects.GCHandleToObject(exceptionHandle);
             GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
             throw exception;
           }
-          object returnVal = GCHandledObjects.GCHandleToPinnedArrayObject(str);
+          object returnVal = GCHandledObjects.GCHandleToPinnedArrayObject(arrayHandle);
           return returnVal;
         }
 

@@ -9,61 +9,61 @@ namespace UnityEngineProxy
         {
             // Pins the caller's object behind a retained handle so the native side can refer to
             // it. Every exit path below must free this handle exactly once.
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(@self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(@self);
             long exception = 0;
             // A nonzero exception value is a retained handle to a managed exception raised on the
             // native side. Zero means the call succeeded.
-            long retValue = PInvokeCalls. XRDepthSubsystem_CUSTOM_Internal_GetPointCloudConfidenceAsFixedArray(selfAddress, out exception);
+            long retValue = PInvokeCalls. XRDepthSubsystem_CUSTOM_Internal_GetPointCloudConfidenceAsFixedArray(selfHandle, out exception);
             if (exception != 0)
             {
                 // Resolve the exception object first, then free its handle, then free self. After
                 // FreeRetainedGCHandledObject the handle value must not be resolved again.
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
             // retValue is a handle to an array. It is converted to an object before self is
             // released, so the self handle stays held for the whole native exchange.
-            var retr = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retValue);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
-            return retr;
+            var array = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retValue);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+            return array;
         }        
         public static object XRPlaneSubsystem_CUSTOM_GetAllPlanesAsFixedArray(object @self)
         {
             // Same retain, call and release sequence as the depth subsystem wrapper above, with
             // the plane array handle as the result.
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            long retValue = PInvokeCalls. XRPlaneSubsystem_CUSTOM_GetAllPlanesAsFixedArray(selfAddress, out exception);
+            long retValue = PInvokeCalls. XRPlaneSubsystem_CUSTOM_GetAllPlanesAsFixedArray(selfHandle, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            var retr = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retValue);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
-            return retr;
+            var array = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retValue);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+            return array;
         }        
         public static object XRReferencePointSubsystem_CUSTOM_Internal_GetAllReferencePointsAsFixedArray(object @self)
         {
             // Same sequence as the plane wrapper, with the reference-point array handle as the
             // result.
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            long retValue = PInvokeCalls. XRReferencePointSubsystem_CUSTOM_Internal_GetAllReferencePointsAsFixedArray(selfAddress, out exception);
+            long retValue = PInvokeCalls. XRReferencePointSubsystem_CUSTOM_Internal_GetAllReferencePointsAsFixedArray(selfHandle, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            var retr = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retValue);
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
-            return retr;
+            var array = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retValue);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+            return array;
         }        
         /// <summary>
         /// A void wrapper. Beyond the handle bookkeeping, it only forwards index and weight
@@ -71,48 +71,48 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AnimationCurve_CUSTOM_SmoothTangents(object @self,int index,float weight)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. AnimationCurve_CUSTOM_SmoothTangents(selfAddress, index,weight, out exception);
+            PInvokeCalls. AnimationCurve_CUSTOM_SmoothTangents(selfHandle, index,weight, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// name is an integer property identifier, not a string. The float is passed by value.
         /// </summary>
         public static void MaterialPropertyBlock_CUSTOM_SetFloatImpl(object @self,int name,float paramValue)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. MaterialPropertyBlock_CUSTOM_SetFloatImpl(selfAddress, name,paramValue, out exception);
+            PInvokeCalls. MaterialPropertyBlock_CUSTOM_SetFloatImpl(selfHandle, name,paramValue, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         public static void CommandBuffer_CUSTOM_SetGlobalFloat(object @self,int nameID,float paramValue)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. CommandBuffer_CUSTOM_SetGlobalFloat(selfAddress, nameID,paramValue, out exception);
+            PInvokeCalls. CommandBuffer_CUSTOM_SetGlobalFloat(selfHandle, nameID,paramValue, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// key is a raw pointer to caller-owned key data. It must stay valid until the native call
@@ -120,19 +120,19 @@ namespace UnityEngineProxy
         /// </summary>
         public static int AnimationCurve_CUSTOM_AddKey_Internal_Injected(object @self,IntPtr key)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
             // The int result is returned only after self has been released. On failure it is never
             // returned.
-            int retValue = PInvokeCalls. AnimationCurve_CUSTOM_AddKey_Internal_Injected(selfAddress, key, out exception);
+            int retValue = PInvokeCalls. AnimationCurve_CUSTOM_AddKey_Internal_Injected(selfHandle, key, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             return retValue;
         }        
         public static int ConnectionConfigInternal_CUSTOM_InitSSLCertFilePath(object @self,string paramValue)
@@ -144,12 +144,12 @@ namespace UnityEngineProxy
                 // the native side must not keep it once the call returns. A null string yields a
                 // null pointer here, and the native call receives zero.
                 fixed(char* paramValuePtr=paramValue) {
-                    long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+                    long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                     long exception = 0;
                     // The native side reports failure through the out parameter as a nonzero
                     // handle and leaves the return value unused. Check that handle before trusting
                     // retValue.
-                    int retValue = PInvokeCalls. ConnectionConfigInternal_CUSTOM_InitSSLCertFilePath(selfAddress, (IntPtr)paramValuePtr, out exception);
+                    int retValue = PInvokeCalls. ConnectionConfigInternal_CUSTOM_InitSSLCertFilePath(selfHandle, (IntPtr)paramValuePtr, out exception);
                     if (exception != 0)
                     {
                         // Rebuild the exception from its handle before freeing that handle.
@@ -158,10 +158,10 @@ namespace UnityEngineProxy
                         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                         // The self handle is released on the error path as well, so each retained
                         // handle is freed exactly once whichever way the method exits.
-                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                         throw ex;
                     }
-                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                     return retValue;
                 }
             }
@@ -174,17 +174,17 @@ namespace UnityEngineProxy
             unsafe
             {
                 fixed(char* paramValuePtr=paramValue) {
-                    long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+                    long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                     long exception = 0;
-                    int retValue = PInvokeCalls. ConnectionConfigInternal_CUSTOM_InitSSLPrivateKeyFilePath(selfAddress, (IntPtr)paramValuePtr, out exception);
+                    int retValue = PInvokeCalls. ConnectionConfigInternal_CUSTOM_InitSSLPrivateKeyFilePath(selfHandle, (IntPtr)paramValuePtr, out exception);
                     if (exception != 0)
                     {
                         var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                         throw ex;
                     }
-                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                     return retValue;
                 }
             }
@@ -197,17 +197,17 @@ namespace UnityEngineProxy
             unsafe
             {
                 fixed(char* paramValuePtr=paramValue) {
-                    long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+                    long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                     long exception = 0;
-                    int retValue = PInvokeCalls. ConnectionConfigInternal_CUSTOM_InitSSLCAFilePath(selfAddress, (IntPtr)paramValuePtr, out exception);
+                    int retValue = PInvokeCalls. ConnectionConfigInternal_CUSTOM_InitSSLCAFilePath(selfHandle, (IntPtr)paramValuePtr, out exception);
                     if (exception != 0)
                     {
                         var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                         throw ex;
                     }
-                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                     return retValue;
                 }
             }
@@ -221,17 +221,17 @@ namespace UnityEngineProxy
             unsafe
             {
                 fixed(char* userIdPtr=userId) {
-                    long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+                    long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                     long exception = 0;
-                    int retValue = PInvokeCalls. UnityAnalyticsHandler_CUSTOM_SetUserId(selfAddress, (IntPtr)userIdPtr, out exception);
+                    int retValue = PInvokeCalls. UnityAnalyticsHandler_CUSTOM_SetUserId(selfHandle, (IntPtr)userIdPtr, out exception);
                     if (exception != 0)
                     {
                         var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                         throw ex;
                     }
-                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                     return retValue;
                 }
             }
@@ -244,17 +244,17 @@ namespace UnityEngineProxy
             unsafe
             {
                 fixed(char* customEventNamePtr=customEventName) {
-                    long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+                    long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                     long exception = 0;
-                    int retValue = PInvokeCalls. UnityAnalyticsHandler_CUSTOM_SendCustomEventName(selfAddress, (IntPtr)customEventNamePtr, out exception);
+                    int retValue = PInvokeCalls. UnityAnalyticsHandler_CUSTOM_SendCustomEventName(selfHandle, (IntPtr)customEventNamePtr, out exception);
                     if (exception != 0)
                     {
                         var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                         throw ex;
                     }
-                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                     return retValue;
                 }
             }
@@ -268,17 +268,17 @@ namespace UnityEngineProxy
             unsafe
             {
                 fixed(char* customMethodNamePtr=customMethodName) {
-                    long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+                    long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                     long exception = 0;
-                    int retValue = PInvokeCalls. UnityWebRequest_CUSTOM_SetCustomMethod(selfAddress, (IntPtr)customMethodNamePtr, out exception);
+                    int retValue = PInvokeCalls. UnityWebRequest_CUSTOM_SetCustomMethod(selfHandle, (IntPtr)customMethodNamePtr, out exception);
                     if (exception != 0)
                     {
                         var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                         throw ex;
                     }
-                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                     return retValue;
                 }
             }
@@ -292,17 +292,17 @@ namespace UnityEngineProxy
             unsafe
             {
                 fixed(char* urlPtr=url) {
-                    long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+                    long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                     long exception = 0;
-                    int retValue = PInvokeCalls. UnityWebRequest_CUSTOM_SetUrl(selfAddress, (IntPtr)urlPtr, out exception);
+                    int retValue = PInvokeCalls. UnityWebRequest_CUSTOM_SetUrl(selfHandle, (IntPtr)urlPtr, out exception);
                     if (exception != 0)
                     {
                         var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                         WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                        WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                         throw ex;
                     }
-                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                    WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                     return retValue;
                 }
             }
@@ -313,17 +313,17 @@ namespace UnityEngineProxy
         /// </summary>
         public static int AnimationCurve_CUSTOM_MoveKey_Injected(object @self,int index,IntPtr key)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            int retValue = PInvokeCalls. AnimationCurve_CUSTOM_MoveKey_Injected(selfAddress, index,key, out exception);
+            int retValue = PInvokeCalls. AnimationCurve_CUSTOM_MoveKey_Injected(selfHandle, index,key, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
             return retValue;
         }        
         /// <summary>
@@ -332,17 +332,17 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AnimationCurve_CUSTOM_GetKey_Injected(object @self,int index,IntPtr ret)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. AnimationCurve_CUSTOM_GetKey_Injected(selfAddress, index,ret, out exception);
+            PInvokeCalls. AnimationCurve_CUSTOM_GetKey_Injected(selfHandle, index,ret, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// The managed Type is not passed across. It is translated to a numeric type id that the
@@ -350,19 +350,19 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GameObject_CUSTOM_GetComponentFastPath(object @self,Type type,IntPtr oneFurtherThanResultValue)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
             // oneFurtherThanResultValue is forwarded untouched. The caller owns its layout and
             // lifetime.
-            PInvokeCalls. GameObject_CUSTOM_GetComponentFastPath(selfAddress, WinRTBridge.TypeInformation.GetTypeIdFromType(type),oneFurtherThanResultValue, out exception);
+            PInvokeCalls. GameObject_CUSTOM_GetComponentFastPath(selfHandle, WinRTBridge.TypeInformation.GetTypeIdFromType(type),oneFurtherThanResultValue, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// The texture is passed as its cached native pointer, not as a retained handle, so no
@@ -371,53 +371,53 @@ namespace UnityEngineProxy
         /// </summary>
         public static void MaterialPropertyBlock_CUSTOM_SetTextureImpl(object @self,int name,object paramValue)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
             // Self is already retained by this point. If the cast throws, the self handle is not
             // released by this method.
-            PInvokeCalls. MaterialPropertyBlock_CUSTOM_SetTextureImpl(selfAddress, name,paramValue == null ? IntPtr.Zero : ((UnityEngine.Object)paramValue).m_CachedPtr, out exception);
+            PInvokeCalls. MaterialPropertyBlock_CUSTOM_SetTextureImpl(selfHandle, name,paramValue == null ? IntPtr.Zero : ((UnityEngine.Object)paramValue).m_CachedPtr, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// ret is a caller-provided buffer that native code fills with the vector value.
         /// </summary>
         public static void MaterialPropertyBlock_CUSTOM_GetVectorImpl_Injected(object @self,int name,IntPtr ret)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. MaterialPropertyBlock_CUSTOM_GetVectorImpl_Injected(selfAddress, name,ret, out exception);
+            PInvokeCalls. MaterialPropertyBlock_CUSTOM_GetVectorImpl_Injected(selfHandle, name,ret, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// ret is a caller-provided buffer that native code fills with the color value.
         /// </summary>
         public static void MaterialPropertyBlock_CUSTOM_GetColorImpl_Injected(object @self,int name,IntPtr ret)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. MaterialPropertyBlock_CUSTOM_GetColorImpl_Injected(selfAddress, name,ret, out exception);
+            PInvokeCalls. MaterialPropertyBlock_CUSTOM_GetColorImpl_Injected(selfHandle, name,ret, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// ret is a caller-provided buffer that native code fills with the matrix value. It must
@@ -425,68 +425,68 @@ namespace UnityEngineProxy
         /// </summary>
         public static void MaterialPropertyBlock_CUSTOM_GetMatrixImpl_Injected(object @self,int name,IntPtr ret)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. MaterialPropertyBlock_CUSTOM_GetMatrixImpl_Injected(selfAddress, name,ret, out exception);
+            PInvokeCalls. MaterialPropertyBlock_CUSTOM_GetMatrixImpl_Injected(selfHandle, name,ret, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// paramValue points to the vector data and is read during the call only.
         /// </summary>
         public static void MaterialPropertyBlock_CUSTOM_SetVectorImpl_Injected(object @self,int name,IntPtr paramValue)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. MaterialPropertyBlock_CUSTOM_SetVectorImpl_Injected(selfAddress, name,paramValue, out exception);
+            PInvokeCalls. MaterialPropertyBlock_CUSTOM_SetVectorImpl_Injected(selfHandle, name,paramValue, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// paramValue points to the color data and is read during the call only.
         /// </summary>
         public static void MaterialPropertyBlock_CUSTOM_SetColorImpl_Injected(object @self,int name,IntPtr paramValue)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. MaterialPropertyBlock_CUSTOM_SetColorImpl_Injected(selfAddress, name,paramValue, out exception);
+            PInvokeCalls. MaterialPropertyBlock_CUSTOM_SetColorImpl_Injected(selfHandle, name,paramValue, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// paramValue points to the matrix data and is read during the call only.
         /// </summary>
         public static void MaterialPropertyBlock_CUSTOM_SetMatrixImpl_Injected(object @self,int name,IntPtr paramValue)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. MaterialPropertyBlock_CUSTOM_SetMatrixImpl_Injected(selfAddress, name,paramValue, out exception);
+            PInvokeCalls. MaterialPropertyBlock_CUSTOM_SetMatrixImpl_Injected(selfHandle, name,paramValue, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// stage is forwarded as a plain int. paramValue is a caller-owned pointer whose meaning is
@@ -494,136 +494,136 @@ namespace UnityEngineProxy
         /// </summary>
         public static void CommandBuffer_CUSTOM_INTERNAL_CALL_CreateGPUFence_Internal(object @self,int stage,IntPtr paramValue)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. CommandBuffer_CUSTOM_INTERNAL_CALL_CreateGPUFence_Internal(selfAddress, stage,paramValue, out exception);
+            PInvokeCalls. CommandBuffer_CUSTOM_INTERNAL_CALL_CreateGPUFence_Internal(selfHandle, stage,paramValue, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// rt is an opaque pointer supplied by the caller and forwarded as is.
         /// </summary>
         public static void CommandBuffer_CUSTOM_SetRandomWriteTarget_Texture(object @self,int index,IntPtr rt)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. CommandBuffer_CUSTOM_SetRandomWriteTarget_Texture(selfAddress, index,rt, out exception);
+            PInvokeCalls. CommandBuffer_CUSTOM_SetRandomWriteTarget_Texture(selfHandle, index,rt, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// paramValue points to caller-owned vector data.
         /// </summary>
         public static void CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalVector(object @self,int nameID,IntPtr paramValue)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalVector(selfAddress, nameID,paramValue, out exception);
+            PInvokeCalls. CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalVector(selfHandle, nameID,paramValue, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// paramValue points to caller-owned color data.
         /// </summary>
         public static void CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalColor(object @self,int nameID,IntPtr paramValue)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalColor(selfAddress, nameID,paramValue, out exception);
+            PInvokeCalls. CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalColor(selfHandle, nameID,paramValue, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// paramValue points to caller-owned matrix data.
         /// </summary>
         public static void CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalMatrix(object @self,int nameID,IntPtr paramValue)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalMatrix(selfAddress, nameID,paramValue, out exception);
+            PInvokeCalls. CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalMatrix(selfHandle, nameID,paramValue, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// rt is an opaque pointer forwarded unchanged to the native call.
         /// </summary>
         public static void CommandBuffer_CUSTOM_SetGlobalTexture_Impl(object @self,int nameID,IntPtr rt)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. CommandBuffer_CUSTOM_SetGlobalTexture_Impl(selfAddress, nameID,rt, out exception);
+            PInvokeCalls. CommandBuffer_CUSTOM_SetGlobalTexture_Impl(selfHandle, nameID,rt, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// idx chooses which style state slot receives the source. It is not range-checked here.
         /// </summary>
         public static void GUIStyle_CUSTOM_AssignStyleState(object @self,int idx,IntPtr srcStyleState)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. GUIStyle_CUSTOM_AssignStyleState(selfAddress, idx,srcStyleState, out exception);
+            PInvokeCalls. GUIStyle_CUSTOM_AssignStyleState(selfHandle, idx,srcStyleState, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// idx chooses which rect offset slot receives the source. It is not range-checked here.
         /// </summary>
         public static void GUIStyle_CUSTOM_AssignRectOffset(object @self,int idx,IntPtr srcRectOffset)
         {
-            long selfAddress = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long exception = 0;
-            PInvokeCalls. GUIStyle_CUSTOM_AssignRectOffset(selfAddress, idx,srcRectOffset, out exception);
+            PInvokeCalls. GUIStyle_CUSTOM_AssignRectOffset(selfHandle, idx,srcRectOffset, out exception);
             if (exception != 0)
             {
                 var ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
                 throw ex;
             }
-            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfAddress);
+            WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
         }        
         /// <summary>
         /// A static call, so there is no self handle to retain or free. Only the exception handle

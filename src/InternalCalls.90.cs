@@ -15,11 +15,11 @@ namespace UnityEngineProxy {
 			if (returnException != 0) {
 				// The exception is read back from its handle first, because the handle cannot be
 				// resolved once it is freed.
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				// The handle is released before the throw because nothing after the throw could
 				// free it, and each failing call would otherwise leak one retained handle.
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			// Callers always get a string, never null. A missing value from the native side
 			// becomes the empty string, so the caller cannot tell it from a truly empty value.
@@ -30,9 +30,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.SortingGroup_Get_Custom_PropSortingLayerName(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return ret != null ? ret : "";
 		}
@@ -41,9 +41,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Animator_CUSTOM_GetStats(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return ret != null ? ret : "";
 		}
@@ -52,9 +52,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Canvas_Get_Custom_PropSortingLayerName(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return ret != null ? ret : "";
 		}
@@ -67,9 +67,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.NetworkTransport_CUSTOM_GetAssetId(go != null ? ((global::UnityEngine.Object)go).m_CachedPtr : IntPtr.Zero, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return ret != null ? ret : "";
 		}
@@ -78,9 +78,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.WebCamTexture_Get_Custom_PropDeviceName(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return ret != null ? ret : "";
 		}
@@ -89,9 +89,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.GUIText_Get_Custom_PropText(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return ret != null ? ret : "";
 		}
@@ -100,9 +100,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.TextMesh_Get_Custom_PropText(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return ret != null ? ret : "";
 		}
@@ -111,9 +111,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.VideoClip_Get_Custom_PropOriginalPath(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return ret != null ? ret : "";
 		}
@@ -122,9 +122,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.VideoPlayer_Get_Custom_PropUrl(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return ret != null ? ret : "";
 		}
@@ -133,9 +133,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.VideoPlayer_Get_Custom_PropTargetMaterialProperty(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return ret != null ? ret : "";
 		}
@@ -148,9 +148,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Internal_SubsystemDescriptors_CUSTOM_GetId(descriptorPtr, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return ret != null ? ret : "";
 		}
@@ -163,9 +163,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			PInvokeCalls.Application_CUSTOM_SetStackTraceLogType(logType, stackTraceType, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 		}
 
@@ -177,9 +177,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			PInvokeCalls.Cache_CUSTOM_Cache_SetExpirationDelay(handle, paramValue, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 		}
 
@@ -187,9 +187,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			PInvokeCalls.TouchScreenKeyboard_CUSTOM_SetSelection(start, length, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 		}
 
@@ -197,9 +197,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			PInvokeCalls.Texture_CUSTOM_SetGlobalAnisotropicFilteringLimits(forcedMin, globalMax, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 		}
 
@@ -207,9 +207,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			PInvokeCalls.GraphicsSettings_CUSTOM_SetShaderMode(type, mode, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 		}
 
@@ -217,9 +217,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			PInvokeCalls.HolographicAutomation_CUSTOM_PerformGesture(hand, gesture, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 		}
 
@@ -228,9 +228,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			PInvokeCalls.AudioSettings_CUSTOM_SetDSPBufferSize(bufferLength, numBuffers, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 		}
 
@@ -238,9 +238,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			PInvokeCalls.Physics2D_CUSTOM_SetLayerCollisionMask_Internal(layer, layerMask, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 		}
 
@@ -253,9 +253,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Application_CUSTOM_RequestUserAuthorization(mode, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -264,9 +264,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.GameObject_CUSTOM_CreatePrimitive(type, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -275,9 +275,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Shader_CUSTOM_GetGlobalTextureImpl(name, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -286,9 +286,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Shader_CUSTOM_GetGlobalFloatArrayImpl(name, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			// Array results use GCHandleToPinnedArrayObject instead of GCHandleToObject, because
 			// the native side hands back a pinned array handle. Using the plain lookup for
@@ -300,9 +300,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Shader_CUSTOM_GetGlobalVectorArrayImpl(name, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
 		}
@@ -311,9 +311,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Shader_CUSTOM_GetGlobalMatrixArrayImpl(name, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
 		}
@@ -327,9 +327,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Mesh_CUSTOM_FromInstanceID(id, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -343,9 +343,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Resources_CUSTOM_FindObjectsOfTypeAll(global::WinRTBridge.TypeInformation.GetTypeIdFromType(type), out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
 		}
@@ -358,9 +358,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.ScriptableObject_CUSTOM_CreateScriptableObjectInstanceFromType(global::WinRTBridge.TypeInformation.GetTypeIdFromType(type), out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -369,9 +369,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Object_CUSTOM_FindObjectsOfType(global::WinRTBridge.TypeInformation.GetTypeIdFromType(type), out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
 		}
@@ -380,9 +380,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Object_CUSTOM_FindSceneObjectsOfType(global::WinRTBridge.TypeInformation.GetTypeIdFromType(type), out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
 		}
@@ -391,9 +391,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Object_CUSTOM_FindObjectsOfTypeIncludingAssets(global::WinRTBridge.TypeInformation.GetTypeIdFromType(type), out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
 		}
@@ -402,9 +402,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Object_CUSTOM_FindObjectFromInstanceID(instanceID, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -413,9 +413,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.VisibleLight_CUSTOM_GetLightObject(instanceId, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -424,9 +424,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.VisibleReflectionProbe_CUSTOM_GetTextureObject(textureId, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -435,9 +435,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.VisibleReflectionProbe_CUSTOM_GetReflectionProbeObject(instanceId, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -446,9 +446,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.GraphicsSettings_CUSTOM_GetCustomShader(type, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -457,9 +457,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.ParticleCollisionEvent_CUSTOM_InstanceIDToColliderComponent(instanceID, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -468,9 +468,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.ContactPoint_CUSTOM_GetColliderByInstanceID(instanceID, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -479,9 +479,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.ClothSphereColliderPair_CUSTOM_SphereColliderFromInstanceID(instanceID, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -490,9 +490,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.AnimatorClipInfo_CUSTOM_InstanceIDToAnimationClipPPtr(instanceID, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -505,9 +505,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.Boundary_CUSTOM_TryGetGeometryInternalWinRT(boundaryType, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(ret);
 		}
@@ -516,9 +516,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.NavMesh_CUSTOM_InternalGetOwner(dataID, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -527,9 +527,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.NavMesh_CUSTOM_InternalGetLinkOwner(linkID, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -538,9 +538,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.NavMeshBuildSource_CUSTOM_InternalGetComponent(instanceID, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -549,9 +549,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.NavMeshBuildSource_CUSTOM_InternalGetObject(instanceID, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -560,9 +560,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.NavMeshBuildMarkup_CUSTOM_InternalGetRootGO(instanceID, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -571,9 +571,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.GUIUtility_CUSTOM_Internal_GetDefaultSkin(skinMode, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -582,9 +582,9 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			var ret = PInvokeCalls.GUIUtility_CUSTOM_Internal_GetBuiltinSkin(skin, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			return global::WinRTBridge.GCHandledObjects.GCHandleToObject(ret);
 		}
@@ -605,12 +605,12 @@ namespace UnityEngineProxy {
 					long returnException = 0;
 					PInvokeCalls.BootConfigData_CUSTOM_Append(selfHandle, (IntPtr)keyPtr, (IntPtr)paramValuePtr, out returnException);
 					if (returnException != 0) {
-						Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+						Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 						// The exception handle is freed first, then selfHandle, so the failing
 						// path releases both retained handles before the throw leaves the method.
 						global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
 						global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
-						throw vcc_errorCsException;
+						throw exception;
 					}
 					// On success selfHandle is freed here. Every path out of the block therefore
 					// releases exactly one retain of self.
@@ -631,12 +631,12 @@ namespace UnityEngineProxy {
 					long returnException = 0;
 					PInvokeCalls.BootConfigData_CUSTOM_Set(selfHandle, (IntPtr)keyPtr, (IntPtr)paramValuePtr, out returnException);
 					if (returnException != 0) {
-						Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+						Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 						global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
 						// selfHandle has to be released on the failure path too, or each failed
 						// Set would keep self retained.
 						global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
-						throw vcc_errorCsException;
+						throw exception;
 					}
 					global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
 				}
@@ -654,9 +654,9 @@ namespace UnityEngineProxy {
 			// retained object handle.
 			PInvokeCalls.GeometryUtility_CUSTOM_Internal_CalculateBounds_Injected(global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(positions), transform, ret, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 		}
 
@@ -670,12 +670,12 @@ namespace UnityEngineProxy {
 			long returnException = 0;
 			PInvokeCalls.RectOffset_CUSTOM_Add_Injected(selfHandle, rect, ret, out returnException);
 			if (returnException != 0) {
-				Exception vcc_errorCsException = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
+				Exception exception = (Exception) global::WinRTBridge.GCHandledObjects.GCHandleToObject(returnException);
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(returnException);
 				// Both the exception handle and selfHandle are freed before the throw, which
 				// matches the order used by the BootConfigData calls.
 				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
-				throw vcc_errorCsException;
+				throw exception;
 			}
 			// On success only selfHandle needs releasing, since no exception handle was produced.
 			global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);

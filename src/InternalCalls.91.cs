@@ -17,25 +17,25 @@ namespace UnityEngineProxy
 			// The managed object crosses the boundary as a retained handle, not a pointer. It must
 			// be freed exactly once on every path, success or error, or the object stays pinned in
 			// the handle table.
-			long a = GCHandledObjects.ObjectToGCHandleRetain(self);
+			long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
 
-			long b = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.RectOffset_CUSTOM_Remove_Injected(a, rect, ret, out b);
-			if (b != 0)
+			PInvokeCalls.RectOffset_CUSTOM_Remove_Injected(selfHandle, rect, ret, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
 				// Resolve the exception before freeing its handle, because after the free the
 				// handle no longer maps to the object.
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(b);
-				GCHandledObjects.FreeRetainedGCHandledObject(b);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				// Both handles are released before throwing, so the caller never has to clean up
 				// after a failed call.
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
 				throw e;
 			}
 			// On the success path only the self handle remains to be freed. The native side has
 			// already written its output through ret.
-			GCHandledObjects.FreeRetainedGCHandledObject(a);
+			GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
 			return;
 		}
 
@@ -45,19 +45,19 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CommandBuffer_CUSTOM_INTERNAL_CALL_SetViewProjectionMatrices(object self, System.IntPtr view, System.IntPtr proj)
 		{
-			long a = GCHandledObjects.ObjectToGCHandleRetain(self);
+			long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
 
-			long b = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetViewProjectionMatrices(a, view, proj, out b);
-			if (b != 0)
+			PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetViewProjectionMatrices(selfHandle, view, proj, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(b);
-				GCHandledObjects.FreeRetainedGCHandledObject(b);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
 				throw e;
 			}
-			GCHandledObjects.FreeRetainedGCHandledObject(a);
+			GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
 			return;
 		}
 
@@ -67,19 +67,19 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void SurfaceObserver_CUSTOM_SetVolumeAsAxisAlignedBox_Injected(object self, System.IntPtr origin, System.IntPtr extents)
 		{
-			long a = GCHandledObjects.ObjectToGCHandleRetain(self);
+			long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
 
-			long b = 0;
+			long exceptionHandle = 0;
 
-			PInvokeCalls.SurfaceObserver_CUSTOM_SetVolumeAsAxisAlignedBox_Injected(a, origin, extents, out b);
-			if (b != 0)
+			PInvokeCalls.SurfaceObserver_CUSTOM_SetVolumeAsAxisAlignedBox_Injected(selfHandle, origin, extents, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(b);
-				GCHandledObjects.FreeRetainedGCHandledObject(b);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
 				throw e;
 			}
-			GCHandledObjects.FreeRetainedGCHandledObject(a);
+			GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
 			return;
 		}
 
@@ -94,24 +94,24 @@ namespace UnityEngineProxy
 				// fixed pins key, so its characters cannot move while the native side reads them.
 				// The pointer is valid only inside this block, and a null key yields a null
 				// pointer.
-				fixed (char* a = key)
+				fixed (char* keyPtr = key)
 				{
-					long e = GCHandledObjects.ObjectToGCHandleRetain(self);
+					long selfHandle = GCHandledObjects.ObjectToGCHandleRetain(self);
 
-					long b = 0;
-					string c = PInvokeCalls.BootConfigData_CUSTOM_GetValue(e, new System.IntPtr((void*)a), index, out b);
+					long exceptionHandle = 0;
+					string ret = PInvokeCalls.BootConfigData_CUSTOM_GetValue(selfHandle, new System.IntPtr((void*)keyPtr), index, out exceptionHandle);
 					// The self handle is freed right after the call, before the error check. Only
 					// the exception handle is left to free if the call failed.
-					GCHandledObjects.FreeRetainedGCHandledObject(e);
-					if (b != 0)
+					GCHandledObjects.FreeRetainedGCHandledObject(selfHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception f = (Exception)GCHandledObjects.GCHandleToObject(b);
-						GCHandledObjects.FreeRetainedGCHandledObject(b);
-						throw f;
+						Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+						GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+						throw e;
 					}
 					// A null native result becomes an empty string, so callers never see null
 					// here.
-					return c ?? "";
+					return ret ?? "";
 				}
 			}
 		}
@@ -123,13 +123,13 @@ namespace UnityEngineProxy
 		public static float Bounds_CUSTOM_SqrDistance_Injected(System.IntPtr _unity_self, System.IntPtr point)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			float ret = PInvokeCalls.Bounds_CUSTOM_SqrDistance_Injected(_unity_self, point, out a);
-			if (a != 0)
+			float ret = PInvokeCalls.Bounds_CUSTOM_SqrDistance_Injected(_unity_self, point, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -138,17 +138,17 @@ namespace UnityEngineProxy
 		public static float ParticleSystem_CUSTOM_GetParticleCurrentSize(object self, System.IntPtr particle)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
 			// Engine objects are passed by their cached native pointer rather than by handle, so
 			// nothing is retained or freed for self. A null self is sent as IntPtr.Zero. A
 			// non-null value that is not a UnityEngine.Object fails the cast before the native
 			// call.
-			float ret = PInvokeCalls.ParticleSystem_CUSTOM_GetParticleCurrentSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, particle, out a);
-			if (a != 0)
+			float ret = PInvokeCalls.ParticleSystem_CUSTOM_GetParticleCurrentSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, particle, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -160,17 +160,17 @@ namespace UnityEngineProxy
 			{
 				// The name is pinned only for the duration of the call. The native side must not
 				// keep the pointer after it returns.
-				fixed (char* b = name)
+				fixed (char* namePtr = name)
 				{
-					long a = 0;
-					float c = PInvokeCalls.Animator_CUSTOM_GetFloatString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr((void*)b), out a);
-					if (a != 0)
+					long exceptionHandle = 0;
+					float ret = PInvokeCalls.Animator_CUSTOM_GetFloatString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr((void*)namePtr), out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-						GCHandledObjects.FreeRetainedGCHandledObject(a);
+						Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+						GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						throw e;
 					}
-					return c;
+					return ret;
 				}
 			}
 		}
@@ -182,17 +182,17 @@ namespace UnityEngineProxy
 		{
 			unsafe
 			{
-				fixed (char* b = name)
+				fixed (char* namePtr = name)
 				{
-					long a = 0;
-					float c = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetFloatString(handle, new System.IntPtr((void*)b), out a);
-					if (a != 0)
+					long exceptionHandle = 0;
+					float ret = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetFloatString(handle, new System.IntPtr((void*)namePtr), out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-						GCHandledObjects.FreeRetainedGCHandledObject(a);
+						Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+						GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						throw e;
 					}
-					return c;
+					return ret;
 				}
 			}
 		}
@@ -200,15 +200,15 @@ namespace UnityEngineProxy
 		public static float Terrain_CUSTOM_SampleHeight_Injected(object self, System.IntPtr worldPosition)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
 			// This uses the same cached-pointer convention as the other Object-typed parameters,
 			// with null sent as IntPtr.Zero.
-			float ret = PInvokeCalls.Terrain_CUSTOM_SampleHeight_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, worldPosition, out a);
-			if (a != 0)
+			float ret = PInvokeCalls.Terrain_CUSTOM_SampleHeight_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, worldPosition, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -221,13 +221,13 @@ namespace UnityEngineProxy
 		public static bool Bounds_CUSTOM_IntersectRayAABB_Injected(System.IntPtr ray, System.IntPtr bounds, System.IntPtr dist)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			bool ret = PInvokeCalls.Bounds_CUSTOM_IntersectRayAABB_Injected(ray, bounds, dist, out a);
-			if (a != 0)
+			bool ret = PInvokeCalls.Bounds_CUSTOM_IntersectRayAABB_Injected(ray, bounds, dist, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -239,17 +239,17 @@ namespace UnityEngineProxy
 			{
 				// Both strings are pinned together in one fixed statement and stay valid until the
 				// block exits. Either one may be null and then arrives as a null pointer.
-				fixed (char* b = url, c = assetBundleName)
+				fixed (char* urlPtr = url, assetBundleNamePtr = assetBundleName)
 				{
-					long a = 0;
-					bool d = PInvokeCalls.Caching_CUSTOM_IsVersionCached_Injected(new System.IntPtr((void*)b), new System.IntPtr((void*)c), hash, out a);
-					if (a != 0)
+					long exceptionHandle = 0;
+					bool ret = PInvokeCalls.Caching_CUSTOM_IsVersionCached_Injected(new System.IntPtr((void*)urlPtr), new System.IntPtr((void*)assetBundleNamePtr), hash, out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-						GCHandledObjects.FreeRetainedGCHandledObject(a);
+						Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+						GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						throw e;
 					}
-					return d;
+					return ret;
 				}
 			}
 		}
@@ -260,17 +260,17 @@ namespace UnityEngineProxy
 			{
 				// This uses the same two-string pinning as
 				// Caching_CUSTOM_IsVersionCached_Injected.
-				fixed (char* b = url, c = assetBundleName)
+				fixed (char* urlPtr = url, assetBundleNamePtr = assetBundleName)
 				{
-					long a = 0;
-					bool d = PInvokeCalls.Caching_CUSTOM_MarkAsUsed_Injected(new System.IntPtr((void*)b), new System.IntPtr((void*)c), hash, out a);
-					if (a != 0)
+					long exceptionHandle = 0;
+					bool ret = PInvokeCalls.Caching_CUSTOM_MarkAsUsed_Injected(new System.IntPtr((void*)urlPtr), new System.IntPtr((void*)assetBundleNamePtr), hash, out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-						GCHandledObjects.FreeRetainedGCHandledObject(a);
+						Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+						GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						throw e;
 					}
-					return d;
+					return ret;
 				}
 			}
 		}
@@ -278,14 +278,14 @@ namespace UnityEngineProxy
 		public static bool GUIElement_CUSTOM_HitTest_Injected(object self, System.IntPtr screenPosition, System.IntPtr cameraRect)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
 			// A null self is passed as IntPtr.Zero, and the native side decides how to handle it.
-			bool ret = PInvokeCalls.GUIElement_CUSTOM_HitTest_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, screenPosition, cameraRect, out a);
-			if (a != 0)
+			bool ret = PInvokeCalls.GUIElement_CUSTOM_HitTest_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, screenPosition, cameraRect, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -297,17 +297,17 @@ namespace UnityEngineProxy
 			{
 				// The bool result and the handle written through the handle pointer come back from
 				// the same native call.
-				fixed (char* a = name)
+				fixed (char* namePtr = name)
 				{
-					long b = 0;
-					bool c = PInvokeCalls.PlayableGraph_CUSTOM_CreateScriptOutputInternal_Injected(_unity_self, new System.IntPtr((void*)a), handle, out b);
-					if (b != 0)
+					long exceptionHandle = 0;
+					bool ret = PInvokeCalls.PlayableGraph_CUSTOM_CreateScriptOutputInternal_Injected(_unity_self, new System.IntPtr((void*)namePtr), handle, out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception e = (Exception)GCHandledObjects.GCHandleToObject(b);
-						GCHandledObjects.FreeRetainedGCHandledObject(b);
+						Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+						GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						throw e;
 					}
-					return c;
+					return ret;
 				}
 			}
 		}
@@ -315,14 +315,14 @@ namespace UnityEngineProxy
 		public static bool CameraPlayable_CUSTOM_InternalCreateCameraPlayable(System.IntPtr graph, object camera, System.IntPtr handle)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
 			// camera is passed by cached native pointer, so no handle is retained here.
-			bool ret = PInvokeCalls.CameraPlayable_CUSTOM_InternalCreateCameraPlayable(graph, camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : System.IntPtr.Zero, handle, out a);
-			if (a != 0)
+			bool ret = PInvokeCalls.CameraPlayable_CUSTOM_InternalCreateCameraPlayable(graph, camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : System.IntPtr.Zero, handle, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -332,17 +332,17 @@ namespace UnityEngineProxy
 		{
 			unsafe
 			{
-				fixed (char* a = name)
+				fixed (char* namePtr = name)
 				{
-					long b = 0;
-					bool c = PInvokeCalls.TexturePlayableGraphExtensions_CUSTOM_InternalCreateTextureOutput(graph, new System.IntPtr((void*)a), handle, out b);
-					if (b != 0)
+					long exceptionHandle = 0;
+					bool ret = PInvokeCalls.TexturePlayableGraphExtensions_CUSTOM_InternalCreateTextureOutput(graph, new System.IntPtr((void*)namePtr), handle, out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception e = (Exception)GCHandledObjects.GCHandleToObject(b);
-						GCHandledObjects.FreeRetainedGCHandledObject(b);
+						Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+						GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						throw e;
 					}
-					return c;
+					return ret;
 				}
 			}
 		}
@@ -350,15 +350,15 @@ namespace UnityEngineProxy
 		public static bool AnimationClipPlayable_CUSTOM_CreateHandleInternal_Injected(System.IntPtr graph, object clip, System.IntPtr handle)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
 			// clip follows the same rule: null becomes IntPtr.Zero, and anything else must be a
 			// UnityEngine.Object.
-			bool ret = PInvokeCalls.AnimationClipPlayable_CUSTOM_CreateHandleInternal_Injected(graph, clip != null ? ((UnityEngine.Object)clip).m_CachedPtr : System.IntPtr.Zero, handle, out a);
-			if (a != 0)
+			bool ret = PInvokeCalls.AnimationClipPlayable_CUSTOM_CreateHandleInternal_Injected(graph, clip != null ? ((UnityEngine.Object)clip).m_CachedPtr : System.IntPtr.Zero, handle, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -368,17 +368,17 @@ namespace UnityEngineProxy
 		{
 			unsafe
 			{
-				fixed (char* a = name)
+				fixed (char* namePtr = name)
 				{
-					long b = 0;
-					bool c = PInvokeCalls.AnimationPlayableGraphExtensions_CUSTOM_InternalCreateAnimationOutput(graph, new System.IntPtr((void*)a), handle, out b);
-					if (b != 0)
+					long exceptionHandle = 0;
+					bool ret = PInvokeCalls.AnimationPlayableGraphExtensions_CUSTOM_InternalCreateAnimationOutput(graph, new System.IntPtr((void*)namePtr), handle, out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception e = (Exception)GCHandledObjects.GCHandleToObject(b);
-						GCHandledObjects.FreeRetainedGCHandledObject(b);
+						Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+						GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						throw e;
 					}
-					return c;
+					return ret;
 				}
 			}
 		}
@@ -386,14 +386,14 @@ namespace UnityEngineProxy
 		public static bool AnimatorControllerPlayable_CUSTOM_CreateHandleInternal_Injected(System.IntPtr graph, object controller, System.IntPtr handle)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
 			// controller uses the same cached-pointer convention as clip and camera.
-			bool ret = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_CreateHandleInternal_Injected(graph, controller != null ? ((UnityEngine.Object)controller).m_CachedPtr : System.IntPtr.Zero, handle, out a);
-			if (a != 0)
+			bool ret = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_CreateHandleInternal_Injected(graph, controller != null ? ((UnityEngine.Object)controller).m_CachedPtr : System.IntPtr.Zero, handle, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -402,15 +402,15 @@ namespace UnityEngineProxy
 		public static bool RectTransformUtility_CUSTOM_PointInRectangle_Injected(System.IntPtr screenPoint, object rect, object cam)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
 			// Each of rect and cam is mapped to IntPtr.Zero independently, so either one can be
 			// null without affecting the other.
-			bool ret = PInvokeCalls.RectTransformUtility_CUSTOM_PointInRectangle_Injected(screenPoint, rect != null ? ((UnityEngine.Object)rect).m_CachedPtr : System.IntPtr.Zero, cam != null ? ((UnityEngine.Object)cam).m_CachedPtr : System.IntPtr.Zero, out a);
-			if (a != 0)
+			bool ret = PInvokeCalls.RectTransformUtility_CUSTOM_PointInRectangle_Injected(screenPoint, rect != null ? ((UnityEngine.Object)rect).m_CachedPtr : System.IntPtr.Zero, cam != null ? ((UnityEngine.Object)cam).m_CachedPtr : System.IntPtr.Zero, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -419,15 +419,15 @@ namespace UnityEngineProxy
 		public static bool NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast(object self, System.IntPtr targetPosition, System.IntPtr hit)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
 			// hit is an output pointer filled by the native side. Its contents matter only if this
 			// call returns without throwing.
-			bool ret = PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, targetPosition, hit, out a);
-			if (a != 0)
+			bool ret = PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, targetPosition, hit, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -437,19 +437,19 @@ namespace UnityEngineProxy
 		{
 			unsafe
 			{
-				fixed (char* a = name)
+				fixed (char* namePtr = name)
 				{
-					long b = 0;
+					long exceptionHandle = 0;
 					// The native side writes the mixer value through paramValue. The bool result
 					// says whether it did so.
-					bool c = PInvokeCalls.AudioMixer_CUSTOM_GetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr((void*)a), paramValue, out b);
-					if (b != 0)
+					bool ret = PInvokeCalls.AudioMixer_CUSTOM_GetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr((void*)namePtr), paramValue, out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception e = (Exception)GCHandledObjects.GCHandleToObject(b);
-						GCHandledObjects.FreeRetainedGCHandledObject(b);
+						Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+						GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						throw e;
 					}
-					return c;
+					return ret;
 				}
 			}
 		}
@@ -458,17 +458,17 @@ namespace UnityEngineProxy
 		{
 			unsafe
 			{
-				fixed (char* a = name)
+				fixed (char* namePtr = name)
 				{
-					long b = 0;
-					bool c = PInvokeCalls.AudioPlayableGraphExtensions_CUSTOM_InternalCreateAudioOutput(graph, new System.IntPtr((void*)a), handle, out b);
-					if (b != 0)
+					long exceptionHandle = 0;
+					bool ret = PInvokeCalls.AudioPlayableGraphExtensions_CUSTOM_InternalCreateAudioOutput(graph, new System.IntPtr((void*)namePtr), handle, out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception e = (Exception)GCHandledObjects.GCHandleToObject(b);
-						GCHandledObjects.FreeRetainedGCHandledObject(b);
+						Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+						GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						throw e;
 					}
-					return c;
+					return ret;
 				}
 			}
 		}
@@ -480,13 +480,13 @@ namespace UnityEngineProxy
 		public static string Cache_CUSTOM_Cache_GetPath(System.Int32 handle)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.Cache_CUSTOM_Cache_GetPath(handle, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.Cache_CUSTOM_Cache_GetPath(handle, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			// As with every string wrapper here, a null native result is turned into an empty
@@ -497,13 +497,13 @@ namespace UnityEngineProxy
 		public static string Shader_CUSTOM_IDToTag(System.Int32 name)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.Shader_CUSTOM_IDToTag(name, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.Shader_CUSTOM_IDToTag(name, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -512,13 +512,13 @@ namespace UnityEngineProxy
 		public static string LayerMask_CUSTOM_LayerToName(System.Int32 layer)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.LayerMask_CUSTOM_LayerToName(layer, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.LayerMask_CUSTOM_LayerToName(layer, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -527,13 +527,13 @@ namespace UnityEngineProxy
 		public static string SortingLayer_CUSTOM_IDToName(System.Int32 id)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.SortingLayer_CUSTOM_IDToName(id, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.SortingLayer_CUSTOM_IDToName(id, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -542,13 +542,13 @@ namespace UnityEngineProxy
 		public static string Scene_CUSTOM_GetPathInternal(System.Int32 sceneHandle)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.Scene_CUSTOM_GetPathInternal(sceneHandle, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.Scene_CUSTOM_GetPathInternal(sceneHandle, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -557,13 +557,13 @@ namespace UnityEngineProxy
 		public static string Scene_CUSTOM_GetNameInternal(System.Int32 sceneHandle)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.Scene_CUSTOM_GetNameInternal(sceneHandle, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.Scene_CUSTOM_GetNameInternal(sceneHandle, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -572,13 +572,13 @@ namespace UnityEngineProxy
 		public static string Scene_CUSTOM_GetGUIDInternal(System.Int32 sceneHandle)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.Scene_CUSTOM_GetGUIDInternal(sceneHandle, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.Scene_CUSTOM_GetGUIDInternal(sceneHandle, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -587,13 +587,13 @@ namespace UnityEngineProxy
 		public static string SceneUtility_CUSTOM_GetScenePathByBuildIndex(System.Int32 buildIndex)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.SceneUtility_CUSTOM_GetScenePathByBuildIndex(buildIndex, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.SceneUtility_CUSTOM_GetScenePathByBuildIndex(buildIndex, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -602,13 +602,13 @@ namespace UnityEngineProxy
 		public static string Tile_CUSTOM_GetTemplate(System.Int32 templ)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.Tile_CUSTOM_GetTemplate(templ, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.Tile_CUSTOM_GetTemplate(templ, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -617,13 +617,13 @@ namespace UnityEngineProxy
 		public static string Toast_CUSTOM_GetTemplate(System.Int32 templ)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.Toast_CUSTOM_GetTemplate(templ, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.Toast_CUSTOM_GetTemplate(templ, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -632,13 +632,13 @@ namespace UnityEngineProxy
 		public static string Toast_CUSTOM_GetArguments(System.Int32 id)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.Toast_CUSTOM_GetArguments(id, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.Toast_CUSTOM_GetArguments(id, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -647,13 +647,13 @@ namespace UnityEngineProxy
 		public static string ShaderKeyword_CUSTOM_GetShaderKeywordName(System.Int32 keywordIndex)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.ShaderKeyword_CUSTOM_GetShaderKeywordName(keywordIndex, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.ShaderKeyword_CUSTOM_GetShaderKeywordName(keywordIndex, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -662,13 +662,13 @@ namespace UnityEngineProxy
 		public static string NavMesh_CUSTOM_GetSettingsNameFromID(System.Int32 agentTypeID)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.NavMesh_CUSTOM_GetSettingsNameFromID(agentTypeID, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.NavMesh_CUSTOM_GetSettingsNameFromID(agentTypeID, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -677,13 +677,13 @@ namespace UnityEngineProxy
 		public static string UnityAdsSettings_CUSTOM_GetGameId(System.Int32 platform)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.UnityAdsSettings_CUSTOM_GetGameId(platform, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.UnityAdsSettings_CUSTOM_GetGameId(platform, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -692,13 +692,13 @@ namespace UnityEngineProxy
 		public static string UnityWebRequest_CUSTOM_GetWebErrorString(System.Int32 err)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			string ret = (string)PInvokeCalls.UnityWebRequest_CUSTOM_GetWebErrorString(err, out a);
-			if (a != 0)
+			string ret = (string)PInvokeCalls.UnityWebRequest_CUSTOM_GetWebErrorString(err, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret ?? "";
@@ -707,15 +707,15 @@ namespace UnityEngineProxy
 		public static System.Int64 Cache_CUSTOM_Cache_GetSpaceFree(System.Int32 handle)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
 			// The 64-bit result is passed through unchanged. On error the exception is thrown
 			// before the value is returned.
-			long ret = (long)PInvokeCalls.Cache_CUSTOM_Cache_GetSpaceFree(handle, out a);
-			if (a != 0)
+			long ret = (long)PInvokeCalls.Cache_CUSTOM_Cache_GetSpaceFree(handle, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -724,13 +724,13 @@ namespace UnityEngineProxy
 		public static System.Int64 Cache_CUSTOM_Cache_GetMaximumDiskSpaceAvailable(System.Int32 handle)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			long ret = (long)PInvokeCalls.Cache_CUSTOM_Cache_GetMaximumDiskSpaceAvailable(handle, out a);
-			if (a != 0)
+			long ret = (long)PInvokeCalls.Cache_CUSTOM_Cache_GetMaximumDiskSpaceAvailable(handle, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -739,13 +739,13 @@ namespace UnityEngineProxy
 		public static System.Int64 Cache_CUSTOM_Cache_GetCachingDiskSpaceUsed(System.Int32 handle)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			long ret = (long)PInvokeCalls.Cache_CUSTOM_Cache_GetCachingDiskSpaceUsed(handle, out a);
-			if (a != 0)
+			long ret = (long)PInvokeCalls.Cache_CUSTOM_Cache_GetCachingDiskSpaceUsed(handle, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -754,15 +754,15 @@ namespace UnityEngineProxy
 		public static void Cache_CUSTOM_Cache_SetMaximumDiskSpaceAvailable(System.Int32 handle, System.Int64 paramValue)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
 			// paramValue is passed by value as a 64-bit integer. Nothing is returned except
 			// through the exception slot.
-			PInvokeCalls.Cache_CUSTOM_Cache_SetMaximumDiskSpaceAvailable(handle, paramValue, out a);
-			if (a != 0)
+			PInvokeCalls.Cache_CUSTOM_Cache_SetMaximumDiskSpaceAvailable(handle, paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return;
@@ -771,15 +771,15 @@ namespace UnityEngineProxy
 		public static bool Cache_CUSTOM_Cache_ClearCache_Expiration(System.Int32 handle, System.Int32 expiration)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
 			// A successful call returns the native bool as is. A failure surfaces only as the
-			// thrown exception, never as a false result.
-			bool ret = (bool)PInvokeCalls.Cache_CUSTOM_Cache_ClearCache_Expiration(handle, expiration, out a);
-			if (a != 0)
+			// thrown exception, never as exceptionHandle false result.
+			bool ret = (bool)PInvokeCalls.Cache_CUSTOM_Cache_ClearCache_Expiration(handle, expiration, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -788,13 +788,13 @@ namespace UnityEngineProxy
 		public static bool SystemInfo_CUSTOM_IsFormatSupported(System.Int32 format, System.Int32 usage)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			bool ret = (bool)PInvokeCalls.SystemInfo_CUSTOM_IsFormatSupported(format, usage, out a);
-			if (a != 0)
+			bool ret = (bool)PInvokeCalls.SystemInfo_CUSTOM_IsFormatSupported(format, usage, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -803,13 +803,13 @@ namespace UnityEngineProxy
 		public static bool GraphicsSettings_CUSTOM_HasShaderDefine(System.Int32 tier, System.Int32 defineHash)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			bool ret = (bool)PInvokeCalls.GraphicsSettings_CUSTOM_HasShaderDefine(tier, defineHash, out a);
-			if (a != 0)
+			bool ret = (bool)PInvokeCalls.GraphicsSettings_CUSTOM_HasShaderDefine(tier, defineHash, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -818,13 +818,13 @@ namespace UnityEngineProxy
 		public static bool Physics_CUSTOM_GetIgnoreLayerCollision(System.Int32 layer1, System.Int32 layer2)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			bool ret = (bool)PInvokeCalls.Physics_CUSTOM_GetIgnoreLayerCollision(layer1, layer2, out a);
-			if (a != 0)
+			bool ret = (bool)PInvokeCalls.Physics_CUSTOM_GetIgnoreLayerCollision(layer1, layer2, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -833,13 +833,13 @@ namespace UnityEngineProxy
 		public static bool NavMesh_CUSTOM_InternalSetOwner(System.Int32 dataID, System.Int32 ownerID)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			bool ret = (bool)PInvokeCalls.NavMesh_CUSTOM_InternalSetOwner(dataID, ownerID, out a);
-			if (a != 0)
+			bool ret = (bool)PInvokeCalls.NavMesh_CUSTOM_InternalSetOwner(dataID, ownerID, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -848,13 +848,13 @@ namespace UnityEngineProxy
 		public static bool NavMesh_CUSTOM_InternalSetLinkOwner(System.Int32 linkID, System.Int32 ownerID)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			bool ret = (bool)PInvokeCalls.NavMesh_CUSTOM_InternalSetLinkOwner(linkID, ownerID, out a);
-			if (a != 0)
+			bool ret = (bool)PInvokeCalls.NavMesh_CUSTOM_InternalSetLinkOwner(linkID, ownerID, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -863,13 +863,13 @@ namespace UnityEngineProxy
 		public static bool Physics2D_CUSTOM_GetIgnoreLayerCollision_Internal(System.Int32 layer1, System.Int32 layer2)
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			bool ret = (bool)PInvokeCalls.Physics2D_CUSTOM_GetIgnoreLayerCollision_Internal(layer1, layer2, out a);
-			if (a != 0)
+			bool ret = (bool)PInvokeCalls.Physics2D_CUSTOM_GetIgnoreLayerCollision_Internal(layer1, layer2, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -882,13 +882,13 @@ namespace UnityEngineProxy
 		public static System.Int64 Caching_Get_Custom_PropSpaceOccupied()
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			long ret = (long)PInvokeCalls.Caching_Get_Custom_PropSpaceOccupied(out a);
-			if (a != 0)
+			long ret = (long)PInvokeCalls.Caching_Get_Custom_PropSpaceOccupied(out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -897,13 +897,13 @@ namespace UnityEngineProxy
 		public static System.Int64 Caching_Get_Custom_PropSpaceFree()
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			long ret = (long)PInvokeCalls.Caching_Get_Custom_PropSpaceFree(out a);
-			if (a != 0)
+			long ret = (long)PInvokeCalls.Caching_Get_Custom_PropSpaceFree(out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -912,13 +912,13 @@ namespace UnityEngineProxy
 		public static System.Int64 Caching_Get_Custom_PropMaximumAvailableDiskSpace()
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			long ret = (long)PInvokeCalls.Caching_Get_Custom_PropMaximumAvailableDiskSpace(out a);
-			if (a != 0)
+			long ret = (long)PInvokeCalls.Caching_Get_Custom_PropMaximumAvailableDiskSpace(out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -927,13 +927,13 @@ namespace UnityEngineProxy
 		public static System.Int64 Profiler_Get_Custom_PropUsedHeapSizeLong()
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			long ret = (long)PInvokeCalls.Profiler_Get_Custom_PropUsedHeapSizeLong(out a);
-			if (a != 0)
+			long ret = (long)PInvokeCalls.Profiler_Get_Custom_PropUsedHeapSizeLong(out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;
@@ -942,13 +942,13 @@ namespace UnityEngineProxy
 		public static System.Int64 Profiler_CUSTOM_GetMonoHeapSizeLong()
 		{
 
-			long a = 0;
+			long exceptionHandle = 0;
 
-			long ret = (long)PInvokeCalls.Profiler_CUSTOM_GetMonoHeapSizeLong(out a);
-			if (a != 0)
+			long ret = (long)PInvokeCalls.Profiler_CUSTOM_GetMonoHeapSizeLong(out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception e = (Exception)GCHandledObjects.GCHandleToObject(a);
-				GCHandledObjects.FreeRetainedGCHandledObject(a);
+				Exception e = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw e;
 			}
 			return ret;

@@ -24,17 +24,17 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static Int64 Profiler_CUSTOM_GetMonoUsedSizeLong()
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.Profiler_CUSTOM_GetMonoUsedSizeLong(out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.Profiler_CUSTOM_GetMonoUsedSizeLong(out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
 				// Resolve the exception object before its handle is released, because the handle
 				// cannot be read after it is freed.
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
 				// Release the retained error handle before rethrowing so that every failed call
 				// still returns the handle to the pool.
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				// When the call fails, the return value from the native call is discarded, so
 				// callers never see a partial result.
 				throw ex;
@@ -45,13 +45,13 @@ namespace UnityEngineProxy
 
 		public static Int64 Profiler_CUSTOM_GetTotalAllocatedMemoryLong()
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.Profiler_CUSTOM_GetTotalAllocatedMemoryLong(out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.Profiler_CUSTOM_GetTotalAllocatedMemoryLong(out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -60,13 +60,13 @@ namespace UnityEngineProxy
 
 		public static Int64 Profiler_CUSTOM_GetTotalUnusedReservedMemoryLong()
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.Profiler_CUSTOM_GetTotalUnusedReservedMemoryLong(out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.Profiler_CUSTOM_GetTotalUnusedReservedMemoryLong(out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -75,13 +75,13 @@ namespace UnityEngineProxy
 
 		public static Int64 Profiler_CUSTOM_GetTotalReservedMemoryLong()
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.Profiler_CUSTOM_GetTotalReservedMemoryLong(out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.Profiler_CUSTOM_GetTotalReservedMemoryLong(out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -90,13 +90,13 @@ namespace UnityEngineProxy
 
 		public static Int64 Profiler_CUSTOM_GetAllocatedMemoryForGraphicsDriver()
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.Profiler_CUSTOM_GetAllocatedMemoryForGraphicsDriver(out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.Profiler_CUSTOM_GetAllocatedMemoryForGraphicsDriver(out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -111,13 +111,13 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static Int64 PerformanceReporting_Get_Custom_PropGraphicsInitializationFinishTime()
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.PerformanceReporting_Get_Custom_PropGraphicsInitializationFinishTime(out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.PerformanceReporting_Get_Custom_PropGraphicsInitializationFinishTime(out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -128,13 +128,13 @@ namespace UnityEngineProxy
 		#region AnalyticsSessionInfo
 		public static Int64 AnalyticsSessionInfo_Get_Custom_PropSessionId()
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.AnalyticsSessionInfo_Get_Custom_PropSessionId(out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.AnalyticsSessionInfo_Get_Custom_PropSessionId(out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -143,13 +143,13 @@ namespace UnityEngineProxy
 
 		public static Int64 AnalyticsSessionInfo_Get_Custom_PropSessionElapsedTime()
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.AnalyticsSessionInfo_Get_Custom_PropSessionElapsedTime(out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.AnalyticsSessionInfo_Get_Custom_PropSessionElapsedTime(out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -163,13 +163,13 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Caching_Set_Custom_PropMaximumAvailableDiskSpace(Int64 paramValue)
 		{
-			Int64 ret = 0;
-			PInvokeCalls.Caching_Set_Custom_PropMaximumAvailableDiskSpace(paramValue, out ret);
+			Int64 exceptionHandle = 0;
+			PInvokeCalls.Caching_Set_Custom_PropMaximumAvailableDiskSpace(paramValue, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -184,13 +184,13 @@ namespace UnityEngineProxy
 			// the raw pointer. A null string pins to a null pointer instead of throwing here.
 			fixed (char* __assetBundleName__native = assetBundleName)
 			{
-				Int64 ret = 0;
-				bool result = PInvokeCalls.Caching_CUSTOM_ClearCachedVersions_Injected(new IntPtr(__assetBundleName__native), hash, keepInputVersion, out ret);
+				Int64 exceptionHandle = 0;
+				bool result = PInvokeCalls.Caching_CUSTOM_ClearCachedVersions_Injected(new IntPtr(__assetBundleName__native), hash, keepInputVersion, out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw ex;
 				}
 
@@ -200,20 +200,20 @@ namespace UnityEngineProxy
 
 		/// <summary>
 		/// The caller allocates the result slot named ret, and native code writes the new cache
-		/// into it. The error handle therefore needs a different name.
+		/// into it.
 		/// </summary>
 		public static unsafe void Caching_CUSTOM_AddCache_Injected(string cachePath, bool isReadonly, IntPtr ret)
 		{
 			fixed (char* __cachePath__native = cachePath)
 			{
-				Int64 __ret__native = 0;
-				PInvokeCalls.Caching_CUSTOM_AddCache_Injected(new IntPtr(__cachePath__native), isReadonly, ret, out __ret__native);
+				Int64 exceptionHandle = 0;
+				PInvokeCalls.Caching_CUSTOM_AddCache_Injected(new IntPtr(__cachePath__native), isReadonly, ret, out exceptionHandle);
 
 				// The result slot is written only on success, so do not read it after this throws.
-				if (__ret__native != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__ret__native);
-					GCHandledObjects.FreeRetainedGCHandledObject(__ret__native);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw ex;
 				}
 			}
@@ -221,19 +221,15 @@ namespace UnityEngineProxy
 		#endregion
 
 		#region GL
-		/// <summary>
-		/// The error local is named ret1 because ret is already taken by the output parameter that
-		/// receives the matrix.
-		/// </summary>
 		public static void GL_CUSTOM_GetGPUProjectionMatrix_Injected(IntPtr proj, bool renderIntoTexture, IntPtr ret)
 		{
-			Int64 ret1 = 0;
-			PInvokeCalls.GL_CUSTOM_GetGPUProjectionMatrix_Injected(proj, renderIntoTexture, ret, out ret1);
+			Int64 exceptionHandle = 0;
+			PInvokeCalls.GL_CUSTOM_GetGPUProjectionMatrix_Injected(proj, renderIntoTexture, ret, out exceptionHandle);
 
-			if (ret1 != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret1);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret1);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -248,16 +244,16 @@ namespace UnityEngineProxy
 		{
 			fixed (char* __type__native = type)
 			{
-				Int64 ret = 0;
+				Int64 exceptionHandle = 0;
 				// Engine objects cross the boundary as their cached native pointer, not as a GC
 				// handle. A null self is sent as IntPtr.Zero, and native code decides how to
 				// handle it.
-				Int64 result = PInvokeCalls.Component_CUSTOM_GetComponent(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__type__native), out ret);
+				Int64 result = PInvokeCalls.Component_CUSTOM_GetComponent(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__type__native), out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw ex;
 				}
 
@@ -278,13 +274,13 @@ namespace UnityEngineProxy
 				// The handle is retained before the call, so it must be released exactly once on
 				// every exit path, including the throw path below.
 				Int64 __paramValue__native = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
-				Int64 ret = 0;
-				PInvokeCalls.Component_CUSTOM_SendMessageUpwards(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__methodName__native), __paramValue__native, options, out ret);
+				Int64 exceptionHandle = 0;
+				PInvokeCalls.Component_CUSTOM_SendMessageUpwards(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__methodName__native), __paramValue__native, options, out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					// Release the payload handle before throwing as well. Otherwise a failed send
 					// would keep the payload alive.
 					GCHandledObjects.FreeRetainedGCHandledObject(__paramValue__native);
@@ -302,13 +298,13 @@ namespace UnityEngineProxy
 			fixed (char* __methodName__native = methodName)
 			{
 				Int64 __paramValue__native = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
-				Int64 ret = 0;
-				PInvokeCalls.Component_CUSTOM_SendMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__methodName__native), __paramValue__native, options, out ret);
+				Int64 exceptionHandle = 0;
+				PInvokeCalls.Component_CUSTOM_SendMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__methodName__native), __paramValue__native, options, out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					GCHandledObjects.FreeRetainedGCHandledObject(__paramValue__native);
 					throw ex;
 				}
@@ -322,13 +318,13 @@ namespace UnityEngineProxy
 			fixed (char* __methodName__native = methodName)
 			{
 				Int64 __parameter__native = GCHandledObjects.ObjectToGCHandleRetain(parameter);
-				Int64 ret = 0;
-				PInvokeCalls.Component_CUSTOM_BroadcastMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__methodName__native), __parameter__native, options, out ret);
+				Int64 exceptionHandle = 0;
+				PInvokeCalls.Component_CUSTOM_BroadcastMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__methodName__native), __parameter__native, options, out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					GCHandledObjects.FreeRetainedGCHandledObject(__parameter__native);
 					throw ex;
 				}
@@ -343,13 +339,13 @@ namespace UnityEngineProxy
 		{
 			fixed (char* __type__native = type)
 			{
-				Int64 ret = 0;
-				Int64 result = PInvokeCalls.GameObject_CUSTOM_GetComponentByName(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__type__native), out ret);
+				Int64 exceptionHandle = 0;
+				Int64 result = PInvokeCalls.GameObject_CUSTOM_GetComponentByName(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__type__native), out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw ex;
 				}
 
@@ -361,13 +357,13 @@ namespace UnityEngineProxy
 		{
 			fixed (char* __className__native = className)
 			{
-				Int64 ret = 0;
-				Int64 result = PInvokeCalls.GameObject_CUSTOM_AddComponentInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__className__native), out ret);
+				Int64 exceptionHandle = 0;
+				Int64 result = PInvokeCalls.GameObject_CUSTOM_AddComponentInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__className__native), out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw ex;
 				}
 
@@ -380,13 +376,13 @@ namespace UnityEngineProxy
 			fixed (char* __methodName__native = methodName)
 			{
 				Int64 __paramValue__native = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
-				Int64 ret = 0;
-				PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__methodName__native), __paramValue__native, options, out ret);
+				Int64 exceptionHandle = 0;
+				PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__methodName__native), __paramValue__native, options, out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					GCHandledObjects.FreeRetainedGCHandledObject(__paramValue__native);
 					throw ex;
 				}
@@ -400,13 +396,13 @@ namespace UnityEngineProxy
 			fixed (char* __methodName__native = methodName)
 			{
 				Int64 __paramValue__native = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
-				Int64 ret = 0;
-				PInvokeCalls.GameObject_CUSTOM_SendMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__methodName__native), __paramValue__native, options, out ret);
+				Int64 exceptionHandle = 0;
+				PInvokeCalls.GameObject_CUSTOM_SendMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__methodName__native), __paramValue__native, options, out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					GCHandledObjects.FreeRetainedGCHandledObject(__paramValue__native);
 					throw ex;
 				}
@@ -420,13 +416,13 @@ namespace UnityEngineProxy
 			fixed (char* __methodName__native = methodName)
 			{
 				Int64 __parameter__native = GCHandledObjects.ObjectToGCHandleRetain(parameter);
-				Int64 ret = 0;
-				PInvokeCalls.GameObject_CUSTOM_BroadcastMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__methodName__native), __parameter__native, options, out ret);
+				Int64 exceptionHandle = 0;
+				PInvokeCalls.GameObject_CUSTOM_BroadcastMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__methodName__native), __parameter__native, options, out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					GCHandledObjects.FreeRetainedGCHandledObject(__parameter__native);
 					throw ex;
 				}
@@ -443,13 +439,13 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static object GUILayer_CUSTOM_HitTest_Injected(object self, IntPtr screenPosition)
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.GUILayer_CUSTOM_HitTest_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, screenPosition, out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.GUILayer_CUSTOM_HitTest_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, screenPosition, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -462,13 +458,13 @@ namespace UnityEngineProxy
 		{
 			fixed (char* __name__native = name)
 			{
-				Int64 ret = 0;
-				Int64 result = PInvokeCalls.SpriteAtlas_CUSTOM_GetSprite(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name__native), out ret);
+				Int64 exceptionHandle = 0;
+				Int64 result = PInvokeCalls.SpriteAtlas_CUSTOM_GetSprite(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name__native), out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw ex;
 				}
 
@@ -482,13 +478,13 @@ namespace UnityEngineProxy
 		{
 			fixed (char* __name__native = name)
 			{
-				Int64 ret = 0;
-				Int64 result = PInvokeCalls.Animation_CUSTOM_GetState(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name__native), out ret);
+				Int64 exceptionHandle = 0;
+				Int64 result = PInvokeCalls.Animation_CUSTOM_GetState(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name__native), out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw ex;
 				}
 
@@ -500,13 +496,13 @@ namespace UnityEngineProxy
 		#region AnimatorOverrideController
 		public static object AnimatorOverrideController_CUSTOM_GetOverrideClip(object self, object originalClip)
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.AnimatorOverrideController_CUSTOM_GetOverrideClip(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, originalClip != null ? ((UnityEngine.Object)originalClip).m_CachedPtr : IntPtr.Zero, out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.AnimatorOverrideController_CUSTOM_GetOverrideClip(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, originalClip != null ? ((UnityEngine.Object)originalClip).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -519,13 +515,13 @@ namespace UnityEngineProxy
 		{
 			fixed (char* __rootMotionTransformName__native = rootMotionTransformName)
 			{
-				Int64 ret = 0;
-				Int64 result = PInvokeCalls.AvatarBuilder_CUSTOM_BuildGenericAvatar(go != null ? ((UnityEngine.Object)go).m_CachedPtr : IntPtr.Zero, new IntPtr(__rootMotionTransformName__native), out ret);
+				Int64 exceptionHandle = 0;
+				Int64 result = PInvokeCalls.AvatarBuilder_CUSTOM_BuildGenericAvatar(go != null ? ((UnityEngine.Object)go).m_CachedPtr : IntPtr.Zero, new IntPtr(__rootMotionTransformName__native), out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw ex;
 				}
 
@@ -541,13 +537,13 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static object NavMeshBuildSettings_CUSTOM_InternalValidationReport_Injected(IntPtr buildSettings, IntPtr buildBounds)
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.NavMeshBuildSettings_CUSTOM_InternalValidationReport_Injected(buildSettings, buildBounds, out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.NavMeshBuildSettings_CUSTOM_InternalValidationReport_Injected(buildSettings, buildBounds, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -566,13 +562,13 @@ namespace UnityEngineProxy
 		{
 			fixed (char* __assetBundleName__native = assetBundleName)
 			{
-				Int64 ret = 0;
-				Int64 result = PInvokeCalls.AssetBundleManifest_CUSTOM_GetDirectDependencies(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__assetBundleName__native), out ret);
+				Int64 exceptionHandle = 0;
+				Int64 result = PInvokeCalls.AssetBundleManifest_CUSTOM_GetDirectDependencies(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__assetBundleName__native), out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw ex;
 				}
 
@@ -584,13 +580,13 @@ namespace UnityEngineProxy
 		{
 			fixed (char* __assetBundleName__native = assetBundleName)
 			{
-				Int64 ret = 0;
-				Int64 result = PInvokeCalls.AssetBundleManifest_CUSTOM_GetAllDependencies(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__assetBundleName__native), out ret);
+				Int64 exceptionHandle = 0;
+				Int64 result = PInvokeCalls.AssetBundleManifest_CUSTOM_GetAllDependencies(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__assetBundleName__native), out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw ex;
 				}
 
@@ -608,13 +604,13 @@ namespace UnityEngineProxy
 		{
 			fixed (char* __subPath__native = subPath)
 			{
-				Int64 ret = 0;
-				Int64 result = PInvokeCalls.AudioMixer_CUSTOM_FindMatchingGroups(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__subPath__native), out ret);
+				Int64 exceptionHandle = 0;
+				Int64 result = PInvokeCalls.AudioMixer_CUSTOM_FindMatchingGroups(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__subPath__native), out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw ex;
 				}
 
@@ -626,13 +622,13 @@ namespace UnityEngineProxy
 		{
 			fixed (char* __name__native = name)
 			{
-				Int64 ret = 0;
-				Int64 result = PInvokeCalls.AudioMixer_CUSTOM_FindSnapshot(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name__native), out ret);
+				Int64 exceptionHandle = 0;
+				Int64 result = PInvokeCalls.AudioMixer_CUSTOM_FindSnapshot(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(__name__native), out exceptionHandle);
 
-				if (ret != 0)
+				if (exceptionHandle != 0)
 				{
-					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-					GCHandledObjects.FreeRetainedGCHandledObject(ret);
+					Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+					GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw ex;
 				}
 
@@ -644,13 +640,13 @@ namespace UnityEngineProxy
 		#region PlayableDirector
 		public static object PlayableDirector_CUSTOM_GetGenericBinding(object self, object key)
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.PlayableDirector_CUSTOM_GetGenericBinding(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, key != null ? ((UnityEngine.Object)key).m_CachedPtr : IntPtr.Zero, out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.PlayableDirector_CUSTOM_GetGenericBinding(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, key != null ? ((UnityEngine.Object)key).m_CachedPtr : IntPtr.Zero, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -665,13 +661,13 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static object Physics2D_CUSTOM_OverlapPoint_Internal_Injected(IntPtr point, IntPtr contactFilter)
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.Physics2D_CUSTOM_OverlapPoint_Internal_Injected(point, contactFilter, out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.Physics2D_CUSTOM_OverlapPoint_Internal_Injected(point, contactFilter, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -683,13 +679,13 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static object Physics2D_CUSTOM_OverlapPointAll_Internal_Injected(IntPtr point, IntPtr contactFilter)
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.Physics2D_CUSTOM_OverlapPointAll_Internal_Injected(point, contactFilter, out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.Physics2D_CUSTOM_OverlapPointAll_Internal_Injected(point, contactFilter, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -700,13 +696,13 @@ namespace UnityEngineProxy
 		#region Tilemap
 		public static object Tilemap_CUSTOM_GetTileAsset_Injected(object self, IntPtr position)
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.Tilemap_CUSTOM_GetTileAsset_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, position, out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.Tilemap_CUSTOM_GetTileAsset_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, position, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -715,13 +711,13 @@ namespace UnityEngineProxy
 
 		public static object Tilemap_CUSTOM_GetSprite_Injected(object self, IntPtr position)
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.Tilemap_CUSTOM_GetSprite_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, position, out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.Tilemap_CUSTOM_GetSprite_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, position, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -730,13 +726,13 @@ namespace UnityEngineProxy
 
 		public static object Tilemap_CUSTOM_GetInstantiatedObject_Injected(object self, IntPtr position)
 		{
-			Int64 ret = 0;
-			Int64 result = PInvokeCalls.Tilemap_CUSTOM_GetInstantiatedObject_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, position, out ret);
+			Int64 exceptionHandle = 0;
+			Int64 result = PInvokeCalls.Tilemap_CUSTOM_GetInstantiatedObject_Injected(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, position, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 
@@ -752,16 +748,15 @@ namespace UnityEngineProxy
 		public static unsafe int CullingGroup_CUSTOM_QueryIndices(object self, bool visible, int distanceIndex, int options, object result, int firstIndex)
 		{
 			Int64 __self__native = GCHandledObjects.ObjectToGCHandleRetain(self);
-			Int64 ret = 0;
+			Int64 exceptionHandle = 0;
 			// The destination array is sent as an array handle so that native code can fill it in
-			// place, starting at firstIndex. The return local is named result2 because result is
-			// the parameter name.
-			int result2 = PInvokeCalls.CullingGroup_CUSTOM_QueryIndices(__self__native, visible, distanceIndex, options, GCHandledObjects.ArrayToGCHandle(result), firstIndex, out ret);
+			// place, starting at firstIndex.
+			int indexCount = PInvokeCalls.CullingGroup_CUSTOM_QueryIndices(__self__native, visible, distanceIndex, options, GCHandledObjects.ArrayToGCHandle(result), firstIndex, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				// Release self before throwing so that a failed query does not leave the instance
 				// retained.
 				GCHandledObjects.FreeRetainedGCHandledObject(__self__native);
@@ -771,19 +766,19 @@ namespace UnityEngineProxy
 			// On success, self is released only after the native call has finished using the
 			// handle.
 			GCHandledObjects.FreeRetainedGCHandledObject(__self__native);
-			return result2;
+			return indexCount;
 		}
 
 		public static bool CullingGroup_CUSTOM_IsVisible(object self, int index)
 		{
 			Int64 __self__native = GCHandledObjects.ObjectToGCHandleRetain(self);
-			Int64 ret = 0;
-			bool result = PInvokeCalls.CullingGroup_CUSTOM_IsVisible(__self__native, index, out ret);
+			Int64 exceptionHandle = 0;
+			bool result = PInvokeCalls.CullingGroup_CUSTOM_IsVisible(__self__native, index, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				GCHandledObjects.FreeRetainedGCHandledObject(__self__native);
 				throw ex;
 			}
@@ -800,13 +795,13 @@ namespace UnityEngineProxy
 		public static bool Physics2D_CUSTOM_IsTouchingLayers(object collider, int layerMask)
 		{
 			Int64 __collider__native = GCHandledObjects.ObjectToGCHandleRetain(collider);
-			Int64 ret = 0;
-			bool result = PInvokeCalls.Physics2D_CUSTOM_IsTouchingLayers(__collider__native, layerMask, out ret);
+			Int64 exceptionHandle = 0;
+			bool result = PInvokeCalls.Physics2D_CUSTOM_IsTouchingLayers(__collider__native, layerMask, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				GCHandledObjects.FreeRetainedGCHandledObject(__collider__native);
 				throw ex;
 			}
@@ -818,13 +813,13 @@ namespace UnityEngineProxy
 		public static int CullingGroup_CUSTOM_GetDistance(object self, int index)
 		{
 			Int64 __self__native = GCHandledObjects.ObjectToGCHandleRetain(self);
-			Int64 ret = 0;
-			int result = PInvokeCalls.CullingGroup_CUSTOM_GetDistance(__self__native, index, out ret);
+			Int64 exceptionHandle = 0;
+			int result = PInvokeCalls.CullingGroup_CUSTOM_GetDistance(__self__native, index, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				GCHandledObjects.FreeRetainedGCHandledObject(__self__native);
 				throw ex;
 			}
@@ -842,13 +837,13 @@ namespace UnityEngineProxy
 		public static int MaterialPropertyBlock_CUSTOM_GetFloatArrayCountImpl(object self, int name)
 		{
 			Int64 __self__native = GCHandledObjects.ObjectToGCHandleRetain(self);
-			Int64 ret = 0;
-			int result = PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetFloatArrayCountImpl(__self__native, name, out ret);
+			Int64 exceptionHandle = 0;
+			int result = PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetFloatArrayCountImpl(__self__native, name, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				GCHandledObjects.FreeRetainedGCHandledObject(__self__native);
 				throw ex;
 			}
@@ -860,13 +855,13 @@ namespace UnityEngineProxy
 		public static int MaterialPropertyBlock_CUSTOM_GetVectorArrayCountImpl(object self, int name)
 		{
 			Int64 __self__native = GCHandledObjects.ObjectToGCHandleRetain(self);
-			Int64 ret = 0;
-			int result = PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetVectorArrayCountImpl(__self__native, name, out ret);
+			Int64 exceptionHandle = 0;
+			int result = PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetVectorArrayCountImpl(__self__native, name, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				GCHandledObjects.FreeRetainedGCHandledObject(__self__native);
 				throw ex;
 			}
@@ -878,13 +873,13 @@ namespace UnityEngineProxy
 		public static int MaterialPropertyBlock_CUSTOM_GetMatrixArrayCountImpl(object self, int name)
 		{
 			Int64 __self__native = GCHandledObjects.ObjectToGCHandleRetain(self);
-			Int64 ret = 0;
-			int result = PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetMatrixArrayCountImpl(__self__native, name, out ret);
+			Int64 exceptionHandle = 0;
+			int result = PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetMatrixArrayCountImpl(__self__native, name, out exceptionHandle);
 
-			if (ret != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(ret);
-				GCHandledObjects.FreeRetainedGCHandledObject(ret);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				GCHandledObjects.FreeRetainedGCHandledObject(__self__native);
 				throw ex;
 			}

@@ -13,22 +13,22 @@ namespace UnityEngineProxy
 		{
 			// Zero is the no-error value. The check below treats any other value as a GC handle to
 			// an exception reported by the native side.
-			global::System.Int64 result = 0L;
+			global::System.Int64 exceptionHandle = 0L;
 			// A null self is sent as IntPtr.Zero instead of being dereferenced, so what a missing
 			// object means is left to the native side. A non-null self that is not a
 			// UnityEngine.Object fails this cast with InvalidCastException before any native code
 			// runs.
-			InternalCalls.PInvokeCalls.Cloth_Set_Custom_PropEnableContinuousCollision((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			// A nonzero result is not an error code to compare against known values. It is only
+			InternalCalls.PInvokeCalls.Cloth_Set_Custom_PropEnableContinuousCollision((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			// A nonzero exceptionHandle is not an error code to compare against known values. It is only
 			// ever resolved as a handle to an exception object.
-			if (result != 0)
+			if (exceptionHandle != 0)
 			{
 				// The object has to be fetched before the handle is released on the next line.
 				// After that release, the local ex is the only reference this method holds to it.
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 				// The release has to come before the throw, because nothing after throw runs. If
 				// it were left out, every failed call would leave one more handle retained.
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				// Throwing the stored object resets its StackTrace to start at this wrapper. Any
 				// trace it carried before is not kept.
 				throw ex;
@@ -36,19 +36,19 @@ namespace UnityEngineProxy
 		}
 
 		/// <summary>
-		/// Forwards paramValue to the native Cloth tether setting. Errors come back through result
+		/// Forwards paramValue to the native Cloth tether setting. Errors come back through exceptionHandle
 		/// and are rethrown.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Cloth_Set_Custom_PropUseTethers(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Cloth_Set_Custom_PropUseTethers((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Cloth_Set_Custom_PropUseTethers((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -61,12 +61,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void AnimationClip_Set_Custom_PropLegacy(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.AnimationClip_Set_Custom_PropLegacy((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.AnimationClip_Set_Custom_PropLegacy((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -79,12 +79,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animation_Set_Custom_PropPlayAutomatically(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animation_Set_Custom_PropPlayAutomatically((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animation_Set_Custom_PropPlayAutomatically((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -97,12 +97,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animation_Set_Custom_PropAnimatePhysics(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animation_Set_Custom_PropAnimatePhysics((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animation_Set_Custom_PropAnimatePhysics((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -115,12 +115,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animation_Set_Custom_PropAnimateOnlyIfVisible(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animation_Set_Custom_PropAnimateOnlyIfVisible((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animation_Set_Custom_PropAnimateOnlyIfVisible((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -132,12 +132,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animator_Set_Custom_PropApplyRootMotion(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropApplyRootMotion((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropApplyRootMotion((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -149,12 +149,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animator_Set_Custom_PropLinearVelocityBlending(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropLinearVelocityBlending((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropLinearVelocityBlending((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -167,12 +167,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animator_Set_Custom_PropAllowConstantClipSamplingOptimization(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropAllowConstantClipSamplingOptimization((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropAllowConstantClipSamplingOptimization((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -184,12 +184,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animator_Set_Custom_PropStabilizeFeet(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropStabilizeFeet((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropStabilizeFeet((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -202,12 +202,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animator_CUSTOM_InterruptMatchTarget(global::System.Object self, global::System.Boolean completeMatch)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animator_CUSTOM_InterruptMatchTarget((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), completeMatch, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animator_CUSTOM_InterruptMatchTarget((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), completeMatch, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -220,12 +220,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animator_Set_Custom_PropLayersAffectMassCenter(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropLayersAffectMassCenter((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropLayersAffectMassCenter((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -238,12 +238,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animator_CUSTOM_Rebind(global::System.Object self, global::System.Boolean writeDefaultValues)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animator_CUSTOM_Rebind((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), writeDefaultValues, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animator_CUSTOM_Rebind((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), writeDefaultValues, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -255,12 +255,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animator_Set_Custom_PropLogWarnings(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropLogWarnings((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropLogWarnings((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -272,12 +272,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animator_Set_Custom_PropFireEvents(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropFireEvents((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropFireEvents((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -290,12 +290,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Animator_Set_Custom_PropKeepAnimatorControllerStateOnDisable(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropKeepAnimatorControllerStateOnDisable((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Animator_Set_Custom_PropKeepAnimatorControllerStateOnDisable((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -308,12 +308,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void AimConstraint_Set_Custom_PropConstraintActive(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.AimConstraint_Set_Custom_PropConstraintActive((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.AimConstraint_Set_Custom_PropConstraintActive((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -325,12 +325,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void AimConstraint_Set_Custom_PropLocked(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.AimConstraint_Set_Custom_PropLocked((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.AimConstraint_Set_Custom_PropLocked((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -343,15 +343,15 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void AnimationClipPlayable_CUSTOM_SetApplyFootIKInternal(global::System.IntPtr handle, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
+			global::System.Int64 exceptionHandle = 0L;
 			// The handle is passed through unchanged, with no null or zero mapping. A zero handle
 			// reaches native code as is, while the object-based wrappers turn null into zero
 			// themselves.
-			InternalCalls.PInvokeCalls.AnimationClipPlayable_CUSTOM_SetApplyFootIKInternal((handle), paramValue, out result);
-			if (result != 0)
+			InternalCalls.PInvokeCalls.AnimationClipPlayable_CUSTOM_SetApplyFootIKInternal((handle), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -364,12 +364,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void AnimationClipPlayable_CUSTOM_SetApplyPlayableIKInternal(global::System.IntPtr handle, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.AnimationClipPlayable_CUSTOM_SetApplyPlayableIKInternal((handle), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.AnimationClipPlayable_CUSTOM_SetApplyPlayableIKInternal((handle), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -381,12 +381,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void AnimationClipPlayable_CUSTOM_SetRemoveStartOffsetInternal(global::System.IntPtr handle, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.AnimationClipPlayable_CUSTOM_SetRemoveStartOffsetInternal((handle), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.AnimationClipPlayable_CUSTOM_SetRemoveStartOffsetInternal((handle), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -398,12 +398,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void PositionConstraint_Set_Custom_PropConstraintActive(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.PositionConstraint_Set_Custom_PropConstraintActive((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.PositionConstraint_Set_Custom_PropConstraintActive((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -415,12 +415,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void PositionConstraint_Set_Custom_PropLocked(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.PositionConstraint_Set_Custom_PropLocked((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.PositionConstraint_Set_Custom_PropLocked((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -432,12 +432,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void RotationConstraint_Set_Custom_PropConstraintActive(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.RotationConstraint_Set_Custom_PropConstraintActive((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.RotationConstraint_Set_Custom_PropConstraintActive((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -449,12 +449,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void RotationConstraint_Set_Custom_PropLocked(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.RotationConstraint_Set_Custom_PropLocked((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.RotationConstraint_Set_Custom_PropLocked((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -466,12 +466,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void ScaleConstraint_Set_Custom_PropConstraintActive(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.ScaleConstraint_Set_Custom_PropConstraintActive((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.ScaleConstraint_Set_Custom_PropConstraintActive((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -483,12 +483,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void ScaleConstraint_Set_Custom_PropLocked(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.ScaleConstraint_Set_Custom_PropLocked((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.ScaleConstraint_Set_Custom_PropLocked((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -500,12 +500,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void LookAtConstraint_Set_Custom_PropConstraintActive(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.LookAtConstraint_Set_Custom_PropConstraintActive((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.LookAtConstraint_Set_Custom_PropConstraintActive((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -517,12 +517,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void LookAtConstraint_Set_Custom_PropLocked(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.LookAtConstraint_Set_Custom_PropLocked((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.LookAtConstraint_Set_Custom_PropLocked((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -535,12 +535,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void LookAtConstraint_Set_Custom_PropUseUpObject(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.LookAtConstraint_Set_Custom_PropUseUpObject((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.LookAtConstraint_Set_Custom_PropUseUpObject((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -552,12 +552,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void ParentConstraint_Set_Custom_PropConstraintActive(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.ParentConstraint_Set_Custom_PropConstraintActive((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.ParentConstraint_Set_Custom_PropConstraintActive((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -569,12 +569,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void ParentConstraint_Set_Custom_PropLocked(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.ParentConstraint_Set_Custom_PropLocked((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.ParentConstraint_Set_Custom_PropLocked((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -587,12 +587,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Canvas_Set_Custom_PropOverridePixelPerfect(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropOverridePixelPerfect((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropOverridePixelPerfect((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -604,12 +604,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Canvas_Set_Custom_PropPixelPerfect(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropPixelPerfect((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropPixelPerfect((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -621,12 +621,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void Canvas_Set_Custom_PropOverrideSorting(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropOverrideSorting((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropOverrideSorting((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -638,12 +638,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void CanvasGroup_Set_Custom_PropInteractable(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.CanvasGroup_Set_Custom_PropInteractable((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CanvasGroup_Set_Custom_PropInteractable((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -655,12 +655,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void CanvasGroup_Set_Custom_PropBlocksRaycasts(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.CanvasGroup_Set_Custom_PropBlocksRaycasts((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CanvasGroup_Set_Custom_PropBlocksRaycasts((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -672,12 +672,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void CanvasGroup_Set_Custom_PropIgnoreParentGroups(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.CanvasGroup_Set_Custom_PropIgnoreParentGroups((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CanvasGroup_Set_Custom_PropIgnoreParentGroups((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -689,12 +689,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void CanvasRenderer_Set_Custom_PropHasPopInstruction(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.CanvasRenderer_Set_Custom_PropHasPopInstruction((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CanvasRenderer_Set_Custom_PropHasPopInstruction((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -706,12 +706,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void CanvasRenderer_Set_Custom_PropCullTransparentMesh(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.CanvasRenderer_Set_Custom_PropCullTransparentMesh((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CanvasRenderer_Set_Custom_PropCullTransparentMesh((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -724,12 +724,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void CanvasRenderer_Set_Custom_PropCull(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.CanvasRenderer_Set_Custom_PropCull((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CanvasRenderer_Set_Custom_PropCull((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -742,14 +742,14 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void MeshReconstructionServer_CUSTOM_Internal_SetEnabled(global::System.IntPtr server, global::System.Boolean enabled)
 		{
-			global::System.Int64 result = 0L;
+			global::System.Int64 exceptionHandle = 0L;
 			// Like the playable wrappers, this takes a raw pointer rather than an engine object,
 			// so no cast or null mapping happens before the native call.
-			InternalCalls.PInvokeCalls.MeshReconstructionServer_CUSTOM_Internal_SetEnabled((server), enabled, out result);
-			if (result != 0)
+			InternalCalls.PInvokeCalls.MeshReconstructionServer_CUSTOM_Internal_SetEnabled((server), enabled, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -762,14 +762,14 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void XRDevice_CUSTOM_DisableAutoXRCameraTrackingInternal(global::System.Object camera, global::System.Boolean disabled)
 		{
-			global::System.Int64 result = 0L;
+			global::System.Int64 exceptionHandle = 0L;
 			// The parameter is named camera, but the pattern is the same as for self: null becomes
 			// IntPtr.Zero, and anything else must be a UnityEngine.Object.
-			InternalCalls.PInvokeCalls.XRDevice_CUSTOM_DisableAutoXRCameraTrackingInternal((camera != null ? ((global::UnityEngine.Object)camera).m_CachedPtr : global::System.IntPtr.Zero), disabled, out result);
-			if (result != 0)
+			InternalCalls.PInvokeCalls.XRDevice_CUSTOM_DisableAutoXRCameraTrackingInternal((camera != null ? ((global::UnityEngine.Object)camera).m_CachedPtr : global::System.IntPtr.Zero), disabled, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -782,12 +782,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void NavMeshAgent_CUSTOM_ActivateCurrentOffMeshLink(global::System.Object self, global::System.Boolean activated)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_ActivateCurrentOffMeshLink((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), activated, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.NavMeshAgent_CUSTOM_ActivateCurrentOffMeshLink((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), activated, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -799,12 +799,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void NavMeshAgent_Set_Custom_PropAutoTraverseOffMeshLink(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropAutoTraverseOffMeshLink((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropAutoTraverseOffMeshLink((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -816,12 +816,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void NavMeshAgent_Set_Custom_PropAutoBraking(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropAutoBraking((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropAutoBraking((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -833,12 +833,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void NavMeshAgent_Set_Custom_PropAutoRepath(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropAutoRepath((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropAutoRepath((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -850,12 +850,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void NavMeshAgent_Set_Custom_PropIsStopped(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropIsStopped((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropIsStopped((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -867,12 +867,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void NavMeshAgent_Set_Custom_PropUpdatePosition(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropUpdatePosition((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropUpdatePosition((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -884,12 +884,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void NavMeshAgent_Set_Custom_PropUpdateRotation(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropUpdateRotation((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropUpdateRotation((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -901,12 +901,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void NavMeshAgent_Set_Custom_PropUpdateUpAxis(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropUpdateUpAxis((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.NavMeshAgent_Set_Custom_PropUpdateUpAxis((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -918,12 +918,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void NavMeshObstacle_Set_Custom_PropCarving(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.NavMeshObstacle_Set_Custom_PropCarving((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.NavMeshObstacle_Set_Custom_PropCarving((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -935,12 +935,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void NavMeshObstacle_Set_Custom_PropCarveOnlyStationary(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.NavMeshObstacle_Set_Custom_PropCarveOnlyStationary((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.NavMeshObstacle_Set_Custom_PropCarveOnlyStationary((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -952,12 +952,12 @@ namespace UnityEngineProxy
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("$HashCode", "$ToolVersion")]
 		public static void OffMeshLink_Set_Custom_PropActivated(global::System.Object self, global::System.Boolean paramValue)
 		{
-			global::System.Int64 result = 0L;
-			InternalCalls.PInvokeCalls.OffMeshLink_Set_Custom_PropActivated((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out result);
-			if (result != 0)
+			global::System.Int64 exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.OffMeshLink_Set_Custom_PropActivated((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), paramValue, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(result);
-				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(result);
+				global::System.Exception ex = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}

@@ -18,20 +18,20 @@ namespace UnityEngineProxy {
 {
 	// Zero means no error. Any other value is a retained handle to the exception raised during the
 	// native call.
-	long __returnValue = 0;
+	long exceptionHandle = 0;
 	// The cached pointer of the UnityEngine.Object, not the managed reference, is what identifies
 	// the system to the native call.
-	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
+	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
 	// Only a non-zero result is a failure. On zero the method returns normally, and there is no
 	// handle to free.
-	if (__returnValue != 0)
+	if (exceptionHandle != 0)
 	{
 		// Read the exception while the handle is still retained. Swapping this line with the next
 		// would look up a handle that has already been released.
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
 		// Release the handle before throwing, because no code in this method runs after the throw.
 		// Skipping this would leave the exception retained.
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		// The caller receives the same exception object that the handle referred to, so its type
 		// and message are the ones set for the native failure.
 		throw ex;
@@ -42,12 +42,12 @@ namespace UnityEngineProxy {
 /// </summary>
 public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalYMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -56,12 +56,12 @@ public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalYM
 /// </summary>
 public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalZMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -71,12 +71,12 @@ public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalZM
 /// </summary>
 public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalOffsetXMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalOffsetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalOffsetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -85,12 +85,12 @@ public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalOf
 /// </summary>
 public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalOffsetYMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalOffsetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalOffsetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -99,12 +99,12 @@ public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalOf
 /// </summary>
 public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalOffsetZMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalOffsetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalOffsetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -114,12 +114,12 @@ public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetOrbitalOf
 /// </summary>
 public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetRadialMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetRadialMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetRadialMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -128,12 +128,12 @@ public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetRadialMul
 /// </summary>
 public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetSpeedModifierMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetSpeedModifierMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetSpeedModifierMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -143,12 +143,12 @@ public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetSpeedModi
 /// </summary>
 public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetXMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -157,12 +157,12 @@ public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetXMul
 /// </summary>
 public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetYMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -171,12 +171,12 @@ public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetYMul
 /// </summary>
 public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetZMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -185,12 +185,12 @@ public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetZMul
 /// </summary>
 public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetMagnitudeMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetMagnitudeMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetMagnitudeMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -199,12 +199,12 @@ public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetMagn
 /// </summary>
 public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDampen(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDampen(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDampen(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -213,12 +213,12 @@ public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDamp
 /// </summary>
 public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDragMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDragMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDragMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -227,12 +227,12 @@ public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDrag
 /// </summary>
 public static void ParticleSystem_InheritVelocityModule_CUSTOM_SetCurveMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_InheritVelocityModule_CUSTOM_SetCurveMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_InheritVelocityModule_CUSTOM_SetCurveMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -241,12 +241,12 @@ public static void ParticleSystem_InheritVelocityModule_CUSTOM_SetCurveMultiplie
 /// </summary>
 public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetXMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -255,12 +255,12 @@ public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetXMultiplier(
 /// </summary>
 public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetYMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -269,12 +269,12 @@ public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetYMultiplier(
 /// </summary>
 public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -283,12 +283,12 @@ public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZMultiplier(
 /// </summary>
 public static void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetXMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -297,12 +297,12 @@ public static void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetXMultiplier(o
 /// </summary>
 public static void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetYMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -311,12 +311,12 @@ public static void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetYMultiplier(o
 /// </summary>
 public static void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetZMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -325,12 +325,12 @@ public static void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetZMultiplier(o
 /// </summary>
 public static void ParticleSystem_SizeBySpeedModule_CUSTOM_SetXMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_SetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_SetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -339,12 +339,12 @@ public static void ParticleSystem_SizeBySpeedModule_CUSTOM_SetXMultiplier(object
 /// </summary>
 public static void ParticleSystem_SizeBySpeedModule_CUSTOM_SetYMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_SetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_SetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -353,12 +353,12 @@ public static void ParticleSystem_SizeBySpeedModule_CUSTOM_SetYMultiplier(object
 /// </summary>
 public static void ParticleSystem_SizeBySpeedModule_CUSTOM_SetZMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_SetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_SetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -367,12 +367,12 @@ public static void ParticleSystem_SizeBySpeedModule_CUSTOM_SetZMultiplier(object
 /// </summary>
 public static void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetXMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -381,12 +381,12 @@ public static void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetXMultipli
 /// </summary>
 public static void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetYMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -395,12 +395,12 @@ public static void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetYMultipli
 /// </summary>
 public static void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetZMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -409,12 +409,12 @@ public static void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetZMultipli
 /// </summary>
 public static void ParticleSystem_RotationBySpeedModule_CUSTOM_SetXMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_SetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_SetXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -423,12 +423,12 @@ public static void ParticleSystem_RotationBySpeedModule_CUSTOM_SetXMultiplier(ob
 /// </summary>
 public static void ParticleSystem_RotationBySpeedModule_CUSTOM_SetYMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_SetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_SetYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -437,12 +437,12 @@ public static void ParticleSystem_RotationBySpeedModule_CUSTOM_SetYMultiplier(ob
 /// </summary>
 public static void ParticleSystem_RotationBySpeedModule_CUSTOM_SetZMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_SetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_SetZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -451,12 +451,12 @@ public static void ParticleSystem_RotationBySpeedModule_CUSTOM_SetZMultiplier(ob
 /// </summary>
 public static void ParticleSystem_ExternalForcesModule_CUSTOM_SetMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_ExternalForcesModule_CUSTOM_SetMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_ExternalForcesModule_CUSTOM_SetMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -465,12 +465,12 @@ public static void ParticleSystem_ExternalForcesModule_CUSTOM_SetMultiplier(obje
 /// </summary>
 public static void ParticleSystem_NoiseModule_CUSTOM_SetStrengthXMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetStrengthXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetStrengthXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -479,12 +479,12 @@ public static void ParticleSystem_NoiseModule_CUSTOM_SetStrengthXMultiplier(obje
 /// </summary>
 public static void ParticleSystem_NoiseModule_CUSTOM_SetStrengthYMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetStrengthYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetStrengthYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -493,12 +493,12 @@ public static void ParticleSystem_NoiseModule_CUSTOM_SetStrengthYMultiplier(obje
 /// </summary>
 public static void ParticleSystem_NoiseModule_CUSTOM_SetStrengthZMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetStrengthZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetStrengthZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -508,12 +508,12 @@ public static void ParticleSystem_NoiseModule_CUSTOM_SetStrengthZMultiplier(obje
 /// </summary>
 public static void ParticleSystem_NoiseModule_CUSTOM_SetFrequency(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetFrequency(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetFrequency(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -522,12 +522,12 @@ public static void ParticleSystem_NoiseModule_CUSTOM_SetFrequency(object system,
 /// </summary>
 public static void ParticleSystem_NoiseModule_CUSTOM_SetOctaveMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetOctaveMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetOctaveMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -537,12 +537,12 @@ public static void ParticleSystem_NoiseModule_CUSTOM_SetOctaveMultiplier(object 
 /// </summary>
 public static void ParticleSystem_NoiseModule_CUSTOM_SetOctaveScale(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetOctaveScale(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetOctaveScale(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -551,12 +551,12 @@ public static void ParticleSystem_NoiseModule_CUSTOM_SetOctaveScale(object syste
 /// </summary>
 public static void ParticleSystem_NoiseModule_CUSTOM_SetScrollSpeedMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetScrollSpeedMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetScrollSpeedMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -565,12 +565,12 @@ public static void ParticleSystem_NoiseModule_CUSTOM_SetScrollSpeedMultiplier(ob
 /// </summary>
 public static void ParticleSystem_NoiseModule_CUSTOM_SetRemapXMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetRemapXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetRemapXMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -579,12 +579,12 @@ public static void ParticleSystem_NoiseModule_CUSTOM_SetRemapXMultiplier(object 
 /// </summary>
 public static void ParticleSystem_NoiseModule_CUSTOM_SetRemapYMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetRemapYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetRemapYMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -593,12 +593,12 @@ public static void ParticleSystem_NoiseModule_CUSTOM_SetRemapYMultiplier(object 
 /// </summary>
 public static void ParticleSystem_NoiseModule_CUSTOM_SetRemapZMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetRemapZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetRemapZMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -607,12 +607,12 @@ public static void ParticleSystem_NoiseModule_CUSTOM_SetRemapZMultiplier(object 
 /// </summary>
 public static void ParticleSystem_CollisionModule_CUSTOM_SetDampenMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetDampenMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetDampenMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -621,12 +621,12 @@ public static void ParticleSystem_CollisionModule_CUSTOM_SetDampenMultiplier(obj
 /// </summary>
 public static void ParticleSystem_CollisionModule_CUSTOM_SetBounceMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetBounceMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetBounceMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -635,12 +635,12 @@ public static void ParticleSystem_CollisionModule_CUSTOM_SetBounceMultiplier(obj
 /// </summary>
 public static void ParticleSystem_CollisionModule_CUSTOM_SetLifetimeLossMultiplier(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetLifetimeLossMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetLifetimeLossMultiplier(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -650,12 +650,12 @@ public static void ParticleSystem_CollisionModule_CUSTOM_SetLifetimeLossMultipli
 /// </summary>
 public static void ParticleSystem_CollisionModule_CUSTOM_SetMinKillSpeed(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetMinKillSpeed(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetMinKillSpeed(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -664,12 +664,12 @@ public static void ParticleSystem_CollisionModule_CUSTOM_SetMinKillSpeed(object 
 /// </summary>
 public static void ParticleSystem_CollisionModule_CUSTOM_SetMaxKillSpeed(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetMaxKillSpeed(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetMaxKillSpeed(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -678,12 +678,12 @@ public static void ParticleSystem_CollisionModule_CUSTOM_SetMaxKillSpeed(object 
 /// </summary>
 public static void ParticleSystem_CollisionModule_CUSTOM_SetVoxelSize(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetVoxelSize(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetVoxelSize(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -692,12 +692,12 @@ public static void ParticleSystem_CollisionModule_CUSTOM_SetVoxelSize(object sys
 /// </summary>
 public static void ParticleSystem_CollisionModule_CUSTOM_SetRadiusScale(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetRadiusScale(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetRadiusScale(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }
@@ -706,12 +706,12 @@ public static void ParticleSystem_CollisionModule_CUSTOM_SetRadiusScale(object s
 /// </summary>
 public static void ParticleSystem_CollisionModule_CUSTOM_SetColliderForce(object system, float paramValue)
 {
-	long __returnValue = 0;
-	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetColliderForce(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out __returnValue);
-	if (__returnValue != 0)
+	long exceptionHandle = 0;
+	PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetColliderForce(system == null ? System.IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+	if (exceptionHandle != 0)
 	{
-		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(__returnValue);
-		GCHandledObjects.FreeRetainedGCHandledObject(__returnValue);
+		Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+		GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 		throw ex;
 	}
 }

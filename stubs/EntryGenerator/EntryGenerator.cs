@@ -3,7 +3,7 @@
 // its one call site in the wrappers: an `internal static` method of the same name whose parameters
 // are the argument types (and `out long exception`), whose return type follows the result's use, and
 // whose body hands the arguments in managed form to the hand-written core (`Call`) and returns its
-// result in the form the wrapper reads. See DESIGN.md, "The engine stand-in".
+// result in the form the wrapper reads.
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
@@ -112,20 +112,20 @@ namespace EntryGenerator
             if (!use.Void && use.Type == null)
                 return Fail("cannot tell the result's type from its use");
 
-            string R = use.Type, body;
+            string returnType = use.Type, body;
             if (use.Void)
-                (R, body) = ("void", invoke + ";");
+                (returnType, body) = ("void", invoke + ";");
             else if (use.Kind == Kind.Retained)
-                body = $"return {Convert(R, "long", $"HandleOf({invoke})")};";
+                body = $"return {Convert(returnType, "long", $"HandleOf({invoke})")};";
             else if (use.Kind == Kind.Array)
-                body = $"return {Convert(R, "long", $"WinRTBridge.GCHandledObjects.ArrayToGCHandle({invoke})")};";
+                body = $"return {Convert(returnType, "long", $"WinRTBridge.GCHandledObjects.ArrayToGCHandle({invoke})")};";
             else if (use.Kind == Kind.TypeId)
-                body = $"return {Convert(R, "int", $"WinRTBridge.TypeInformation.GetTypeIdFromType({invoke} as System.Type)")};";
+                body = $"return {Convert(returnType, "int", $"WinRTBridge.TypeInformation.GetTypeIdFromType({invoke} as System.Type)")};";
             else if (use.Pointer)
-                body = $"return ({R})As<System.IntPtr>({invoke});";
+                body = $"return ({returnType})As<System.IntPtr>({invoke});";
             else
-                body = $"return As<{R}>({invoke});";
-            string source = $"            internal static {R} {name}({string.Join(", ", parameters)})\n            {{\n                {body}\n            }}\n\n";
+                body = $"return As<{returnType}>({invoke});";
+            string source = $"            internal static {returnType} {name}({string.Join(", ", parameters)})\n            {{\n                {body}\n            }}\n\n";
             return new Entry(name, source, null, where.Path, call.Span, where.Span);
         }
 
