@@ -4,7 +4,7 @@
 
 using System;
 using System.Runtime.CompilerServices;
-using WindowsRuntime.InteropServices;
+using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.UI.Xaml.Interop;
 
 

@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.Internal;
 using Unity.Collections.LowLevel.Unsafe;
 using System.Runtime.CompilerServices;
-using uei = UnityEngine.Internal;
 namespace UnityEngineProxy
 {
     public  static partial class InternalCalls

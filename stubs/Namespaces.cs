@@ -32,4 +32,3 @@ namespace Windows.Foundation.Collections { }
 namespace Windows.UI.Core { }
 namespace Windows.UI.WindowManagement { }
 namespace Windows.UI.Xaml.Interop { }
-namespace WindowsRuntime.InteropServices { }
