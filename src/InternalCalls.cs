@@ -20,10 +20,11 @@ public static unsafe partial class InternalCalls
         IntPtr retVal = PInvokeCalls.UnsafeUtility_CUSTOM_MallocInternal(size, alignment, allocator, out _exception_gcHandlePtr);
         if (_exception_gcHandlePtr != 0)
         {
-            // The handle has to be turned back into its object before line 18 releases it. If the
-            // two lines were swapped, the lookup would run against a handle that has already been
-            // released. The null-forgiving operator relies on the nonzero check above, and the
-            // cast assumes the native side only ever stores an exception behind this handle.
+            // The handle has to be turned back into its object before FreeRetainedGCHandledObject
+            // releases it. If the two lines were swapped, the lookup would run against a handle that
+            // has already been released. The null-forgiving operator relies on the nonzero check
+            // above, and the cast assumes the native side only ever stores an exception behind this
+            // handle.
             var exception = (System.Exception)GCHandledObjects.GCHandleToObject(_exception_gcHandlePtr)!;
             // The handle is released before the throw because nothing else keeps its value. Once
             // the throw leaves this method, the retained handle could no longer be freed, so

@@ -4,7 +4,7 @@ using EngineObject = UnityEngine.Object;
 
 namespace UnityEngineProxy.Tests
 {
-    // One test per job of DESIGN.md: an area's property set and read back, then its engine function's arguments.
+    // One test per area of the engine: a property set and read back, then one engine function's arguments.
     public class JobTests
     {
         // What the entry last received for that self (null when its first argument is no object).
