@@ -75,7 +75,7 @@ namespace WinRTBridge
         }
     }
 
-    // Target of an alias in src/InternalCalls.31.cs; no members.
+    // Target of an alias in src/InternalCalls.FloatSettersTerrainAndApplication.cs; no members.
     public static class ScriptingMarshalHelpers
     {
     }
