@@ -8,7 +8,6 @@ using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.UI.Xaml.Interop;
 
 
-using System;
 using System.Security;
 using UnityEngine;
 using UnityEngine.Bindings;
